@@ -1,0 +1,6 @@
+namespace TelmeTro.ExternalFiles
+{
+    public partial class devSatis : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}
