@@ -1,12 +1,3 @@
-using TelmeTro.Ekranlar;
-using TelmeTro.Ekranlar.Ayarlar;
-using TelmeTro.Ekranlar.Cari;
-using TelmeTro.Ekranlar.Fihrist;
-using TelmeTro.Ekranlar.Masalar;
-using TelmeTro.Ekranlar.Raporlar;
-using TelmeTro.Ekranlar.Siparişler;
-using TelmeTro.Ekranlar.Stok;
-using TelmeTro.User_Controls.AyarlarUserControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using System;
@@ -20,15 +11,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Web.Services;
 using System.Reflection.Emit;
-using TelmeTro.User_Controls.MasalarUserControl;
-using TelmeTro.User_Controls.TanimlarUserControl;
-using TelmeTro.Class;
 using System.Diagnostics.Eventing.Reader;
 using System.Linq.Expressions;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using TelmeTro.User_Controls.DalrodorGrafikUserControl;
-using TelmeTro.User_Controls.DalrodorGrafikUserControl.Ayarlar;
 
 namespace TelmeTro.ExternalFiles
 {

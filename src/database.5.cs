@@ -1,5 +1,4 @@
 using TelmeTro.Enums;
-using TelmeTro.Libary;
 using DevExpress.XtraBars.ToastNotifications;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using DevExpress.XtraPrinting;
+using TelmeTro.Controls;
 namespace TelmeTro.ExternalFiles
 {
     public partial class database

@@ -1,4 +1,3 @@
-using TelmeTro.ProgramAyarlari.View;
 using System;
 using System.Collections.Generic;
 using System.Data;

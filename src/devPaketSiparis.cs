@@ -1,4 +1,3 @@
-using TelmeTro.ExternalFiles.PlasiyerIslemleri;
 using static TelmeTro.ExternalFiles.UserControls.paketSiparis;
 using DevExpress.XtraEditors;
 using Guna.UI2.WinForms;
@@ -8,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using TelmeTro.Controls;
 
 namespace TelmeTro.ExternalFiles
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using TelmeTro.Controls;
 
 namespace TelmeTro.ExternalFiles
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using DevExpress.XtraPrinting;
-using System.Windows;
 using DevExpress.XtraReports.Scripting;
 using DevExpress.XtraReports;
 using System.Windows.Forms;
