@@ -30,7 +30,7 @@ namespace TelmeTro.ExternalFiles
 
                 // The response bytes are decoded as UTF-8, and the gateway's reply is returned
                 // unchanged as text.
-                byte[] result = client.UploadData("http://g3.iletimx.com/", "POST", sendDataBytes);
+                byte[] result = client.UploadData(System.Configuration.ConfigurationManager.AppSettings["SmsGatewayUrl"], "POST", sendDataBytes);
                 char[] charData = encoding.GetChars(result);
                 string charString = new string(charData);
 

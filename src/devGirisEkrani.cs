@@ -2435,7 +2435,6 @@ namespace TelmeTro.ExternalFiles
 			lbBaslik.TabIndex = 1;
 			lbBaslik.Text = " TelmeTro Restoran Sistemi";
 			lbBaslik.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			spTerazi.DiscardNull = true;
 			spTerazi.RtsEnable = true;
 			base.Appearance.BackColor = System.Drawing.Color.FromArgb(29, 28, 29);
 			base.Appearance.Options.UseBackColor = true;

@@ -147,8 +147,8 @@ namespace TelmeTro.ExternalFiles
                         MailMessage mailim = new MailMessage();
                         MailAddress leaderAddress = new MailAddress("reports@pos-mailer.example");
 
-                        smtp.Port = Convert.ToInt16(587);
-                        smtp.Host = "mail.pos-mailer.example";
+                        smtp.Port = Convert.ToInt16(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
+                        smtp.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
                         smtp.UseDefaultCredentials = false;
 
                         smtp.Credentials = from;

@@ -1416,8 +1416,8 @@ namespace TelmeTro.ExternalFiles
                 NetworkCredential nwc = new NetworkCredential("rapor@mailhost.example", "<SMTP_PASSWORD>");
                 MailMessage mail = new MailMessage();
                 MailAddress address = new MailAddress("rapor@mailhost.example");
-                smtp.Port = (int)Convert.ToInt16(587);
-                smtp.Host = "smtp.mailhost.example";
+                smtp.Port = (int)Convert.ToInt16(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
+                smtp.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
                 smtp.UseDefaultCredentials = false;
                 smtp.Credentials = nwc;
                 mail.From = address;
