@@ -83,6 +83,30 @@ namespace TelmeTro.ExternalFiles
             public double mevcut;
         }
 
+        private struct ek
+        {
+            public List<database.Urun> urunListesi;
+            public string tur;
+            public bool hizliSatisCari;
+        }
+
+        private struct em
+        {
+            public List<database.BirimYazici> birimYaziciListesi;
+            public Dictionary<string, List<int>> yaziciYazdiracagiUrunlerDictionary;
+        }
+
+        private struct eq
+        {
+            public DataGridViewRow satir;
+        }
+
+        private struct er
+        {
+            public string stokKodu;
+            public string miktar;
+        }
+
         /// <summary>
         /// For each grid row, finds the product in ekTarget.urunListesi by the stock code in column
         /// 0 and changes its stock by the quantity in column 2. A sale subtracts and "İade" adds
@@ -286,6 +310,26 @@ namespace TelmeTro.ExternalFiles
         }
 
         /// <summary>
+        /// Quick sale paid: stock goes down (up for "İade") and the lines go into tbSatis as paid.
+        /// </summary>
+        void updateOdendiInTbSatisHızlıSatis(string tur)
+        {
+            ek ekTarget = new ek { urunListesi = girisEkrani.allVariables.urunListesi, tur = tur };
+            stokGuncelle(ref ekTarget);
+            masaDetaylariKaydet(ref ekTarget);
+            odemeDetaylariKaydet(ref ekTarget);
+        }
+
+        /// <summary>
+        /// Quick sale paid: the paid tbFisNo header of the new fisNo.
+        /// </summary>
+        void updateOdendiInTbHizliSatis(string tur, bool hizliSatisCari)
+        {
+            ek ekTarget = new ek { urunListesi = girisEkrani.allVariables.urunListesi, tur = tur, hizliSatisCari = hizliSatisCari };
+            masaKaydet(ref ekTarget);
+        }
+
+        /// <summary>
         /// Resets all per-order state for a new order. The grid is emptied before bilgileriDoldur
         /// so totals are recomputed from no rows.
         /// </summary>
@@ -423,7 +467,7 @@ namespace TelmeTro.ExternalFiles
         /// Ödeme Alındı" and OdemeYontemi gets a "Cari Ödeme " prefix. The fisNo parameter hides
         /// the field of the same name.
         /// </summary>
-        void hizliSatisKaydet(string tur, string tutar, string fisNo)
+        void kq(string tur, string tutar, string fisNo)
         {
             List<string> guncellenecekVeriler = new List<string>();
             List<string> guncellenecekDegerler = new List<string>();
@@ -472,7 +516,7 @@ namespace TelmeTro.ExternalFiles
         /// Lowers each selected row by one and recomputes its total: quantity 3 at 12,50 becomes 2
         /// with total 25,00. At zero or below, the row-delete button's handler runs.
         /// </summary>
-        void urunSecilenSatiriAzalt()
+        void kr()
         {
             foreach (DataGridViewRow satir in dataSatis.SelectedRows)
             {
@@ -499,7 +543,7 @@ namespace TelmeTro.ExternalFiles
         /// Returns false without touching the database when the order is not yet saved (kayitli
         /// false). Otherwise only the first tbSatis row for this stock code and fisNo is examined.
         /// </summary>
-        bool ayniUrunKayitliMi(ref eo eoTarget)
+        bool ks(ref eo eoTarget)
         {
             bool sonuc = true;
             if (!kayitli)
@@ -631,7 +675,7 @@ namespace TelmeTro.ExternalFiles
         /// station slip. Cancel can print a slip and ask for a note, and it records the stock code
         /// in silinenSatirlar. Both set price and total to zero.
         /// </summary>
-        void urunSecilenSatiriSil(bool zayi)
+        void kx(bool zayi)
         {
             string tur = "İptal";
             if (zayi)
@@ -751,7 +795,7 @@ namespace TelmeTro.ExternalFiles
         /// uses erTarget.stokKodu and erTarget.miktar. An existing line is only flagged Zayi 1
         /// (every matching row); a missing one is inserted already flagged as waste.
         /// </summary>
-        void urunSilindiIse(ref eq eqTarget, ref er erTarget)
+        void kz(ref eq eqTarget, ref er erTarget)
         {
             if (ayniUrunKontrolTbSatisSilindi(ref eqTarget))
             {

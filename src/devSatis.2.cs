@@ -20,6 +20,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using TelmeTro.Controls;
 using static MetroFramework.Drawing.MetroPaint;
 
 namespace TelmeTro.ExternalFiles

@@ -19,47 +19,13 @@ using System.Windows.Forms;
 using static TelmeTro.ExternalFiles.UserControls.paketSiparis;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Filtering;
-using static TelmeTro.ExternalFiles.allEnums;
+using TelmeTro.Controls;
 using DevExpress.XtraBars;
 
 namespace TelmeTro.ExternalFiles
 {
     public partial class devSatis : DevExpress.XtraEditors.XtraForm
     {
-        database db;
-        public System.Windows.Forms.Label lbToplamYapilanIskontoTutari;
-        public System.Windows.Forms.Label lbToplamAlinanOdemeTutari;
-        public System.Windows.Forms.Label lbToplamAdisyonTutari;
-        public System.Windows.Forms.Label lbKalanOdeme;
-        public Guna.UI2.WinForms.Guna2TileButton btSiparis;
-        private Panel panel1;
-        public System.Windows.Forms.DataGridView dataSatis;
-        private devGirisEkrani girisEkrani;
-        public bool hizliSatis = false;
-        public String masaAdi = "";
-        public String salonAdi = "";
-        public String kisiSayisi = "";
-
-        public bool kayitli = false;
-
-        public int? fisNo;
-
-        public Dictionary<string, DataTable> tumEkstralar = new Dictionary<string, DataTable>();
-
-        public string departman;
-
-
-        public string masaSecenekEskiMasa;
-        public string masaSecenek;
-        public bool ayniMasayiTekrarAc = false;
-        public bool oturumuKapat = false;
-
-        bool odemedenOnceSiparisKaydet;
-
-
-        public string paketSiparis = "";
-        public bool formYenidenAc;
-
         /// <summary>
         /// Takes payment for the current bill. The user needs the AdisyonKapatma permission. The
         /// confirmation dialog is skipped when showMessageBox is false or cariOdeme is true.
@@ -336,6 +302,8 @@ namespace TelmeTro.ExternalFiles
                 evA.pictureEdit2_Click(null, null);
             }
 
+            // The form is reused for the next bill, so this bill's lines and state go.
+            masayiYenile();
             if (hizliSatis)
             {
                 // A quick-sale form returns to the "Hızlı Satış" department after closing.

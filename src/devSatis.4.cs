@@ -7,19 +7,10 @@ using TelmeTro.ExternalFiles;
 using TelmeTro.ExternalFiles.UserControls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Lines;
-using static TelmeTro.ExternalFiles.UserControls.odeme;
-using TelmeTro.ExternalFiles.Class;
-using static TelmeTro.database;
-using TelmeTro.ExternalFiles.DalPOS;
+using static TelmeTro.ExternalFiles.database;
 using DevExpress.XtraEditors;
-using TelmeTro.ExternalFiles.UserControls.paketSiparis;
-using static TelmeTro.ExternalFiles.sayisalKlavye;
+using static TelmeTro.ExternalFiles.UserControls.paketSiparis;
 using System.Drawing.Printing;
-using static TelmeTro.ExternalFiles.devEkstralar;
-using static TelmeTro.ExternalFiles.devTahsilatlar;
-using TelmeTro.ExternalFiles.Odeme;
-using static TelmeTro.ExternalFiles.devGonder;
-using TelmeTro.ExternalFiles.UserControls.Departmanlar;
 
 namespace TelmeTro.ExternalFiles
 {
@@ -56,11 +47,12 @@ namespace TelmeTro.ExternalFiles
                             {
                                 DataGridViewRow dataRow = dataSatis.Rows[a];
                                 string stockCode = dataRow.Cells[0].Value.ToString();
-                                // First() throws InvalidOperationException when a grid stock code
-                                // is missing from the loaded product list.
-                                string birimYazici1 = urunListesi.Where(x => x.StokKodu == stockCode).First().BirimYazici1;
-                                string birimYazici2 = urunListesi.Where(x => x.StokKodu == stockCode).First().BirimYazici2;
-                                string birimYazici3 = urunListesi.Where(x => x.StokKodu == stockCode).First().BirimYazici3;
+                                // A line whose stock code is no loaded product (a free sale line)
+                                // goes to no printer.
+                                Urun urunYazici = urunListesi.FirstOrDefault(x => x.StokKodu == stockCode) ?? new Urun { BirimYazici1 = "", BirimYazici2 = "", BirimYazici3 = "" };
+                                string birimYazici1 = urunYazici.BirimYazici1;
+                                string birimYazici2 = urunYazici.BirimYazici2;
+                                string birimYazici3 = urunYazici.BirimYazici3;
                                 // Only rows whose Cells[8] value is above zero go to printers.
                                 // Zero or negative rows are still saved below.
                                 if (Convert.ToDouble(dataRow.Cells[8].Value.ToString()) > 0)
@@ -614,7 +606,7 @@ namespace TelmeTro.ExternalFiles
         /// Fills the ticket number, table details and totals labels. A null fisNo draws a new
         /// number. A 0 on an unsaved ticket becomes 1, and a 0 on a saved ticket stays 0.
         /// </summary>
-        void bilgileriDoldur()
+        internal void bilgileriDoldur()
         {
             if (fisNo == null)
             {

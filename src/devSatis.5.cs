@@ -849,7 +849,7 @@ namespace TelmeTro.ExternalFiles
                     {
                         foreach (DataGridViewRow sdr in dataSatis.SelectedRows)
                         {
-                            urunIslemDegerler uid;
+                            eo uid;
                             uid.stokKodu = sdr.Cells[0].Value.ToString();
                             ks(ref uid);
                         }
@@ -914,9 +914,9 @@ namespace TelmeTro.ExternalFiles
                 {
                     foreach (DataGridViewRow dr in dataSatis.SelectedRows)
                     {
-                        urunIslemSatir satirDegeri;
+                        eq satirDegeri;
                         satirDegeri.satir = dr;
-                        urunIslemMiktarDegerleri uid;
+                        er uid;
                         uid.stokKodu = satirDegeri.satir.Cells[0].Value.ToString();
                         uid.miktar = satirDegeri.satir.Cells[2].Value.ToString();
                         kz(ref satirDegeri, ref uid);

@@ -15,7 +15,6 @@ namespace TelmeTro.ExternalFiles
     using System.Text;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using static database.databaseMethods;
 
     public partial class devSatis : DevExpress.XtraEditors.XtraForm
     {
@@ -128,6 +127,8 @@ namespace TelmeTro.ExternalFiles
         /// </summary>
         private async Task terazidenAl()
         {
+            SerialPort spTerazi = girisEkrani.spTerazi;
+            byte[] readBuffer;
             string eksi = "";
             string bir = "";
             string iki = "";

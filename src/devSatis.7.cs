@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Guna.UI2.WinForms;
+using TelmeTro.Controls;
 
 namespace TelmeTro.ExternalFiles
 {

@@ -8,7 +8,6 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Management;
 using System.Windows.Forms;
-using TelmeTro.CodeFiles;
 using TelmeTro.Properties;
 using DevExpress.Utils;
 using DevExpress.Utils.DragDrop;

@@ -1,20 +1,15 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using TelmeTro.Library;
 using System.Drawing;
 using System.Media;
 using System.Drawing.Printing;
-using TelmeTro.Printers;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using System.Windows.Forms.VisualStyles;
-using TelmeTro.Pages;
 using System.Management;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using Renkli_Menu_2020.Pages;
 using DevExpress.Utils.Filtering.Internal;
-using System.Windows;
 
 namespace TelmeTro.ExternalFiles
 {

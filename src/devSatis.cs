@@ -10,7 +10,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Linq;
-using System.Windows;
 using System.Windows.Forms;
 using TextBox = System.Windows.Forms.TextBox;
 using static TelmeTro.ExternalFiles.database;
@@ -266,7 +265,7 @@ namespace TelmeTro.ExternalFiles
         bool formOlusturuldu = false;
 
         public bool oturumuKapat = false;
-        bool odemedenOnceSiparisKaydet = false;
+        internal bool odemedenOnceSiparisKaydet = false;
 
 
         int clickCount = 1;
@@ -520,7 +519,7 @@ namespace TelmeTro.ExternalFiles
                     Grup grup = new Grup();
                     grup.GrupAdi = grupAdi;
                     grup.UstGrubu = ustGrup;
-                    grup.Urunleri = allProductsForGroup(grupAdi);
+                    grup.Urunleri = urunleriGetir(grupAdi);
                     groupList.Add(grup);
 
                 }

@@ -27,6 +27,7 @@ namespace TelmeTro.ExternalFiles
         public Panel panel2;
         public Button button2;
         public Button button1;
+        public Button button3;
         public FlowLayoutPanel flMasalar;
         private Timer tmMasa;
         /// <summary>
@@ -938,6 +939,13 @@ namespace TelmeTro.ExternalFiles
 
         }
 
+        private void button3_Click(object sender, EventArgs e)
+        {
+            devSalonKrokiDuzenleyici devSalonKrokiDuzenleyici = new devSalonKrokiDuzenleyici();
+            devSalonKrokiDuzenleyici.salonAdi = salonAdi;
+            devSalonKrokiDuzenleyici.ShowDialog();
+        }
+
         /// <summary>
         /// Only users with OzelMasaAcma may create a private table.
         /// </summary>
@@ -1172,6 +1180,7 @@ namespace TelmeTro.ExternalFiles
             this.panel2 = new System.Windows.Forms.Panel();
             this.button2 = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.flMasalar = new System.Windows.Forms.FlowLayoutPanel();
             this.tmMasa = new System.Windows.Forms.Timer(this.components);
@@ -1196,9 +1205,10 @@ namespace TelmeTro.ExternalFiles
             // 
             this.panel2.Controls.Add(this.button2);
             this.panel2.Controls.Add(this.button1);
+            this.panel2.Controls.Add(this.button3);
             this.panel2.Location = new System.Drawing.Point(3, 3);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(90, 90);
+            this.panel2.Size = new System.Drawing.Size(180, 90);
             this.panel2.TabIndex = 0;
             this.panel2.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
             // 
@@ -1231,6 +1241,20 @@ namespace TelmeTro.ExternalFiles
             this.button1.Text = "Açık Masalar";
             this.button1.UseVisualStyleBackColor = false;
             this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // button3
+            // 
+            this.button3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(37)))), ((int)(((byte)(41)))), ((int)(((byte)(41)))));
+            this.button3.Dock = System.Windows.Forms.DockStyle.Right;
+            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button3.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.button3.ForeColor = System.Drawing.Color.White;
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(90, 90);
+            this.button3.TabIndex = 2;
+            this.button3.Text = "Salon Krokisi";
+            this.button3.UseVisualStyleBackColor = false;
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             // 
             // panel1
             // 
