@@ -1,17 +1,19 @@
 #!/usr/bin/env bash
 # Builds the solution, starts the stand-ins the tests need, runs the tests under Mono and Xvfb.
+# Arguments go to the xunit runner (e.g. -class TelmeTro.Tests.BaslangicTestleri).
 set -u
 cd "$(dirname "$0")/.."
 dotnet build TelmeTro.slnx -nologo -v q || exit 1
 out=tests/TelmeTro.Tests/bin/Debug/net48
 sqldata=$(mktemp -d)
-dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 14330 "$sqldata" > "$sqldata/server.log" 2>&1 &
+port=${TELMETRO_SQL_PORT:-14330}
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$port" "$sqldata" > "$sqldata/server.log" 2>&1 &
 sqlpid=$!
 trap 'kill $sqlpid 2>/dev/null; rm -rf "$sqldata"' EXIT
-export TELMETRO_TEST_SQL="Data Source=127.0.0.1,14330;Initial Catalog=TelmeTroTest;User Id=sa;Password=test;"
+export TELMETRO_TEST_SQL="Data Source=127.0.0.1,$port;Initial Catalog=TelmeTroTest;User Id=sa;Password=test;"
 cd "$out"
 LANG=tr_TR.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x800x24" \
-  mono xunit.console.exe TelmeTro.Tests.dll -noappdomain -noshadow -parallel none 2>&1 | tee test-output.txt
+  mono xunit.console.exe TelmeTro.Tests.dll -noappdomain -noshadow -parallel none "$@" 2>&1 | tee test-output.txt
 status=${PIPESTATUS[0]}
 sed -nE 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+), Skipped: ([0-9]+).*/\1 \2 \3 \4/p' test-output.txt | tail -1 |
   while read -r total errors failed skipped; do echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"; done
