@@ -561,10 +561,11 @@ namespace TelmeTro.ExternalFiles
         {
             try
             {
-                // This is a blocking TCP connect to port 80. Any failure, including DNS or
-                // timeout, is reported as false, and the caller waits until the connection attempt
-                // ends.
-                TcpClient client = new TcpClient("www.google.com.tr", 80);
+                // This is a blocking TCP connect to the InternetKontrolHost/Port settings. Any failure,
+                // including DNS or timeout, is reported as false, and the caller waits until the
+                // connection attempt ends.
+                TcpClient client = new TcpClient(System.Configuration.ConfigurationManager.AppSettings["InternetKontrolHost"],
+                    Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["InternetKontrolPort"]));
                 client.Close();
                 return true;
             }

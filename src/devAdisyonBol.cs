@@ -283,8 +283,6 @@ namespace TelmeTro.ExternalFiles
             this.btKapat.Size = new System.Drawing.Size(200, 44);
             this.btKapat.Text = "Kapat";
             this.btKapat.Click += new System.EventHandler(this.btKapat_Click);
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(880, 487);
             this.ControlBox = false;
             this.Controls.Add(this.lbBilgi);
@@ -297,7 +295,6 @@ namespace TelmeTro.ExternalFiles
             this.Controls.Add(this.btKapat);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "devAdisyonBol";
-            this.Text = "Adisyon Böl";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.devAdisyonBol_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();

@@ -108,15 +108,13 @@ namespace TelmeTro.ExternalFiles
             this.btIptal.TabIndex = 2;
             this.btIptal.Text = "İptal";
             this.btIptal.Click += new System.EventHandler(this.btIptal_Click);
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.ControlBox = false;
             this.Controls.Add(this.lbBaslik);
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.btSec);
             this.Controls.Add(this.btIptal);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "devCariHesapSec";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.devCariHesapSec_Load);

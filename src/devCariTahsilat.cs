@@ -114,7 +114,7 @@ namespace TelmeTro.ExternalFiles
         {
             devMusteriKaydet cari = new devMusteriKaydet();
             cari.ShowDialog();
-            gridControl1.DataSource = db.getAllTable("tbCariHesaplar");
+            getVariables();
         }
         private void gridView1_RowClick(object sender, RowClickEventArgs e)
         {

@@ -144,8 +144,6 @@ namespace TelmeTro.ExternalFiles
             this.btIptal.TabIndex = 4;
             this.btIptal.Text = "İptal";
             this.btIptal.Click += new System.EventHandler(this.btIptal_Click);
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 253);
             this.ControlBox = false;
             this.Controls.Add(this.lbBaslik);
@@ -156,7 +154,7 @@ namespace TelmeTro.ExternalFiles
             this.Controls.Add(this.btYuzde);
             this.Controls.Add(this.btKaldir);
             this.Controls.Add(this.btIptal);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "devIskonto";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.devIskonto_Load);

@@ -162,8 +162,6 @@ namespace TelmeTro.ExternalFiles
             this.btIptal.TabIndex = 4;
             this.btIptal.Text = "İptal";
             this.btIptal.Click += new System.EventHandler(this.btIptal_Click);
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(500, 440);
             this.ControlBox = false;
             this.Controls.Add(this.lbBaslik);
@@ -174,7 +172,7 @@ namespace TelmeTro.ExternalFiles
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.btOdemeSil);
             this.Controls.Add(this.btIptal);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "devOdemeYontemiSec";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.devOdemeYontemiSec_Load);

@@ -32,17 +32,23 @@ namespace TelmeTro.ExternalFiles
 
         private void guna2Button5_Click(object sender, EventArgs e)
         {
-            // Both devSatisEkrani and devSatis must already be open, or these casts give null and
-            // the next line throws. The existing devSatis instance is moved into the sales
-            // screen's container instead of creating a new one.
+            // devSatisEkrani must already be open, or this cast gives null and the next line
+            // throws. The existing devSatis instance is moved into the sales screen's container
+            // instead of creating a new one.
             devSatisEkrani satisEkrani = (devSatisEkrani)Application.OpenForms["devSatisEkrani"];
             satisEkrani.container.Controls.Clear();
 
             satisEkrani.panel1.Visible = false;
             satisEkrani.pnAlt.Visible = false;
             satisEkrani.pnUst.Visible = false;
-            devSatis devSatisEkrani = (devSatis)Application.OpenForms["devSatis"];
+            // Mono drops a form from OpenForms once its ShowDialog ends (a hall table's bill); db.devSatis is the same shared form.
+            devSatis devSatisEkrani = db.devSatis;
             devSatisEkrani.hizliSatis = false;
+            // A new bill: the last table's name, person count and bill number must not carry over to it.
+            devSatisEkrani.masaAdi = "";
+            devSatisEkrani.salonAdi = "";
+            devSatisEkrani.kisiSayisi = "0";
+            devSatisEkrani.fisNo = null;
             devSatisEkrani.devSatis_Load(null, null);
             devSatisEkrani.Dock = DockStyle.Fill;
             // TopLevel must be false before the form is added to Controls, because WinForms
@@ -85,6 +91,8 @@ namespace TelmeTro.ExternalFiles
             DataTable dtFisler = db.getAllTableWithSearchLike("tbFisNo", searchNames, searchValues, false);
             for (int i = 0; i < dtFisler.Rows.Count; i++)
             {
+                // The LIKE above also matches longer courier numbers (courier 1 would list courier 12's orders).
+                if (durum.Contains("*") && dtFisler.Rows[i]["KuryeNo"].ToString() != durum.Replace("*", "")) continue;
                 ExternalFiles.UserControls.paketSiparis siparis = new ExternalFiles.UserControls.paketSiparis();
                 DataRow row = dtFisler.Rows[i];
                 PaketSiparisBilgileri siparisBilgileri = new PaketSiparisBilgileri();
@@ -151,12 +159,16 @@ namespace TelmeTro.ExternalFiles
         private void devPaketSiparis_Load(object sender, EventArgs e)
         {
             // db must be set first, because the listing triggered just below queries it. getKurye
-            // runs before GetAll so the courier buttons already exist when controls are collected.
+            // runs before the listing and GetAll so the courier buttons already exist.
             db = girisEkrani.db;
             CheckForIllegalCrossThreadCalls = false;
             hesapla();
-            btPaketler.PerformClick();
             getKurye();
+            // The list an order card was on when it sent the board back ("*" + courier number or an order state).
+            Control kuryeButonu = flKuryeler.Controls[paketSiparisOtomatikTikla.Replace("*", "")];
+            if (paketSiparisOtomatikTikla.StartsWith("*") && kuryeButonu != null) KuryeButtonClick(kuryeButonu, null);
+            else if (paketSiparisOtomatikTikla != "") getPaketSiparis(paketSiparisOtomatikTikla);
+            else btPaketler.PerformClick();
             db.translateConnection.Open();
             List<Control> controls = db.GetAll(this);
             db.createTranslate(controls);

@@ -76,7 +76,8 @@ namespace TelmeTro.ExternalFiles
         void siparisAl(string cariNo)
         {
             devSatisEkrani satisEkrani = (devSatisEkrani)Application.OpenForms["devSatisEkrani"];
-            devSatis satis = (devSatis)Application.OpenForms["devSatis"];
+            // Mono drops a form from OpenForms once its ShowDialog ends (a hall table's bill); db.devSatis is the same shared form.
+            devSatis satis = db.devSatis;
             satis.hizliSatis = false;
             satis.ozelMasa = false;
             satis.kayitli = false;

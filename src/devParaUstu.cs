@@ -138,8 +138,6 @@ namespace TelmeTro.ExternalFiles
             this.btIptal.TabIndex = 2;
             this.btIptal.Text = "İptal";
             this.btIptal.Click += new System.EventHandler(this.btIptal_Click);
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 240);
             this.ControlBox = false;
             this.Controls.Add(this.lbBaslik);
@@ -149,7 +147,7 @@ namespace TelmeTro.ExternalFiles
             this.Controls.Add(this.lbParaUstu);
             this.Controls.Add(this.btOdemeAl);
             this.Controls.Add(this.btIptal);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "devParaUstu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.devParaUstu_Load);

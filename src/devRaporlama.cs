@@ -1222,6 +1222,8 @@ namespace TelmeTro.ExternalFiles
                     kasaOzeti.lbKrediKartiCariTahsilat.Text = toplamKrediKartiCariTahsilat.ToString("n2");
                     kasaOzeti.lbToplam.Text = gelir.ToString("n2");
                     kasaOzeti.lbCari.Text = toplamCariSatis.ToString("n2");
+                    kasaOzeti.lbDiger.Text = toplamDigerSatis.ToString("n2");
+                    kasaOzeti.lbCariTahsilatToplami.Text = toplamCariTahsilat.ToString("n2");
                     kasaOzeti.lbToplamGider.Text = toplamGiderR.ToString("n2");
                     kasaOzeti.lbAcikAdisyon.Text = acikAdisyon.ToString("n2");
                     kasaOzeti.lbToplamGelir.Text = gelir.ToString("n2");
@@ -1379,13 +1381,14 @@ namespace TelmeTro.ExternalFiles
             }
 
             // Process.Start opens the exported file with the application registered for .xlsx.
-            System.Diagnostics.Process.Start(desktopPath);
+            // Mono has no such registry without xdg-open and throws; the file is written all the same.
+            try { System.Diagnostics.Process.Start(desktopPath); } catch (System.ComponentModel.Win32Exception) { }
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
             string email = girisEkrani.programSettings.programAyarlari.GunSonuEmail;
-            if (email != null)
+            if (!string.IsNullOrEmpty(email))
             {
                 string html="";
                 MemoryStream stream = new MemoryStream();

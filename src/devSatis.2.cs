@@ -197,7 +197,6 @@ namespace TelmeTro.ExternalFiles
                 db = girisEkrani.db;
                 girisEkrani.getButonBoyutlari();
                 CheckForIllegalCrossThreadCalls = false;
-                getUrunResmiDictionary();
 
                 int genislik = Screen.PrimaryScreen.Bounds.Width;
                 int yukseklik = Screen.PrimaryScreen.Bounds.Height;
@@ -279,6 +278,9 @@ namespace TelmeTro.ExternalFiles
             }
 
             formOlusturuldu = true;
+            // Read on every opening: the product tiles below come from tbUrunler as it is now, and a
+            // tap looks its product up here.
+            getUrunResmiDictionary();
             tmBarkod.Start();
             // The person count is asked only when the form is reopened. It also needs an unsaved
             // bill, a setting that requires it, and no quick sale, package order or reservation.

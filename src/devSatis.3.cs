@@ -278,8 +278,9 @@ namespace TelmeTro.ExternalFiles
                 }
 
                 publicVariables.allVariables.masaSecenekIslemi = "";
-                // Hide keeps this form instance alive instead of disposing it.
-                base.Hide();
+                // The instance stays alive. A bill shown modally (a hall table) ends its ShowDialog
+                // with a DialogResult: under Mono, Hide leaves the other forms disabled.
+                if (Modal) DialogResult = DialogResult.Cancel; else base.Hide();
 
                 if (evSatisE != null)
                 {

@@ -528,9 +528,6 @@ namespace TelmeTro.ExternalFiles
                         whereValues.Add(fisNo.ToString());
                         db.updateVariable("tbFisNo", updateColumns, updateValues, whereColumns, whereValues);
                         masaAdiniEskiHalineGetir();
-                        // fisNo is cleared only after the receipt update and the table reset have
-                        // run.
-                        fisNo = null;
                     }
                     else
                     {
@@ -555,6 +552,8 @@ namespace TelmeTro.ExternalFiles
                         insertValues.Add(alinanOdemeMiktari);
                         db.insertVariable("tbFisOdeme", insertColumns, insertValues);
                     }
+                    // A bill paid in full clears fisNo once its payment row is written under it.
+                    if (toplamOdenmis == toplamAdisyon) fisNo = null;
 
                     formKapat();
                 }

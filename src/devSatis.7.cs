@@ -283,6 +283,24 @@ namespace TelmeTro.ExternalFiles
 
         }
 
+        // Mono raises Load again whenever the form's handle is made anew (as when it moves into the
+        // sales host's container); Windows raises it once. The callers run devSatis_Load themselves.
+        bool loadYapildi;
+        protected override void OnLoad(EventArgs e)
+        {
+            if (loadYapildi) return;
+            loadYapildi = true;
+            base.OnLoad(e);
+        }
+
+        // Under Mono a form shown before (this one is shown and hidden at login) is disabled by its
+        // own ShowDialog; it is enabled again once shown.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && Modal) BeginInvoke(new MethodInvoker(() => Enabled = true));
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null) components.Dispose();

@@ -77,6 +77,8 @@ namespace TelmeTro.ExternalFiles
             // the process, not only for this form.
             Control.CheckForIllegalCrossThreadCalls = false;
             db = girisEkrani.db; ;
+            // The shared sales screen: Mono drops it from OpenForms once a table's modal bill ends.
+            devSatis = db.devSatis;
             salonFont = girisEkrani.programSettings.butonFontlari.SalonButonFont;
             bosMasaFont = girisEkrani.programSettings.butonFontlari.MasaButonFont;
             salonButtonSize = girisEkrani.programSettings.butonBoyutlari.SalonButonSize;
@@ -649,8 +651,15 @@ namespace TelmeTro.ExternalFiles
                     // Private tables are embedded in the sales screen's container, but hall tables
                     // open devSatis as a modal top-level window.
                     devSatis.TopLevel = true;
+                    // Mono shows a form whenever TopLevel is set to true; ShowDialog needs it hidden.
+                    devSatis.Hide();
                     devSatis.departman = "Restoran";
+                    // Mono disables every open form for a modal dialog, this one too since it was
+                    // shown before, and leaves them disabled when the dialog ends by Hide
+                    // (formKapat): they are enabled again.
+                    BeginInvoke(new MethodInvoker(delegate { devSatis.Enabled = true; }));
                     devSatis.ShowDialog();
+                    foreach (Form acikForm in Application.OpenForms) acikForm.Enabled = true;
                 }
             }
             else

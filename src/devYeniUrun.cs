@@ -259,11 +259,12 @@ namespace TelmeTro.ExternalFiles
                 tbStok.Text = urun.Stok.ToString();
                 tbKritikStok.Text = urun.KritikStok.ToString();
                 cbTerazidenOtomatikGiris.Checked = urun.TerazidenOtomatikGiris == "1" ? true : false;
-                string imageFullPath1 = urun.UrunResmi;
+                // UrunResmi is the file's name in the resim folder, as the image button stores it.
+                string imageFullPath1 = Application.StartupPath + @"\resim\" + urun.UrunResmi;
                 if (File.Exists(imageFullPath1))
                 {
                     pbResim.Image = Image.FromFile(imageFullPath1);
-                    tbResim.Text = imageFullPath1;
+                    tbResim.Text = urun.UrunResmi;
                 }
 
 
@@ -284,11 +285,11 @@ namespace TelmeTro.ExternalFiles
                 tbKritikStokM.Text = urun.KritikStok.ToString();
                 cbTerazidenOtomatikGirisM.Checked = urun.TerazidenOtomatikGiris == "1" ? true : false;
                 cbListele.Checked = urun.Listele == "1" ? true : false;
-                string imageFullPath1M = urun.UrunResmi;
+                string imageFullPath1M = imageFullPath1;
                 if (File.Exists(imageFullPath1))
                 {
                     pbResimM.Image = Image.FromFile(imageFullPath1M);
-                    tbResimM.Text = imageFullPath1M;
+                    tbResimM.Text = urun.UrunResmi;
                 }
 
                 // In edit mode, quick save is hidden and the stock code is locked.
@@ -517,9 +518,7 @@ namespace TelmeTro.ExternalFiles
                 tbStokM.Text = "0";
             if (tbKritikStokM.Text == "")
                 tbKritikStokM.Text = "0";
-            // insertIntoDatabase runs its duplicate check on the restaurant fields even in the
-            // market layout. Empty restaurant codes are therefore filled from the market ones
-            // first.
+            // Empty restaurant codes are filled from the market ones.
             if(tbBarkodNo.Text == "")
                 tbBarkodNo.Text = tbBarkodNoM.Text;
             if (tbStokKodu.Text == "")
@@ -666,8 +665,9 @@ namespace TelmeTro.ExternalFiles
         private void insertIntoDatabase(string getTableName, ref bool closeForm)
         {
             // A new product is rejected when either its stock code or its barcode already exists
-            // in the table.
-            if (!db.checkAlreadyExistsInDatabaseTable(tableName, "StokKodu", tbStokKodu.Text) && !db.checkAlreadyExistsInDatabaseTable(tableName, "BarkodNo", tbBarkodNo.Text))
+            // in the table; the market layout's own codes are the ones it stores below.
+            bool market = girisEkrani.allVariables.market;
+            if (!db.checkAlreadyExistsInDatabaseTable(tableName, "StokKodu", market ? tbStokKoduM.Text : tbStokKodu.Text) && !db.checkAlreadyExistsInDatabaseTable(tableName, "BarkodNo", market ? tbBarkodNoM.Text : tbBarkodNo.Text))
             {
                 List<string> columns = new List<string>();
                 List<string> values = new List<string>();

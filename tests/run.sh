@@ -9,7 +9,14 @@ sqldata=$(mktemp -d)
 port=${TELMETRO_SQL_PORT:-14330}
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$port" "$sqldata" > "$sqldata/server.log" 2>&1 &
 sqlpid=$!
-trap 'kill $sqlpid 2>/dev/null; rm -rf "$sqldata"' EXIT
+# Mail/SMS sink on the App.config ports; in parallel runs it may fail to bind (only the mail/SMS tests need it).
+mailsms="$sqldata/mailsms"
+smtpport=$(sed -nE 's/.*"SmtpPort" value="([0-9]+)".*/\1/p' src/App.config)
+smsport=$(sed -nE 's/.*"SmsGatewayUrl" value="[^"]*:([0-9]+)\/".*/\1/p' src/App.config)
+dotnet stubs/MailSms/bin/Debug/net10.0/MailSms.dll "$mailsms" "$smtpport" "$smsport" > "$sqldata/mailsms.log" 2>&1 &
+mailpid=$!
+trap 'kill $sqlpid $mailpid 2>/dev/null; rm -rf "$sqldata"' EXIT
+export TELMETRO_TEST_MAILSMS="$mailsms"
 export TELMETRO_TEST_SQL="Data Source=127.0.0.1,$port;Initial Catalog=TelmeTroTest;User Id=sa;Password=test;"
 cd "$out"
 LANG=tr_TR.UTF-8 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x800x24" \

@@ -243,12 +243,14 @@ namespace TelmeTro.ExternalFiles.UserControls
 
         public DevExpress.XtraBars.FormAssistant formAssistant1;
         public Button btKuryeSec;
+        public Button btDetaylar;
 
         private IContainer components = null;
 
         private void paketSiparis_Click(object sender, EventArgs e)
         {
-            devSatis satisObject = (devSatis)Application.OpenForms["devSatis"];
+            // Mono drops a form from OpenForms once its ShowDialog ends (a hall table's bill); db.devSatis is the same shared form.
+            devSatis satisObject = db.devSatis;
 
             satisObject.hizliSatis = false;
             satisObject.departman = "Paket Sipariş";
@@ -476,8 +478,8 @@ namespace TelmeTro.ExternalFiles.UserControls
 
         /// <summary>
         /// The chosen courier comes back through devPaketSiparis.secilenKurye. It is cleared after
-        /// the write so a later pick does not reuse it. Unlike btKuryeSec_Click, the card list is
-        /// not rebuilt.
+        /// the write so a later pick does not reuse it; empty (the dialog was cancelled) leaves the
+        /// order's courier as it is. Unlike btKuryeSec_Click, the card list is not rebuilt.
         /// </summary>
         private void btKuryeSec_Click_1(object sender, EventArgs e)
         {
@@ -485,6 +487,7 @@ namespace TelmeTro.ExternalFiles.UserControls
             devKuryeSec.ShowDialog();
 
             devPaketSiparis pkObject = (devPaketSiparis)Application.OpenForms["devPaketSiparis"];
+            if (pkObject.secilenKurye == "") return;
 
             List<string> wheareAreas = new List<string>();
             List<string> searchAreas = new List<string>();
@@ -606,6 +609,7 @@ namespace TelmeTro.ExternalFiles.UserControls
             this.panel1 = new System.Windows.Forms.Panel();
             this.btOdemeAl = new System.Windows.Forms.Button();
             this.btKuryeSec = new System.Windows.Forms.Button();
+            this.btDetaylar = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -655,7 +659,7 @@ namespace TelmeTro.ExternalFiles.UserControls
             this.lbAdres.ForeColor = System.Drawing.Color.White;
             this.lbAdres.Location = new System.Drawing.Point(0, 83);
             this.lbAdres.Name = "lbAdres";
-            this.lbAdres.Size = new System.Drawing.Size(189, 84);
+            this.lbAdres.Size = new System.Drawing.Size(189, 60);
             this.lbAdres.TabIndex = 13;
             this.lbAdres.Text = "Adres : Örnek mahallesi 1 nolu cadde örnek apartmanı";
             this.lbAdres.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -718,6 +722,21 @@ namespace TelmeTro.ExternalFiles.UserControls
             this.btKuryeSec.UseVisualStyleBackColor = false;
             this.btKuryeSec.Click += new System.EventHandler(this.btKuryeSec_Click_1);
             // 
+            // btDetaylar
+            // 
+            this.btDetaylar.BackColor = System.Drawing.Color.FromArgb(40, 40, 40);
+            this.btDetaylar.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btDetaylar.FlatAppearance.BorderSize = 0;
+            this.btDetaylar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btDetaylar.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.btDetaylar.ForeColor = System.Drawing.Color.White;
+            this.btDetaylar.Name = "btDetaylar";
+            this.btDetaylar.Size = new System.Drawing.Size(189, 24);
+            this.btDetaylar.TabIndex = 21;
+            this.btDetaylar.Text = "Detaylar";
+            this.btDetaylar.UseVisualStyleBackColor = false;
+            this.btDetaylar.Click += new System.EventHandler(this.btDetaylar_Click);
+            // 
             // paketSiparis
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -725,6 +744,7 @@ namespace TelmeTro.ExternalFiles.UserControls
             this.BackColor = System.Drawing.SystemColors.ControlDarkDark;
             this.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.Controls.Add(this.panel1);
+            this.Controls.Add(this.btDetaylar);
             this.Controls.Add(this.lbAdres);
             this.Controls.Add(this.lbTelefon);
             this.Controls.Add(this.lbMusteri);

@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TelmeTro.Controls;
+using TelmeTro.ExternalFiles;
+using Xunit;
+
+namespace TelmeTro.Tests
+{
+    [Collection("program")]
+    public class HizliSatisTestleri
+    {
+        readonly Program p;
+        public HizliSatisTestleri(Program p) { this.p = p; }
+
+        devSatis Satis => p.db.devSatis;
+
+        static void Tikla(object form, string buton) => Ui.Do(() => Ui.Get<Button>(form, buton).PerformClick());
+
+        /// Clicks a button without waiting for what it opens (a modal dialog), so the test can act on that.
+        static void Bas(object form, string buton) => Ui.Do(() => { var b = Ui.Get<Button>(form, buton); b.BeginInvoke(new Action(b.PerformClick)); });
+
+        static Form Acik(string ad)
+        {
+            Ui.Until(() => Ui.Form(ad)?.Visible == true);
+            return Ui.Do(() => Ui.Form(ad));
+        }
+
+        /// Types a code into a text box and presses Enter, as a barcode scanner does.
+        static void Okut(TextBox kutu, string kod) => Ui.Do(() =>
+        {
+            kutu.Text = kod;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(kutu, new object[] { new KeyPressEventArgs('\r') });
+        });
+
+        /// Clicks a control that has no PerformClick (a label, a picture), as the mouse does.
+        static void Tiklat(Control c) => Ui.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }));
+
+        /// A product in group "I9 Grup", added as the product form would store it.
+        void Urun(string stokKodu, string ad, string barkod, string fiyat, string birim = "ADET")
+        {
+            Ui.Do(() =>
+            {
+                if (!p.db.checkAlreadyExistsInDatabaseTable("tbUrunGruplari", "GrupAdi", "I9 Grup"))
+                    p.db.insertVariable("tbUrunGruplari", new List<string> { "UstGrup", "GrupAdi", "GrupResmi", "ResimYolu", "GrupYolu", "Listele", "PersonelYetkisi" },
+                        new List<string> { "ANA GRUP", "I9 Grup", "0", "", "ANA GRUP/I9 Grup", "1", "0" });
+                if (p.db.checkAlreadyExistsInDatabaseTable("tbUrunler", "StokKodu", stokKodu)) return;
+                p.db.insertVariable("tbUrunler", new List<string> { "StokKodu", "BarkodNo", "TeraziUrunKodu", "UrunGrubu", "UrunAdi", "Birimi", "AlisFiyat",
+                    "MasaServisFiyati", "MasaServisKdv", "PaketServisFiyati", "PaketServisKdv", "HizliSatisFiyati", "HizliSatisKdv", "IndirimliFiyat", "IndirimliFiyatKdv",
+                    "BirimYazici1", "BirimYazici2", "BirimYazici3", "PosEkrani", "ElTerminali", "Stok", "KritikStok", "TerazidenOtomatikGiris", "UrunResmi", "Listele" },
+                    new List<string> { stokKodu, barkod, stokKodu, "I9 Grup", ad, birim, "0", fiyat, "8", fiyat, "8", fiyat, "8", fiyat, "8",
+                    "", "", "", "1", "1", "100", "0", "0", "", "1" });
+            });
+        }
+
+        /// Logs in, opens the sales host from the main menu and its quick sale button.
+        void HizliSatisAc()
+        {
+            p.Giris("0");
+            Tikla(p.anaEkran, "btSatisEkrani");
+            Ui.Until(() => Ui.Form("devSatisEkrani")?.Visible == true);
+            Tikla(Ui.Form("devSatisEkrani"), "btHizliSatis");
+            Ui.Until(() => Satis.Visible && Satis.hizliSatis && Ui.Get<Control>(Satis, "panelBekletme").Visible);
+        }
+
+        static void Foto(string ad) { Ui.Do(() => Application.DoEvents()); System.Diagnostics.Process.Start("import", "-window root /tmp/t9_" + ad + ".png").WaitForExit(); }
+
+        void Cikis()
+        {
+            Tikla(Satis, "btHizliSatisMenu");
+            Ui.Until(() => Ui.Form("devSatisEkrani") == null);
+        }
+
+        [Fact]
+        public void HizliSatisKarodanVeBarkoddanNakitOdenirFisYazilir()
+        {
+            Urun("I9-1", "I9 Çay", "9100001", "12,50");
+            Urun("I9-2", "I9 Simit", "9100002", "7,50");
+            HizliSatisAc();
+            Ui.Do(() =>
+            {
+                if (!p.db.checkAlreadyExistsInDatabaseTable("tbBirimYazicilari", "YaziciAdi", "I9 Yazici"))
+                    p.db.insertVariable("tbBirimYazicilari", new List<string> { "YaziciAdi", "AdisyonYazdirma" }, new List<string> { "I9 Yazici", "1" });
+            });
+            string prints = Path.Combine(Program.Klasor, "prints");
+            var onceki = Directory.GetFiles(prints);
+            Ui.Do(() => Ui.Get<Control>(Satis, "flGruplar").Controls.Cast<Button>().First(b => b.Text == "I9 Grup").PerformClick());
+            Foto("hizli");
+            Tiklat(Ui.Do(() => Ui.Get<Control>(Satis, "flUrunler").Controls.Cast<TelmeTro.ExternalFiles.UserControls.ProductButton>().First(b => b.Name == "bt_I9-1").lbUrunAdi));
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
+            Tiklat(Ui.Do(() => Ui.Get<Control>(Satis, "flUrunler").Controls.Cast<TelmeTro.ExternalFiles.UserControls.ProductButton>().First(b => b.Name == "bt_I9-1").lbUrunAdi));
+            var tablo = Ui.Get<DataGridView>(Satis, "dataSatis");
+            Assert.Equal(new[] { "I9 Çay 2 25,00", "I9 Simit 1 7,50" }, Ui.Do(() => tablo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value + " " + r.Cells[4].Value).ToArray()));
+            Foto("hizli2");
+            var mesaj = p.MesajKutusu();
+            Tikla(Satis, "guna2TileButton5");
+            Assert.Equal("Nakit ödeme alınacak devam edilsin mi ?", mesaj());
+            Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));
+            var satir = p.Tablo("tbSatis").Rows.Cast<DataRow>().Single(r => (string)r["StokKodu"] == "I9-1");
+            Assert.Equal(new object[] { "2", "12,5", "1" }, new[] { satir["Miktari"], satir["BirimFiyati"], satir["Odendi"] });
+            var fis = p.Tablo("tbFisNo").Rows.Cast<DataRow>().Single(r => r["FisNo"].ToString() == satir["FisNo"].ToString());
+            Assert.Equal(new object[] { "32,50", "Nakit Ödeme Alındı", "Nakit", "Hızlı Satış" }, new[] { fis["ToplamTutar"], fis["Durum"], fis["OdemeYontemi"], fis["Departman"] });
+            string fisMetni = File.ReadAllText(Directory.GetFiles(prints).Except(onceki).Single());
+            Assert.Contains("I9 Çay", fisMetni);
+            Assert.Contains("32,50", fisMetni);
+            Cikis();
+        }
+
+        [Fact]
+        public void SatisBekletmeyeAlinirGeriAcilirVeIptalEdilir()
+        {
+            Urun("I9-1", "I9 Çay", "9100001", "12,50");
+            HizliSatisAc();
+            var tablo = Ui.Get<DataGridView>(Satis, "dataSatis");
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100001");
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100001");
+            var bos = Ui.Do(() => Ui.Get<Control>(Satis, "panelBekletme").Controls.OfType<Button>()
+                .Where(b => b.Name.StartsWith("btBeklet") && b.BackColor == System.Drawing.Color.FromArgb(29, 28, 29)).OrderBy(b => b.Name).First());
+            string no = bos.Name.Replace("btBeklet", "");
+            Ui.Do(() => bos.PerformClick());
+            Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));
+            Assert.Equal("25,00", Ui.Do(() => bos.Text));
+            var bekleyen = p.Tablo("tbBekletme").Rows.Cast<DataRow>().Where(r => r["BekletmeNo"].ToString() == no).ToList();
+            Assert.Equal(new object[] { "I9-1", "2", "25,00" }, new[] { bekleyen.Single()["StokKodu"], bekleyen.Single()["Miktari"], bekleyen.Single()["Tutari"] });
+
+            Ui.Do(() => bos.PerformClick());
+            Ui.Until(() => Satis.Visible && tablo.Rows.Count == 1);
+            Assert.Equal("I9 Çay 2 25,00", Ui.Do(() => tablo.Rows[0].Cells[1].Value + " " + tablo.Rows[0].Cells[2].Value + " " + tablo.Rows[0].Cells[4].Value));
+
+            Assert.Equal(no, Ui.Do(() => Ui.Get<string>(Satis, "acilanBekletmeNo")));
+            var mesaj = p.MesajKutusu();
+            Tikla(Satis, "btHizliSatisSatisIptal");
+            Assert.Equal("Satış iptal edilecek, devam edilsin mi ?", mesaj());
+            Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));
+            Assert.DoesNotContain(p.Tablo("tbBekletme").Rows.Cast<DataRow>(), r => r["BekletmeNo"].ToString() == no);
+            Assert.Equal("0,00", Ui.Do(() => bos.Text));
+            Cikis();
+        }
+
+        [Fact]
+        public void HizliSatisMasayaCevrilir()
+        {
+            Urun("I9-2", "I9 Simit", "9100002", "7,50");
+            Ui.Do(() =>
+            {
+                if (p.db.checkAlreadyExistsInDatabaseTable("tbSalonlar", "SalonAdi", "I9 Salon")) return;
+                p.db.insertVariable("tbSalonlar", new List<string> { "SalonAdi" }, new List<string> { "I9 Salon" });
+                p.db.insertVariable("tbMasalar", new List<string> { "MasaAdi", "KisiSayisi", "Salonu", "Zaman" }, new List<string> { "I9 Masa 1", "0", "I9 Salon", "" });
+            });
+            HizliSatisAc();
+            var tablo = Ui.Get<DataGridView>(Satis, "dataSatis");
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
+            Tikla(Satis, "guna2Button16");
+            Ui.WhenOpen("demMasaSec", f =>
+            {
+                var salon = Ui.Get<ComboBox>(f, "cbSalon");
+                salon.SelectedIndex = salon.Items.IndexOf("I9 Salon");
+                var masa = Ui.Get<ComboBox>(f, "cbMasa");
+                masa.SelectedIndex = masa.Items.IndexOf("I9 Masa 1");
+                Ui.Get<Button>(f, "simpleButton1").PerformClick();
+            });
+            Tikla(Satis, "btMasayaCevir");
+            Assert.False(Ui.Do(() => Satis.Visible));
+            Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));
+            var fis = p.Tablo("tbFisNo").Rows.Cast<DataRow>().Single(r => (string)r["MasaAdi"] == "I9 Masa 1" && (string)r["Durum"] == "Masa Açıldı");
+            Assert.Equal(new object[] { "I9 Salon", "15,00" }, new[] { fis["SalonAdi"], fis["ToplamTutar"] });
+            var satir = p.Tablo("tbSatis").Rows.Cast<DataRow>().Single(r => r["FisNo"].ToString() == fis["FisNo"].ToString());
+            Assert.Equal(new object[] { "I9-2", "2", "7,5" }, new[] { satir["StokKodu"], satir["Miktari"], satir["BirimFiyati"] });
+            Assert.True(int.Parse(fis["FisNo"].ToString()) > 0);
+            Foto("masa");
+            Tikla(Ui.Form("devSatisEkrani"), "btAnaMenu");
+            Ui.Until(() => Ui.Form("devSatisEkrani") == null);
+        }
+
+        [Fact]
+        public void KatalogdakiBarkodHizliUrunKaydiylaKaydedilirVeSatilir()
+        {
+            Ui.Do(() =>
+            {
+                var katalog = p.db.hizliUrunConnection;
+                katalog.Open();
+                // The program's own OleDb command (its stand-in), not the one of System.Data.
+                Type tip = katalog.GetType().Assembly.GetType("System.Data.OleDb.OleDbCommand");
+                object komut = Activator.CreateInstance(tip, "insert or ignore into urunler_hazir (barkod, urun, grub, kdv) values (?, ?, ?, ?)", katalog);
+                object prm = tip.GetProperty("Parameters").GetValue(komut);
+                foreach (var v in new object[] { "9900000000091", "I9 Gofret", "I9 Atıştırmalık", 8 }) prm.GetType().GetMethod("AddWithValue").Invoke(prm, new[] { "@p", v });
+                tip.GetMethod("ExecuteNonQuery").Invoke(komut, null);
+                katalog.Close();
+            });
+            HizliSatisAc();
+            string ad = null, grup = null;
+            Ui.WhenOpen("devHizliUrunKaydi", f =>
+            {
+                ad = Ui.Get<TextBox>(f, "tbUrunAdi").Text;
+                grup = Ui.Get<ComboBox>(f, "cbUrunGrubu").Text;
+                Tiklat(Ui.Get<TextBox>(f, "tbSatisFiyati1M"));
+                var tustakimi = Ui.Form("devMiktarSeçimi");
+                foreach (string tus in new[] { "9", ",", "9", "0" })
+                    tustakimi.Controls.OfType<Button>().First(b => b.Text == tus).PerformClick();
+                Ui.Get<Button>(f, "simpleButton3").PerformClick();
+            });
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9900000000091");
+            Assert.Equal("I9 Gofret", ad);
+            Assert.Equal("I9 Atıştırmalık", grup);
+            Assert.Null(Ui.Do(() => Ui.Form("devHizliUrunKaydi")));
+            var urun = p.Tablo("tbUrunler").Rows.Cast<DataRow>().Single(r => (string)r["BarkodNo"] == "9900000000091");
+            Assert.Equal(new object[] { "I9 Gofret", "I9 Atıştırmalık", "9,90", "9,90" }, new[] { urun["UrunAdi"], urun["UrunGrubu"], urun["MasaServisFiyati"], urun["HizliSatisFiyati"] });
+            Assert.Contains(p.Tablo("tbUrunGruplari").Rows.Cast<DataRow>(), r => (string)r["GrupAdi"] == "I9 Atıştırmalık");
+
+            var tablo = Ui.Get<DataGridView>(Satis, "dataSatis");
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9900000000091");
+            Assert.Equal("I9 Gofret 1 9,90", Ui.Do(() => tablo.Rows[0].Cells[1].Value + " " + tablo.Rows[0].Cells[2].Value + " " + tablo.Rows[0].Cells[4].Value));
+            var mesaj = p.MesajKutusu();
+            Tikla(Satis, "btHizliSatisSatisIptal");
+            mesaj();
+            Cikis();
+        }
+
+        [Fact]
+        public void UrunYonetimindenResimliUrunEklenirDuzenlenirKullanilanKodReddedilir()
+        {
+            Urun("I9-1", "I9 Çay", "9100001", "12,50");
+            // The sales host sets the shop mode (Market) that picks the product form's layout.
+            HizliSatisAc();
+            Cikis();
+            string resim = Path.Combine(Path.GetTempPath(), "i9kurabiye.png");
+            new System.Drawing.Bitmap(4, 4).Save(resim);
+
+            Bas(p.anaEkran, "btUrunYonetimi");
+            var yonetim = Acik("devUrunYonetimi");
+            Bas(yonetim, "btYeniUrun");
+            var yeni = Acik("devYeniUrun");
+            Bas(yeni, "simpleButton7");
+            Ui.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Open" && f.Visible));
+            Ui.Do(() =>
+            {
+                var dosya = Application.OpenForms.Cast<Form>().First(f => f.Text == "Open");
+                dosya.Controls.OfType<ComboBox>().First(c => c.Text == "openFileDialog1").Text = resim;
+                dosya.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            });
+            Ui.Until(() => Ui.Get<TextBox>(yeni, "tbResimM").Text == "i9kurabiye.png");
+            Ui.Do(() =>
+            {
+                Ui.Get<TextBox>(yeni, "tbUrunAdiM").Text = "I9 Kurabiye";
+                Ui.Get<ComboBox>(yeni, "cbUrunGrubuM").Text = "I9 Grup";
+                Ui.Get<TextBox>(yeni, "tbSatisFiyati1M").Text = "15,00";
+                Ui.Get<TextBox>(yeni, "tbSatisFiyati3M").Text = "14,00";
+                Ui.Get<TextBox>(yeni, "tbStokKoduM").Text = "I9-1";
+            });
+            var mesaj = p.MesajKutusu();
+            Tikla(yeni, "simpleButton6");
+            Assert.Equal("Girilen stok kodu veya barkod numarası ile daha önceden bir kayıt oluşturulmuş.", mesaj());
+            Ui.Do(() => { Ui.Get<TextBox>(yeni, "tbStokKoduM").Text = "I9-5"; Ui.Get<TextBox>(yeni, "tbBarkodNoM").Text = "9100001"; });
+            mesaj = p.MesajKutusu();
+            Tikla(yeni, "simpleButton6");
+            Assert.Equal("Girilen stok kodu veya barkod numarası ile daha önceden bir kayıt oluşturulmuş.", mesaj());
+            Ui.Do(() => Ui.Get<TextBox>(yeni, "tbBarkodNoM").Text = "9100005");
+            Tikla(yeni, "simpleButton6");
+            Ui.Until(() => Ui.Form("devYeniUrun") == null);
+            var urun = p.Tablo("tbUrunler").Rows.Cast<DataRow>().Single(r => (string)r["StokKodu"] == "I9-5");
+            Assert.Equal(new object[] { "9100005", "I9 Kurabiye", "I9 Grup", "15,00", "15,00", "14,00", "i9kurabiye.png" },
+                new[] { urun["BarkodNo"], urun["UrunAdi"], urun["UrunGrubu"], urun["MasaServisFiyati"], urun["PaketServisFiyati"], urun["HizliSatisFiyati"], urun["UrunResmi"] });
+            Assert.True(File.Exists(Path.Combine(Program.Klasor, "resim", "i9kurabiye.png")));
+            Assert.Single(p.Tablo("tbUrunler").Rows.Cast<DataRow>(), r => (string)r["BarkodNo"] == "9100001");
+
+            Ui.Do(() =>
+            {
+                var grid = (DataGridView)Ui.Get<Control>(yonetim, "gridControl1").Controls[0];
+                var satir = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["StokKodu"].ToString() == "I9-5");
+                grid.CurrentCell = satir.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            });
+            Bas(yonetim, "btDuzenle");
+            yeni = Acik("devYeniUrun");
+            Assert.Equal(new[] { "I9-5", "I9 Kurabiye", "14,00", "i9kurabiye.png" },
+                Ui.Do(() => new[] { "tbStokKoduM", "tbUrunAdiM", "tbSatisFiyati3M", "tbResimM" }.Select(a => Ui.Get<TextBox>(yeni, a).Text).ToArray()));
+            Ui.Do(() => Ui.Get<TextBox>(yeni, "tbSatisFiyati3M").Text = "13,50");
+            Tikla(yeni, "simpleButton6");
+            Ui.Until(() => Ui.Form("devYeniUrun") == null);
+            urun = p.Tablo("tbUrunler").Rows.Cast<DataRow>().Single(r => (string)r["StokKodu"] == "I9-5");
+            Assert.Equal(new object[] { "15,00", "13,50", "i9kurabiye.png" }, new[] { urun["MasaServisFiyati"], urun["HizliSatisFiyati"], urun["UrunResmi"] });
+            Tikla(yonetim, "btKapat");
+            Ui.Until(() => Ui.Form("devUrunYonetimi") == null);
+        }
+    }
+}
