@@ -275,6 +275,7 @@ namespace TelmeTro.ExternalFiles
             this.btOdemeAl.Text = "Ödeme Al";
             this.btOdemeAl.Click += new System.EventHandler(this.btOdemeAl_Click);
             this.btKapat.Appearance.BackColor = System.Drawing.Color.Maroon;
+            this.btKapat.Appearance.ForeColor = System.Drawing.Color.White;
             this.btKapat.Appearance.Font = new System.Drawing.Font("Tahoma", 15F);
             this.btKapat.Appearance.Options.UseBackColor = true;
             this.btKapat.Appearance.Options.UseFont = true;

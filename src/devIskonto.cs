@@ -135,6 +135,7 @@ namespace TelmeTro.ExternalFiles
             this.btKaldir.Text = "İskontoyu Kaldır";
             this.btKaldir.Click += new System.EventHandler(this.btKaldir_Click);
             this.btIptal.Appearance.BackColor = System.Drawing.Color.FromArgb(64, 0, 0);
+            this.btIptal.Appearance.ForeColor = System.Drawing.Color.White;
             this.btIptal.Appearance.Font = new System.Drawing.Font("Tahoma", 15F);
             this.btIptal.Appearance.Options.UseBackColor = true;
             this.btIptal.Appearance.Options.UseFont = true;

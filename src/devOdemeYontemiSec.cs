@@ -153,6 +153,7 @@ namespace TelmeTro.ExternalFiles
             this.btOdemeSil.Text = "Ödemeyi Sil";
             this.btOdemeSil.Click += new System.EventHandler(this.btOdemeSil_Click);
             this.btIptal.Appearance.BackColor = System.Drawing.Color.FromArgb(64, 0, 0);
+            this.btIptal.Appearance.ForeColor = System.Drawing.Color.White;
             this.btIptal.Appearance.Font = new System.Drawing.Font("Tahoma", 15F);
             this.btIptal.Appearance.Options.UseBackColor = true;
             this.btIptal.Appearance.Options.UseFont = true;

@@ -260,8 +260,9 @@ namespace TelmeTro.ExternalFiles
                     {
 
                         // Each extra becomes a "*name[value]" line, read by column position 1, 2
-                        // and 4. Two extras of 5 and 7,5 give EkstraTutari 12,50.
-                        ekstralar += "*" + ekstraDt.Rows[ea][1].ToString() + "[" + ekstraDt.Rows[ea][2].ToString() + "]" + Environment.NewLine;
+                        // and 4. Two extras of 5 and 7,5 give EkstraTutari 12,50. Lines end in
+                        // "\r\n" on every platform, as the readers of Ekstralar expect.
+                        ekstralar += "*" + ekstraDt.Rows[ea][1].ToString() + "[" + ekstraDt.Rows[ea][2].ToString() + "]\r\n";
                         ekstraTutari += Convert.ToDouble(ekstraDt.Rows[ea][4].ToString());
                     }
                 }

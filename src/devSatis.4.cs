@@ -214,7 +214,7 @@ namespace TelmeTro.ExternalFiles
                                                 // brackets and a new line, and column 4 is summed as
                                                 // the extras amount. Example: extras with amounts 5
                                                 // and 2.5 give two lines and EkstraTutari 7.50.
-                                                ekstralar = ekstralar + "*" + eTable.Rows[ekstraIndex][1].ToString() + "[" + eTable.Rows[ekstraIndex][2].ToString() + "]" + Environment.NewLine;
+                                                ekstralar = ekstralar + "*" + eTable.Rows[ekstraIndex][1].ToString() + "[" + eTable.Rows[ekstraIndex][2].ToString() + "]\r\n";
                                                 eTutar = eTutar + Convert.ToDouble(eTable.Rows[ekstraIndex][4].ToString());
                                             }
                                         }
@@ -396,7 +396,7 @@ namespace TelmeTro.ExternalFiles
                                     DataTable eTable = tumEkstralar[stokKodu];
                                     for (int ekstraIndex = 0; ekstraIndex < eTable.Rows.Count; ekstraIndex++)
                                     {
-                                        ekstralar = ekstralar + "*" + eTable.Rows[ekstraIndex][1].ToString() + "[" + eTable.Rows[ekstraIndex][2].ToString() + "]" + Environment.NewLine;
+                                        ekstralar = ekstralar + "*" + eTable.Rows[ekstraIndex][1].ToString() + "[" + eTable.Rows[ekstraIndex][2].ToString() + "]\r\n";
                                         eTutar = eTutar + Convert.ToDouble(eTable.Rows[ekstraIndex][4].ToString());
                                     }
                                 }
@@ -506,7 +506,7 @@ namespace TelmeTro.ExternalFiles
                                 DataTable eTable = tumEkstralar[stokKodu];
                                 for (int ekstraIndex = 0; ekstraIndex < eTable.Rows.Count; ekstraIndex++)
                                 {
-                                    ekstralar = ekstralar + "*" + eTable.Rows[ekstraIndex][1].ToString() + "[" + eTable.Rows[ekstraIndex][2].ToString() + "]" + Environment.NewLine;
+                                    ekstralar = ekstralar + "*" + eTable.Rows[ekstraIndex][1].ToString() + "[" + eTable.Rows[ekstraIndex][2].ToString() + "]\r\n";
                                     eTutar = eTutar + Convert.ToDouble(eTable.Rows[ekstraIndex][4].ToString());
                                 }
                             }

@@ -478,7 +478,8 @@ namespace TelmeTro.ExternalFiles
 
                 if (alinanOdemeMiktari != "" && alinanOdemeYontemi != "")
                 {
-                    double toplamAdisyon = Convert.ToDouble(lbToplamAdisyonTutari.Text.Replace("Adisyon: ", ""));
+                    // The bill is paid against what is due (after discount, with service charge), not the gross total.
+                    double toplamAdisyon = Convert.ToDouble(lbKalanOdeme.Text.Replace("Toplam : ", "")) + Convert.ToDouble(lbToplamAlinanOdemeTutari.Text.Replace("Alınan: ", ""));
                     double odenenMiktar = Convert.ToDouble(alinanOdemeMiktari);
                     double toplamOdenmis =
                         Convert.ToDouble(lbToplamAlinanOdemeTutari.Text.Replace("Alınan: ", ""));
@@ -494,8 +495,7 @@ namespace TelmeTro.ExternalFiles
                         List<string> updateValues = new List<string>();
                         List<string> whereColumns = new List<string>();
                         List<string> whereValues = new List<string>();
-                        double ToplamGuncel =
-                            Convert.ToDouble(lbToplamAdisyonTutari.Text.Replace("Adisyon: ", ""));
+                        double ToplamGuncel = toplamAdisyon;
                         double odenecekMiktar = ToplamGuncel - toplamOdenmis;
                         lbKalanOdeme.Text = odenecekMiktar.ToString();
                         updateColumns.Add("ToplamTutar");

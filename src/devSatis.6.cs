@@ -314,7 +314,6 @@ namespace TelmeTro.ExternalFiles
                     readBuffer = new byte[400];
                     try
                     {
-                        girisEkrani.spTerazi.ReadBufferSize = 400;
 
                         girisEkrani.spTerazi.ReadExisting();
 
@@ -337,7 +336,6 @@ namespace TelmeTro.ExternalFiles
                     readBuffer = new byte[400];
                     try
                     {
-                        girisEkrani.spTerazi.ReadBufferSize = 400;
                         try
                         {
                             // Encoding 1252 is set before each write. If GetEncoding throws, the
@@ -385,7 +383,6 @@ namespace TelmeTro.ExternalFiles
                 readBuffer = new byte[400];
                 try
                 {
-                    girisEkrani.spTerazi.ReadBufferSize = 400;
                     try
                     {
                         spTerazi.Encoding = Encoding.GetEncoding(1252);
@@ -426,7 +423,6 @@ namespace TelmeTro.ExternalFiles
                 try
                 {
                     byte[] buf = new byte[400];
-                    girisEkrani.spTerazi.ReadBufferSize = 400;
                     try
                     {
                         spTerazi.Encoding = Encoding.GetEncoding(1252);

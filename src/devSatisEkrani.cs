@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using TelmeTro.ExternalFiles;
@@ -20,6 +21,9 @@ namespace TelmeTro.Controls
         Form acikForm;
         Button acikEkran;
         bool masaModu;
+        // Screens replaced in container, disposed once the click that replaced them is over, or
+        // with this form.
+        List<Form> eskiEkranlar = new List<Form>();
         /// <summary>
         /// devSatis.formKapat sets these before autoClick: the closed bill's hall, and a pending
         /// table move or merge (masaSecenek) of the table masaSecenekEskiMasa.
@@ -76,7 +80,8 @@ namespace TelmeTro.Controls
         {
             if (acikForm != null)
             {
-                BeginInvoke(new MethodInvoker(acikForm.Dispose));
+                eskiEkranlar.Add(acikForm);
+                BeginInvoke(new MethodInvoker(eskileriAt));
             }
             container.Controls.Clear();
             ekran.TopLevel = false;
@@ -86,6 +91,12 @@ namespace TelmeTro.Controls
             ekran.Show();
             acikForm = ekran;
             acikEkran = buton;
+        }
+
+        void eskileriAt()
+        {
+            foreach (Form eski in eskiEkranlar) eski.Dispose();
+            eskiEkranlar.Clear();
         }
 
         private void btMasayaServis_Click(object sender, EventArgs e)
@@ -165,7 +176,8 @@ namespace TelmeTro.Controls
             // devSatis serves the whole session: it leaves container before this form's controls
             // are disposed; the screen built here goes with this form.
             container.Controls.Remove(db.devSatis);
-            if (acikForm != null) acikForm.Dispose();
+            if (acikForm != null) eskiEkranlar.Add(acikForm);
+            eskileriAt();
         }
 
         private void InitializeComponent()

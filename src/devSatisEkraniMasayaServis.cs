@@ -463,6 +463,8 @@ namespace TelmeTro.ExternalFiles
         public void masaButtonClick(object sender , EventArgs e)
         {
             Button masaButton = (Button)sender;
+            // A table listed by "Açık Masalar" is in the hall its button carries.
+            if (masaButton.Tag is string masaninSalonu) salonAdi = masaninSalonu;
             bool masaTransferable = true;
             string tasimaRedSebebi = "";
             // Moving a table and turning a quick sale into a table both need an empty target. Only
@@ -903,7 +905,7 @@ namespace TelmeTro.ExternalFiles
             MasalarGetEqualOfFis.Add(girisEkrani.allVariables.masaSecenekEskiMasa);
             MasalarGetEqualOfFis.Add(girisEkrani.allVariables.masaSecenekEskiSalon);
             MasalarwhereOfFis.Add("MasaAdi");
-            MasalarequalValueOfFis.Add(girisEkrani.allVariables.masaSecenekEskiMasa.Replace(slashSonrasi==""? " ": slashSonrasi, ""));
+            MasalarequalValueOfFis.Add(slashSonrasi == "" ? girisEkrani.allVariables.masaSecenekEskiMasa : girisEkrani.allVariables.masaSecenekEskiMasa.Replace(slashSonrasi, ""));
             db.updateVariable("tbMasalar", MasalarwhereOfFis, MasalarequalValueOfFis, MasalarGetDataOfFis, MasalarGetEqualOfFis);
         }
 
@@ -1006,13 +1008,13 @@ namespace TelmeTro.ExternalFiles
                 DataRow masaBilgileri= fisNo.Rows[i];
                 string masaNo = masaBilgileri["FisNo"].ToString();
                 string masaAdi = "";
-                // This is a local variable, so the field salonAdi keeps the hall that was last
-                // opened.
+                // A local variable: the button carries its hall in Tag for masaButtonClick.
                 string salonAdi = "";
                 db.getMasaSalonWithFisNo(masaNo, out salonAdi, out masaAdi);
                 Button newButton = new Button
                 {
                     Name = masaNo,
+                    Tag = salonAdi,
                     Text = masaAdi,
                     Size = masaButonSize,
                     Font=bosMasaFont,

@@ -48,6 +48,13 @@ namespace TelmeTro.ExternalFiles
             InitializeComponent();
         }
 
+        // Mono's Image.FromFile hands the path to libgdiplus as written, out of MONO_IOMAP's reach, so
+        // the backslashes of the paths built here become slashes first.
+        static class Image
+        {
+            public static System.Drawing.Image FromFile(string yol) => System.Drawing.Image.FromFile(yol.Replace('\\', '/'));
+        }
+
         void comboDoldur()
         {
             // The value "null" skips loading the group list. An empty value loads the list without
@@ -259,12 +266,12 @@ namespace TelmeTro.ExternalFiles
                 tbStok.Text = urun.Stok.ToString();
                 tbKritikStok.Text = urun.KritikStok.ToString();
                 cbTerazidenOtomatikGiris.Checked = urun.TerazidenOtomatikGiris == "1" ? true : false;
-                // UrunResmi is the file's name in the resim folder, as the image button stores it.
-                string imageFullPath1 = Application.StartupPath + @"\resim\" + urun.UrunResmi;
+                string imageFullPath1 = urun.UrunResmi;
                 if (File.Exists(imageFullPath1))
                 {
                     pbResim.Image = Image.FromFile(imageFullPath1);
-                    tbResim.Text = urun.UrunResmi;
+                    // Stored again as the name in the resim folder, as the image button stores it.
+                    tbResim.Text = imageFullPath1.Replace(Application.StartupPath + @"\resim\", "");
                 }
 
 
@@ -285,11 +292,11 @@ namespace TelmeTro.ExternalFiles
                 tbKritikStokM.Text = urun.KritikStok.ToString();
                 cbTerazidenOtomatikGirisM.Checked = urun.TerazidenOtomatikGiris == "1" ? true : false;
                 cbListele.Checked = urun.Listele == "1" ? true : false;
-                string imageFullPath1M = imageFullPath1;
+                string imageFullPath1M = urun.UrunResmi;
                 if (File.Exists(imageFullPath1))
                 {
                     pbResimM.Image = Image.FromFile(imageFullPath1M);
-                    tbResimM.Text = urun.UrunResmi;
+                    tbResimM.Text = tbResim.Text;
                 }
 
                 // In edit mode, quick save is hidden and the stock code is locked.

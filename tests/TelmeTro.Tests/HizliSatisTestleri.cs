@@ -17,9 +17,9 @@ namespace TelmeTro.Tests
         readonly Program p;
         public HizliSatisTestleri(Program p) { this.p = p; }
 
-        devSatis Satis => p.db.devSatis;
+        internal devSatis Satis => p.db.devSatis;
 
-        static void Tikla(object form, string buton) => Ui.Do(() => Ui.Get<Button>(form, buton).PerformClick());
+        internal static void Tikla(object form, string buton) => Ui.Do(() => Ui.Get<Button>(form, buton).PerformClick());
 
         /// Clicks a button without waiting for what it opens (a modal dialog), so the test can act on that.
         static void Bas(object form, string buton) => Ui.Do(() => { var b = Ui.Get<Button>(form, buton); b.BeginInvoke(new Action(b.PerformClick)); });
@@ -31,7 +31,7 @@ namespace TelmeTro.Tests
         }
 
         /// Types a code into a text box and presses Enter, as a barcode scanner does.
-        static void Okut(TextBox kutu, string kod) => Ui.Do(() =>
+        internal static void Okut(TextBox kutu, string kod) => Ui.Do(() =>
         {
             kutu.Text = kod;
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -42,7 +42,7 @@ namespace TelmeTro.Tests
         static void Tiklat(Control c) => Ui.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }));
 
         /// A product in group "I9 Grup", added as the product form would store it.
-        void Urun(string stokKodu, string ad, string barkod, string fiyat, string birim = "ADET")
+        internal void Urun(string stokKodu, string ad, string barkod, string fiyat, string birim = "ADET")
         {
             Ui.Do(() =>
             {
@@ -59,7 +59,7 @@ namespace TelmeTro.Tests
         }
 
         /// Logs in, opens the sales host from the main menu and its quick sale button.
-        void HizliSatisAc()
+        internal void HizliSatisAc()
         {
             p.Giris("0");
             Tikla(p.anaEkran, "btSatisEkrani");
@@ -68,9 +68,7 @@ namespace TelmeTro.Tests
             Ui.Until(() => Satis.Visible && Satis.hizliSatis && Ui.Get<Control>(Satis, "panelBekletme").Visible);
         }
 
-        static void Foto(string ad) { Ui.Do(() => Application.DoEvents()); System.Diagnostics.Process.Start("import", "-window root /tmp/t9_" + ad + ".png").WaitForExit(); }
-
-        void Cikis()
+        internal void Cikis()
         {
             Tikla(Satis, "btHizliSatisMenu");
             Ui.Until(() => Ui.Form("devSatisEkrani") == null);
@@ -90,13 +88,11 @@ namespace TelmeTro.Tests
             string prints = Path.Combine(Program.Klasor, "prints");
             var onceki = Directory.GetFiles(prints);
             Ui.Do(() => Ui.Get<Control>(Satis, "flGruplar").Controls.Cast<Button>().First(b => b.Text == "I9 Grup").PerformClick());
-            Foto("hizli");
             Tiklat(Ui.Do(() => Ui.Get<Control>(Satis, "flUrunler").Controls.Cast<TelmeTro.ExternalFiles.UserControls.ProductButton>().First(b => b.Name == "bt_I9-1").lbUrunAdi));
             Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
             Tiklat(Ui.Do(() => Ui.Get<Control>(Satis, "flUrunler").Controls.Cast<TelmeTro.ExternalFiles.UserControls.ProductButton>().First(b => b.Name == "bt_I9-1").lbUrunAdi));
             var tablo = Ui.Get<DataGridView>(Satis, "dataSatis");
             Assert.Equal(new[] { "I9 Çay 2 25,00", "I9 Simit 1 7,50" }, Ui.Do(() => tablo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value + " " + r.Cells[4].Value).ToArray()));
-            Foto("hizli2");
             var mesaj = p.MesajKutusu();
             Tikla(Satis, "guna2TileButton5");
             Assert.Equal("Nakit ödeme alınacak devam edilsin mi ?", mesaj());
@@ -173,7 +169,6 @@ namespace TelmeTro.Tests
             var satir = p.Tablo("tbSatis").Rows.Cast<DataRow>().Single(r => r["FisNo"].ToString() == fis["FisNo"].ToString());
             Assert.Equal(new object[] { "I9-2", "2", "7,5" }, new[] { satir["StokKodu"], satir["Miktari"], satir["BirimFiyati"] });
             Assert.True(int.Parse(fis["FisNo"].ToString()) > 0);
-            Foto("masa");
             Tikla(Ui.Form("devSatisEkrani"), "btAnaMenu");
             Ui.Until(() => Ui.Form("devSatisEkrani") == null);
         }

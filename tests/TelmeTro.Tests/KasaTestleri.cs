@@ -120,7 +120,7 @@ namespace TelmeTro.Tests
             Tikla(tahsilat, "simpleButton1");
 
             // An account sale of 30 on this customer.
-            Fis("11" + Ek, "I11 Hızlı", "30", "Cari Ödeme Alındı", "Cari Ödeme *" + no, "1");
+            Fis(Ui.Do(() => p.db.getFisNo()).ToString(), "I11 Hızlı", "30", "Cari Ödeme Alındı", "Cari Ödeme *" + no, "1");
             tahsilat = Ac(p.anaEkran, "btCariTahsilat", "devCariTahsilat");
             grid = Ui.Do(() => Ui.Get<GridControl>(tahsilat, "gridControl1"));
             SatirTikla(grid, r => r["MusteriAdi"].ToString() == ad);
@@ -211,8 +211,13 @@ namespace TelmeTro.Tests
 
         void MasayiAc(string salon, string masa)
         {
-            if (SatisEkrani == null) Tikla(p.anaEkran, "btSatisEkrani");
-            Ui.Until(() => MasaEkrani != null && MasaEkrani.Visible);
+            if (!Ui.Do(() => MasaEkrani != null && MasaEkrani.Visible))
+            {
+                Tikla(p.anaEkran, "btSatisEkrani");
+                Ui.Until(() => SatisEkrani != null && SatisEkrani.Visible);
+                Tikla(SatisEkrani, "btMasayaServis");
+                Ui.Until(() => MasaEkrani != null && MasaEkrani.Visible);
+            }
             Ui.Do(() => MasaEkrani.flSalonlar.Controls.OfType<Button>().First(b => b.Text == salon).PerformClick());
             Button mb = Ui.Do(() => MasaEkrani.flMasalar.Controls.OfType<Button>().FirstOrDefault(b => b.Text.StartsWith(masa)));
             Assert.True(mb != null, Ui.Do(() => string.Join("|", MasaEkrani.flMasalar.Controls.OfType<Control>().Select(b => b.Text))));
@@ -322,7 +327,7 @@ namespace TelmeTro.Tests
         public void GunSonuAcikMasaVarkenReddedilirKapatilincaArsivlenirYeniTarihGelir()
         {
             AnaMenu();
-            string fisNo = "1199" + Ek;
+            string fisNo = Ui.Do(() => p.db.getFisNo()).ToString();
             Fis(fisNo, "I11 Açık " + Ek, "10", "Masa Açıldı", "", "0");
             string[] tablolar = { "tbFisNo", "tbSatis", "tbPersonelMasraflari" };
             // Archiving and the new date reach every test: what it changes is put back afterwards.

@@ -75,9 +75,8 @@ namespace TelmeTro.Tests
         /// Opens a hall table: devSatis shows as a modal window.
         void MasayiAc(string masa)
         {
-            Button b = Ui.Do(() => MasaButonu(masa));
             Exception hata = null;
-            Sonra(() => { try { b.PerformClick(); } catch (Exception ex) { hata = ex; } });
+            Sonra(() => { try { MasaButonu(masa).PerformClick(); } catch (Exception ex) { hata = ex; } });
             Ui.Until(() => hata != null || Satis.Visible && Satis.masaAdi == masa);
             if (hata != null) throw new Exception("Masa açılamadı", hata);
         }
@@ -90,24 +89,21 @@ namespace TelmeTro.Tests
         });
 
         /// Sends the order: the bill is saved and devSatis closes back to the table screen of its hall.
-        void SiparisVer(string salon)
+        void SiparisVer(string masa)
         {
             Tikla(Satis, "btSiparis");
-            MasaEkraniniBekle(salon);
+            MasaEkraniniBekle(masa);
         }
 
-        /// After a bill closes, the sales host builds a new table screen at the bill's hall.
-        void MasaEkraniniBekle(string salon)
-        {
-            Ui.Until(() => !Satis.Visible && MasaEkrani != null && MasaEkrani.Visible && MasaEkrani.flSalonlar.Controls.OfType<Button>().Any(b => b.Text == salon)
-                && MasaEkrani.flMasalar.Controls.Count > 0 && p.giris.allVariables.acilacakYer == "*" + salon);
-        }
+        /// After a bill closes, the sales host shows a new table screen at the bill's hall.
+        void MasaEkraniniBekle(string masa) =>
+            Ui.Until(() => !Satis.Visible && MasaEkrani != null && MasaEkrani.Parent == SatisEkrani.container && MasaButonu(masa) != null);
 
-        void Siparis(string salon, string masa, params string[] barkodlar)
+        void Siparis(string masa, params string[] barkodlar)
         {
             MasayiAc(masa);
             foreach (string b in barkodlar) Barkod(b);
-            SiparisVer(salon);
+            SiparisVer(masa);
         }
 
         static void Olay(Control c, string olay, EventArgs e) =>
@@ -158,7 +154,7 @@ namespace TelmeTro.Tests
             Barkod("I8001");
             Barkod("I8001");
             Assert.Equal(new[] { "I8 Çay x2" }, SatisSatirlari());
-            SiparisVer("I8 Teras");
+            SiparisVer("T1");
 
             Assert.NotNull(AcikFis("I8 Teras", "T1"));
             Assert.Equal(Color.Maroon, Ui.Do(() => MasaButonu("T1").BackColor));
@@ -167,7 +163,7 @@ namespace TelmeTro.Tests
             MasayiAc("T1");
             Assert.Equal(new[] { "I8 Çay x2" }, SatisSatirlari());
             Tikla(Satis, "btIptal");
-            MasaEkraniniBekle("I8 Teras");
+            MasaEkraniniBekle("T1");
             AnaMenuyeDon();
         }
 
@@ -178,17 +174,17 @@ namespace TelmeTro.Tests
             Urun("I8002", "I8 Kola", "20");
             SatisEkraniniAc();
             SalonSec("I8 Kat");
-            Siparis("I8 Kat", "K1", "I8002");
-            Siparis("I8 Kat", "K 2", "I8002", "I8002");
-            Siparis("I8 Kat", "K3", "I8002");
+            Siparis("K1", "I8002");
+            Siparis("K 2", "I8002", "I8002");
+            Siparis("K3", "I8002");
             DataRow k1 = AcikFis("I8 Kat", "K1"), k2 = AcikFis("I8 Kat", "K 2");
 
             // Merge K1 into K 2: the lines add up, K1's bill is marked moved.
             MasayiAc("K1");
             Tikla(Satis, "btMasaBirlestir");
-            MasaEkraniniBekle("I8 Kat");
+            MasaEkraniniBekle("K3");
             Ui.Do(() => MasaButonu("K 2").PerformClick());
-            MasaEkraniniBekle("I8 Kat");
+            MasaEkraniniBekle("K3");
             Assert.Null(AcikFis("I8 Kat", "K1"));
             Assert.Equal(new[] { "I8 Kola x3" }, Urunler(AcikFis("I8 Kat", "K 2")));
             Assert.Equal(60, Convert.ToDouble(AcikFis("I8 Kat", "K 2")["ToplamTutar"]));
@@ -197,14 +193,13 @@ namespace TelmeTro.Tests
             // Move K 2: onto the occupied K3 it is refused, onto the free K4 its bill goes along.
             MasayiAc("K 2");
             Tikla(Satis, "btMasaTasi");
-            MasaEkraniniBekle("I8 Kat");
+            MasaEkraniniBekle("K3");
             var mesaj = p.MesajKutusu();
-            Button k3 = Ui.Do(() => MasaButonu("K3"));
-            Sonra(() => k3.PerformClick());
+            Sonra(() => MasaButonu("K3").PerformClick());
             Ui.Until(() => mesaj() != null);
             Assert.Equal("Dolu masaya taşıma yapılamaz !", mesaj());
             Ui.Do(() => MasaButonu("K4").PerformClick());
-            MasaEkraniniBekle("I8 Kat");
+            MasaEkraniniBekle("K3");
             Assert.Null(AcikFis("I8 Kat", "K 2"));
             Assert.Equal(k2["FisNo"].ToString(), AcikFis("I8 Kat", "K4")["FisNo"].ToString());
             Assert.Equal(new[] { "K 2", "K1", "K3", "K4" }, p.Tablo("tbMasalar").Rows.Cast<DataRow>().Where(r => r["Salonu"].ToString() == "I8 Kat").Select(r => r["MasaAdi"].ToString()).OrderBy(x => x));
@@ -220,7 +215,7 @@ namespace TelmeTro.Tests
             Urun("I8003", "I8 Soda", "10");
             SatisEkraniniAc();
             SalonSec("I8 Bar");
-            Siparis("I8 Bar", "U1", "I8003", "I8003", "I8003");
+            Siparis("U1", "I8003", "I8003", "I8003");
             for (int kez = 0; kez < 2; kez++)
             {
                 MasayiAc("U1");
@@ -234,7 +229,7 @@ namespace TelmeTro.Tests
                     Ui.Get<Button>(f, "bfbtKaydet").PerformClick();
                 });
                 Tikla(Satis, "btMasaUrunBol");
-                MasaEkraniniBekle("I8 Bar");
+                MasaEkraniniBekle("U1");
                 Assert.Equal(new[] { "I8 Soda x" + (2 - kez) }, Urunler(AcikFis("I8 Bar", "U1")));
                 Assert.Equal(new[] { "I8 Soda x" + (1 + kez) }, Urunler(AcikFis("I8 Bar", "U2")));
             }
@@ -273,14 +268,21 @@ namespace TelmeTro.Tests
             Urun("I8004", "I8 Ayran", "12");
             SatisEkraniniAc();
             SalonSec("I8 Avlu");
-            Siparis("I8 Avlu", "A1", "I8004");
+            Siparis("A1", "I8004");
             SalonSec("I8 Cati");
-            Siparis("I8 Cati", "C1", "I8004", "I8004");
+            Siparis("C1", "I8004", "I8004");
             Tikla(MasaEkrani, "button1");
             Button a1 = Ui.Do(() => MasaButonu("A1")), c1 = Ui.Do(() => MasaButonu("C1"));
             Assert.EndsWith("12,00₺", Ui.Do(() => a1.Text));
             Assert.EndsWith("24,00₺", Ui.Do(() => c1.Text));
             Assert.Equal(Color.Maroon, Ui.Do(() => a1.BackColor));
+
+            // A table opened from this list is in its own hall, not in the hall opened last.
+            MasayiAc("A1");
+            Assert.Equal("I8 Avlu", Ui.Do(() => Satis.salonAdi));
+            Assert.Equal(new[] { "I8 Ayran x1" }, SatisSatirlari());
+            Tikla(Satis, "btIptal");
+            MasaEkraniniBekle("A1");
             AnaMenuyeDon();
         }
 

@@ -467,7 +467,7 @@ namespace TelmeTro.Tests
         }
 
         [Fact]
-        public void FazlaOdemeVeOnaylanmamisSiparisinOdemesiKendiMesajiylaReddedilir()
+        public void FazlaVeOnaylanmamisOdemeReddedilirIskontoluAdisyonIskontoluTutarlaKapanir()
         {
             p.Giris("0");
             try
@@ -488,6 +488,20 @@ namespace TelmeTro.Tests
                 var fis = FisNo(fisNo);
                 Assert.Equal(new object[] { "Masa Açıldı", "0" }, new[] { fis["Durum"], fis["Odendi"] });
                 Assert.Empty(Odemeler(fisNo));
+
+                // "Ödeme Al" takes what is due after the discount: 10,00 less 2,00 closes the bill with 8,00.
+                MasaAc("I7 Masa 9");
+                Ui.WhenOpen("devIskonto", f =>
+                {
+                    Ui.Get<Control>(f, "tbIskonto").Text = "2";
+                    Ui.Get<Button>(f, "btTutar").PerformClick();
+                });
+                Tus("guna2TileButton1");
+                OdemeAl("8", "Kredi Kartı");
+                Ui.Until(MasalarGorunur);
+                fis = FisNo(fisNo);
+                Assert.Equal(new object[] { "Kredi Kartı Ödeme Alındı", "1", "2,00" }, new[] { fis["Durum"], fis["Odendi"], fis["UygulananIskonto"] });
+                Assert.Equal(new[] { "Kredi Kartı 8" }, Odemeler(fisNo).Select(o => o["OdemeYontemi"] + " " + o["Tutar"]));
             }
             finally
             {

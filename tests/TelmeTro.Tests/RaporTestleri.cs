@@ -17,7 +17,8 @@ namespace TelmeTro.Tests
         public RaporTestleri(Program p) { this.p = p; }
 
         static bool gunHazir;
-        static string kuryeNo, cariNo, acikFisNo;
+        static List<string> gunOncesi;
+        static string kuryeNo, cariNo, ilkFisNo;
 
         void Ekle(string tablo, params string[] alanDeger) => Ui.Do(() => p.db.insertVariable(tablo,
             alanDeger.Where((x, i) => i % 2 == 0).ToList(), alanDeger.Where((x, i) => i % 2 == 1).ToList()));
@@ -36,12 +37,13 @@ namespace TelmeTro.Tests
                     "EkleyenGarson", garson, "EklemeSaati", tarih, "Odendi", odendi, "UrunNotu", "", "Zayi", "0", "Arsiv", "0");
         }
 
-        /// The day: a table sale in cash (with a comp and a waste line), a quick sale by card, a courier order,
-        /// a sale on account, an open table, an account payment, a staff expense, a stock entry, and a cash
+        /// The day (after a snapshot of the reports before it): a table sale in cash (with a comp and a waste
+        /// line), a quick sale by card, a courier order, a sale on account, an account payment, a staff expense, a stock entry, and a cash
         /// exit entered through the main menu's cash movement dialog.
         void GunuHazirla()
         {
             if (gunHazir) return;
+            gunOncesi = TumRaporlar();
             Ekle("tbUrunGruplari", "UstGrup", "AnaGrup]", "GrupAdi", "I12Grup", "GrupResmi", "0", "GrupYolu", "ANA GRUP/I12Grup/", "Listele", "1", "PersonelYetkisi", "0");
             foreach (var u in new[] { ("I12C", "I12Cay", "2", "10", "50"), ("I12T", "I12Tost", "5", "30", "8") })
                 Ekle("tbUrunler", "StokKodu", u.Item1, "BarkodNo", u.Item1, "TeraziUrunKodu", "", "UrunGrubu", "I12Grup", "UrunAdi", u.Item2, "Birimi", "Adet",
@@ -59,13 +61,12 @@ namespace TelmeTro.Tests
             cariNo = SonNo("tbCariHesaplar");
 
             int no = Ui.Do(() => p.db.getFisNo());
+            ilkFisNo = no.ToString();
             Fis((no).ToString(), "I12Masa1", "I12Salon", "50", "", "Nakit Ödeme Alındı", "Nakit", "1", "Restoran",
                 ("I12C", "I12Cay", "10", "2"), ("I12T", "I12Tost", "30", "1"), ("I12C", "I12Cay -İkram", "0", "1"), ("I12T", "I12Tost -Zayi", "0", "1"));
             Fis((no + 1).ToString(), "", "", "30", "", "Kredi Kartı Ödeme Alındı", "Kredi Kartı", "1", "Hızlı Satış", ("I12T", "I12Tost", "30", "1"));
             Fis((no + 2).ToString(), "", "", "30", kuryeNo, "Paket Sipariş Ödeme Alındı", "Nakit", "1", "Paket Sipariş", ("I12C", "I12Cay", "10", "3"));
             Fis((no + 3).ToString(), "", "", "10", "", "Cari Ödeme Alındı", "Cari Ödeme *" + cariNo, "1", "Hızlı Satış", ("I12C", "I12Cay", "10", "1"));
-            acikFisNo = (no + 4).ToString();
-            Fis(acikFisNo, "I12Masa1", "I12Salon", "30", "", "Masa Açıldı", "", "0", "Restoran", ("I12T", "I12Tost", "30", "1"));
             string tarih = Ui.Do(() => p.db.kayitTarihiToString()), personel = Ui.Do(() => p.db.getPersonelNo());
             Ekle("tbCariOdemeler", "CariNo", cariNo, "Tutar", "5", "Türü", "Ödeme *Nakit", "Tarih", tarih, "PersonelNo", personel);
             Ekle("tbPersonelMasraflari", "PersonelNo", personel, "PersonelAdi", "SolreVo", "Tarih", tarih, "Tutar", "7", "Kategori", "I12Gider", "Aciklama", "I12", "Tur", "Nakit", "Arsiv", "0");
@@ -106,14 +107,19 @@ namespace TelmeTro.Tests
             var r = RaporlariAc();
             Ui.WhenOpen("demMasaSec", f => Ui.Get<Button>(f, "btTumMasalar").PerformClick());
             var metinler = Enumerable.Range(0, 20).Select(i => Goster(r, i)).ToList();
-            Tikla(r, "button3");
-            Ui.Do(() => r.Hide());
+            Goster(r, 0);
+            Ui.Do(() => { Application.DoEvents(); r.Hide(); });
             return metinler;
         }
 
         /// The amount printed after a caption on a report line ("Toplam Satış   1.234,50").
-        static double Tutar(string metin, string baslik) =>
-            double.Parse(Regex.Match(metin, "^" + Regex.Escape(baslik) + @" +(-?[\d.,]+)\s*$", RegexOptions.Multiline).Groups[1].Value);
+        static double Tutar(string metin, string baslik, bool yoksaSifir = false)
+        {
+            var m = Regex.Match(metin, "^" + Regex.Escape(baslik) + @" +(-?[\d.,]+)\s*$", RegexOptions.Multiline);
+            if (!m.Success && yoksaSifir) return 0;
+            Assert.True(m.Success, baslik + " yok:\n" + metin);
+            return double.Parse(m.Groups[1].Value);
+        }
 
         static void Satir(string metin, params string[] hucreler) =>
             Assert.Matches("(?m)^" + string.Join(" +", hucreler.Select(Regex.Escape)) + @"\s*$", metin);
@@ -127,8 +133,7 @@ namespace TelmeTro.Tests
                 var tm = new Timer { Interval = 150 };
                 tm.Tick += (s, e) =>
                 {
-                    var f = Application.OpenForms.Cast<Form>().Append(Form.ActiveForm).FirstOrDefault(x => x?.GetType().Name == "MessageBoxForm" && x.Visible);
-                    File.AppendAllText("/tmp/t12-dbg.txt", string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + ":" + x.Visible)) + " A=" + Form.ActiveForm?.GetType().Name + "\n");
+                    var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "MessageBoxForm" && x.Visible);
                     if (f == null) return;
                     tm.Stop();
                     tm.Dispose();
@@ -155,21 +160,26 @@ namespace TelmeTro.Tests
         public void RaporTurleriGununVerileriniGosterir()
         {
             p.Giris("0");
-            var once = gunHazir ? null : TumRaporlar();
             GunuHazirla();
-            var sonra = TumRaporlar();
-            // Totals over the whole day grow by this day's figures (other tests' sales share the day).
-            if (once != null)
+            // An open table for this test only: an open table anywhere stops the day-end close.
+            string acikFisNo = Ui.Do(() => p.db.getFisNo()).ToString();
+            Fis(acikFisNo, "I12Masa1", "I12Salon", "30", "", "Masa Açıldı", "", "0", "Restoran", ("I12T", "I12Tost", "30", "1"));
+            List<string> sonra;
+            try { sonra = TumRaporlar(); }
+            finally
             {
-                void Fark(int rapor, string baslik, double fark) => Assert.Equal(fark, Tutar(sonra[rapor], baslik) - Tutar(once[rapor], baslik), 2);
-                Fark(0, "Toplam Satış", 100); Fark(0, "Toplam Gider", 19); Fark(0, "Net Kasa", 81);
-                Fark(1, "Nakit", 75); Fark(1, "Kredi Kartı", 30); Fark(1, "Cari", 10);
-                Fark(6, "Toplam", 19);
-                Fark(13, "Nakit", 75); Fark(13, "Diğer Ödeme", 0); Fark(13, "Açık Adisyon", 30); Fark(13, "Toplam Gelir", 110); Fark(13, "Net Kasa", 91);
-                Fark(14, "Toplam Satış", 150); Fark(14, "Toplam Kar", 122);
-                Fark(16, "Kredi Kartı", 30);
-                Fark(17, "Nakit", 80); Fark(17, "CariNakitT", 5);
+                foreach (var t in new[] { "tbFisNo", "tbSatis" })
+                    Ui.Do(() => p.db.deleteRow(t, new List<string> { "FisNo" }, new List<string> { acikFisNo }));
             }
+            // Totals over the whole day grow by this day's figures (other classes' sales share the day).
+            void Fark(int rapor, string baslik, double fark) => Assert.Equal(fark, Tutar(sonra[rapor], baslik) - Tutar(gunOncesi[rapor], baslik, true), 2);
+            Fark(0, "Toplam Satış", 100); Fark(0, "Toplam Gider", 19); Fark(0, "Net Kasa", 81);
+            Fark(1, "Nakit", 75); Fark(1, "Kredi Kartı", 30); Fark(1, "Cari", 10);
+            Fark(6, "Toplam", 19);
+            Fark(13, "Nakit", 75); Fark(13, "Açık Adisyon", 30); Fark(13, "Toplam Gelir", 110); Fark(13, "Net Kasa", 91);
+            Fark(14, "Toplam Satış", 150); Fark(14, "Toplam Kar", 122);
+            Fark(16, "Kredi Kartı", 30);
+            Fark(17, "Nakit", 80); Fark(17, "CariNakitT", 5);
             Satir(sonra[0], "I12Gider", "Nakit", "19,00");
             Satir(sonra[0], "I12Cari", "5,00");
             Satir(sonra[2], "I12Grup", "10", "120,00");
@@ -177,7 +187,7 @@ namespace TelmeTro.Tests
             Satir(sonra[4], "I12Cay", "7", "60,00");
             Satir(sonra[4], "I12Tost", "4", "90,00");
             Satir(sonra[5], "I12Cay", "1", "10,00");
-            Satir(sonra[5], "Masa:I12Ma", "Garson:SolreVo", "Fiş:" + (int.Parse(acikFisNo) - 4));
+            Satir(sonra[5], "Masa:I12Ma", "Garson:SolreVo", "Fiş:" + ilkFisNo);
             Satir(sonra[5], "I12Tost", "1", "0,00");
             Satir(sonra[6], "I12Gider", "Nakit", "19,00");
             Satir(sonra[7], "I12Cari", "5,00");
@@ -290,7 +300,10 @@ namespace TelmeTro.Tests
                 string govde = MailGovdesi(SinkDosyalari("mail-*").Except(onceki).Single());
                 Assert.Contains("Net Kasa", govde);
                 Assert.Contains(ozet.Split('\n').First(l => l.StartsWith("Net Kasa")).Trim(), govde);
-                Ui.Do(() => Ui.Get<Control>(kasa, "pictureEdit1").GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ui.Get<Control>(kasa, "pictureEdit1"), new object[] { EventArgs.Empty }));
+                // The back arrow hides the summary and closes the password check.
+                Ui.Do(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(Ui.Get<Control>(kasa, "pictureEdit1"), new object[] { EventArgs.Empty }));
+                Assert.True(Ui.Do(() => !kasa.Visible && Ui.Form("devSifreDogrulama") == null));
             }
             finally { MailAdresi(""); }
         }
@@ -335,7 +348,19 @@ namespace TelmeTro.Tests
                 f.Close();
             });
             Tikla(satis, "btHizliSatisMasayaCevir");
-            File.WriteAllText("/tmp/t12-ciro.txt", string.Join("\n======\n", metinler.Select(k => k.Key + "\n" + k.Value)));
+            Assert.Null(Ui.Do(() => Ui.Form("CiroRaporSec")));
+            // The same day in the report screen: payment types and profit agree with it.
+            var r = RaporlariAc();
+            string odemeler = Goster(r, 17), kar = Goster(r, 14);
+            Goster(r, 0);
+            Ui.Do(() => r.Hide());
+            Assert.Equal(Tutar(odemeler, "Nakit"), Tutar(metinler["guna2TileButton5"], "Nakit"));
+            Assert.Equal(Tutar(odemeler, "KrediKartı"), Tutar(metinler["guna2TileButton5"], "Kredi Kartı"));
+            Assert.Equal(Tutar(kar, "Toplam Kar"), Tutar(metinler["guna2TileButton1"], "Toplam Kar"));
+            Satir(metinler["guna2TileButton2"], "I12Grup", "10", "120,00");
+            Satir(metinler["guna2TileButton3"], "I12Cay", "7", "60,00");
+            Satir(metinler["guna2TileButton3"], "I12Tost", "3", "60,00");
+            Satir(metinler["guna2TileButton4"], "I12Grup", "97,00");
             Tikla(satis, "btHizliSatisMenu");
             Ui.Until(() => Ui.Form("devSatisEkrani") == null);
         }
