@@ -584,7 +584,9 @@ namespace TelmeTro.ExternalFiles
         {
             // Column 7 holds a 1-based row number, taken from the row count before the add. The
             // reserve list in devSatis_Load reads this column back.
-            dataSatis.Rows.Add(stokKodu, urunAdi, miktari, birimFiyati, tutar, garson, saat, dataSatis.Rows.Count + 1, eklenenAdet);
+            int satir = dataSatis.Rows.Add(stokKodu, urunAdi, miktari, birimFiyati, tutar, garson, saat, dataSatis.Rows.Count + 1, eklenenAdet);
+            // Mono gives every added row the RowTemplate's own style object, so colouring one new row would colour all: each row gets its own copy.
+            dataSatis.Rows[satir].DefaultCellStyle = new DataGridViewCellStyle(dataSatis.RowTemplate.DefaultCellStyle) { BackColor = eskiSiparisColor };
         }
 
         private void guna2Button1_Click(object sender, EventArgs e)

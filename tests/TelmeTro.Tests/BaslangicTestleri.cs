@@ -7,7 +7,7 @@ using Xunit;
 namespace TelmeTro.Tests
 {
     [Collection("program")]
-    public class BaslangicTestleri
+    public class BaslangicTestleri : ProgramTesti
     {
         readonly Program p;
         public BaslangicTestleri(Program p) { this.p = p; }

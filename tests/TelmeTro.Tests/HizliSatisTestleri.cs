@@ -12,7 +12,7 @@ using Xunit;
 namespace TelmeTro.Tests
 {
     [Collection("program")]
-    public class HizliSatisTestleri
+    public class HizliSatisTestleri : ProgramTesti
     {
         readonly Program p;
         public HizliSatisTestleri(Program p) { this.p = p; }

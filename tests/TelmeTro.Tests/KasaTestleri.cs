@@ -15,7 +15,7 @@ namespace TelmeTro.Tests
 {
     /// Issue 11: customer accounts, payment types, cash desk, cash summary and end of day, daily purchases.
     [Collection("program")]
-    public class KasaTestleri
+    public class KasaTestleri : ProgramTesti
     {
         readonly Program p;
         public KasaTestleri(Program p) { this.p = p; }

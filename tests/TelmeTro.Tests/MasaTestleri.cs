@@ -13,7 +13,7 @@ namespace TelmeTro.Tests
 {
     /// Issue 8: table service (halls, tables, open bills) and the table operations.
     [Collection("program")]
-    public class MasaTestleri
+    public class MasaTestleri : ProgramTesti
     {
         readonly Program p;
         public MasaTestleri(Program p) { this.p = p; }

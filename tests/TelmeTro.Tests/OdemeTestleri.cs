@@ -15,7 +15,7 @@ namespace TelmeTro.Tests
     /// Issue 7: paying a table's bill (cash with change, card, mixed, customer account, discount, split, return)
     /// and the closed bills list, from the main menu's "Satış Ekranı" tile through the table screen.
     [Collection("program")]
-    public class OdemeTestleri
+    public class OdemeTestleri : ProgramTesti
     {
         readonly Program p;
         static bool hazir;

@@ -13,7 +13,7 @@ using Xunit;
 namespace TelmeTro.Tests
 {
     [Collection("program")]
-    public class PaketSiparisTestleri
+    public class PaketSiparisTestleri : ProgramTesti
     {
         readonly Program p;
         const string Musteri = "I10 Müşteri", Adres = "I10 Sokak 7", Barkod = "1010101";

@@ -11,7 +11,7 @@ using Xunit;
 namespace TelmeTro.Tests
 {
     [Collection("program")]
-    public class RaporTestleri
+    public class RaporTestleri : ProgramTesti
     {
         readonly Program p;
         public RaporTestleri(Program p) { this.p = p; }

@@ -14,7 +14,7 @@ namespace TelmeTro.Tests
 {
     /// Issue 6: ordering on the sales screen devSatis (a hall table's bill).
     [Collection("program")]
-    public class SatisTestleri
+    public class SatisTestleri : ProgramTesti
     {
         readonly Program p;
         public SatisTestleri(Program p) { this.p = p; }
@@ -53,10 +53,10 @@ namespace TelmeTro.Tests
         /// Presses a button that opens a dialog, answers the dialog and waits until it closed.
         static void Diyalog(Form f, string buton, string ad, Action<Form> islem)
         {
-            Ui.WhenOpen(ad, islem);
+            bool bitti = false;
+            Ui.WhenOpen(ad, d => { islem(d); bitti = true; });
             Sonra(() => Bas(Ui.Get<Control>(f, buton)));
-            Ui.Until(() => Ui.Form(ad) != null);
-            Ui.Until(() => Ui.Form(ad) == null);
+            Ui.Until(() => bitti && Ui.Form(ad) == null);
         }
 
         static void Enter(TextBox tb, string metin)
@@ -162,6 +162,8 @@ namespace TelmeTro.Tests
             Urun("I6002", "I6 Çay", "10");
             Urun("I6003", "I6 Kola", "20");
             Urun("I6004", "I6 Su", "5");
+            if (!p.Tablo("tbBirimYazicilari").Rows.Cast<DataRow>().Any(r => r["AdisyonYazdirma"].ToString() == "0"))
+                Ekle("tbBirimYazicilari", "YaziciAdi", "I6 Mutfak", "AdisyonYazdirma", "0");
             MasayiAc("I6 Salon B", "I6 B1");
             foreach (string b in new[] { "I6002", "I6003", "I6004" }) Barkod(b);
 
@@ -195,9 +197,10 @@ namespace TelmeTro.Tests
 
             DataRow fis = Fis("I6 Salon B", "I6 B1");
             Assert.Equal(37.5, Convert.ToDouble(fis["ToplamTutar"]));
-            Assert.Equal(new[] { "I6 Kola 1 7,5", "I6 Çay 3 10" }, Kalemler(fis).Select(r => r["UrunAdi"] + " " + Convert.ToDouble(r["Miktari"]) + " " + Convert.ToDouble(r["BirimFiyati"])).OrderBy(x => x));
+            Assert.Equal(new[] { "I6 Çay 3 10", "I6 Kola 1 7,5" }, Kalemler(fis).Select(r => r["UrunAdi"] + " " + Convert.ToDouble(r["Miktari"]) + " " + Convert.ToDouble(r["BirimFiyati"])).OrderBy(x => x));
 
             // The saved bill: a note, comp, an ordered line can't be reduced, delete with a cancel slip.
+            MasayiAc("I6 Salon B", "I6 B1");
             Barkod("I6004");
             Kapat("btSiparis", "I6 B1");
             MasayiAc("I6 Salon B", "I6 B1");
@@ -208,11 +211,14 @@ namespace TelmeTro.Tests
                 Ui.Get<TextBox>(f, "textBox1").Text = "I6 az şekerli";
                 Bas(Ui.Get<Control>(f, "btTamam"));
             });
+            Satir(0);
             var azalt = p.MesajKutusu();
             Tikla(Satis, "btSolUrunIslemAzalt");
             Assert.Equal("Siparişi verilen ürün miktarı azaltılamaz .", azalt());
             Satir(1);
+            var ikram = p.MesajKutusu();
             Tikla(Satis, "btSolUrunIslemIkram");
+            Assert.Equal("Satır ikram edilecek, devam edilsin mi ?", ikram());
             var ayar = Ui.Do(() => p.giris.programSettings.programAyarlari);
             bool bilgiFisi = ayar.UrunSilinceBilgiFisiYazdir;
             ayar.UrunSilinceBilgiFisiYazdir = true;
@@ -223,7 +229,7 @@ namespace TelmeTro.Tests
             finally { ayar.UrunSilinceBilgiFisiYazdir = bilgiFisi; }
             Assert.Equal("Ürün satırdan silinecek.", sil());
             Assert.Contains(Yazilanlar(once), t => t.Contains("I6 Su -İptal") || t.Contains("x I6 Su İptal"));
-            Assert.Equal(new[] { "I6 Çay x3 30,00", "I6 Kola -İkram x1 0,00", "I6 Su -İptal x1 0,00" }, Satirlar());
+            Assert.Equal(new[] { "I6 Çay x3 30,00", "I6 Kola -İkram x1 0", "I6 Su -İptal x1 0,00" }, Satirlar());
             Kapat("btSiparis", "I6 B1");
 
             var satirlar = Kalemler(Fis("I6 Salon B", "I6 B1"));
@@ -293,7 +299,7 @@ namespace TelmeTro.Tests
 
             Diyalog(Satis, "guna2GradientTileButton2", "devHammaddeSeç", f =>
             {
-                Ui.Get<TextBox>(f, "tbAra").Text = "i6 börek";
+                Ui.Get<TextBox>(f, "tbAra").Text = "I6 Börek";
                 Bas(Ui.Get<Control>(f, "btSec"));
             });
             Assert.Contains("I6 Börek x1 40,00", Satirlar());

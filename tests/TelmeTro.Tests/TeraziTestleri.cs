@@ -6,7 +6,7 @@ using Xunit;
 namespace TelmeTro.Tests
 {
     [Collection("program")]
-    public class TeraziTestleri
+    public class TeraziTestleri : ProgramTesti
     {
         readonly Program p;
         readonly HizliSatisTestleri h;

@@ -11,7 +11,7 @@ using Xunit;
 namespace TelmeTro.Tests
 {
     [Collection("program")]
-    public class YonetimTestleri
+    public class YonetimTestleri : ProgramTesti
     {
         readonly Program p;
         public YonetimTestleri(Program p) { this.p = p; }
