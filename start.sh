@@ -14,6 +14,7 @@ if [ $# -gt 0 ]; then
   bash stubs/Scale/scale.sh "$1" /tmp/ttyTERAZI &
   pids="$pids $!"
   preload=$PWD/stubs/Scale/bin/ptyserial.so
+  until [ -e /tmp/ttyTERAZI ]; do sleep 0.2; done
 fi
 trap 'kill $pids 2>/dev/null' EXIT
 cd "$out" && LANG=tr_TR.UTF-8 MONO_IOMAP=all LD_PRELOAD=$preload mono TelmeTro.exe
