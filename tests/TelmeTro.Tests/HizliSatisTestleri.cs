@@ -19,7 +19,6 @@ namespace TelmeTro.Tests
 
         internal devSatis Satis => p.db.devSatis;
 
-        internal static void Tikla(object form, string buton) => Ui.Do(() => Ui.Get<Button>(form, buton).PerformClick());
 
         /// Clicks a button without waiting for what it opens (a modal dialog), so the test can act on that.
         static void Bas(object form, string buton) => Ui.Do(() => { var b = Ui.Get<Button>(form, buton); b.BeginInvoke(new Action(b.PerformClick)); });
@@ -62,15 +61,15 @@ namespace TelmeTro.Tests
         internal void HizliSatisAc()
         {
             p.Giris("0");
-            Tikla(p.anaEkran, "btSatisEkrani");
+            Ui.Tikla(p.anaEkran, "btSatisEkrani");
             Ui.Until(() => Ui.Form("devSatisEkrani")?.Visible == true);
-            Tikla(Ui.Form("devSatisEkrani"), "btHizliSatis");
+            Ui.Tikla(Ui.Form("devSatisEkrani"), "btHizliSatis");
             Ui.Until(() => Satis.Visible && Satis.hizliSatis && Ui.Get<Control>(Satis, "panelBekletme").Visible);
         }
 
         internal void Cikis()
         {
-            Tikla(Satis, "btHizliSatisMenu");
+            Ui.Tikla(Satis, "btHizliSatisMenu");
             Ui.Until(() => Ui.Form("devSatisEkrani") == null);
         }
 
@@ -94,7 +93,7 @@ namespace TelmeTro.Tests
             var tablo = Ui.Get<DataGridView>(Satis, "dataSatis");
             Assert.Equal(new[] { "I9 Çay 2 25,00", "I9 Simit 1 7,50" }, Ui.Do(() => tablo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value + " " + r.Cells[4].Value).ToArray()));
             var mesaj = p.MesajKutusu();
-            Tikla(Satis, "guna2TileButton5");
+            Ui.Tikla(Satis, "guna2TileButton5");
             Assert.Equal("Nakit ödeme alınacak devam edilsin mi ?", mesaj());
             Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));
             var satir = p.Tablo("tbSatis").Rows.Cast<DataRow>().Single(r => (string)r["StokKodu"] == "I9-1");
@@ -130,7 +129,7 @@ namespace TelmeTro.Tests
 
             Assert.Equal(no, Ui.Do(() => Ui.Get<string>(Satis, "acilanBekletmeNo")));
             var mesaj = p.MesajKutusu();
-            Tikla(Satis, "btHizliSatisSatisIptal");
+            Ui.Tikla(Satis, "btHizliSatisSatisIptal");
             Assert.Equal("Satış iptal edilecek, devam edilsin mi ?", mesaj());
             Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));
             Assert.DoesNotContain(p.Tablo("tbBekletme").Rows.Cast<DataRow>(), r => r["BekletmeNo"].ToString() == no);
@@ -152,7 +151,7 @@ namespace TelmeTro.Tests
             var tablo = Ui.Get<DataGridView>(Satis, "dataSatis");
             Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
             Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
-            Tikla(Satis, "guna2Button16");
+            Ui.Tikla(Satis, "guna2Button16");
             Ui.WhenOpen("demMasaSec", f =>
             {
                 var salon = Ui.Get<ComboBox>(f, "cbSalon");
@@ -161,7 +160,7 @@ namespace TelmeTro.Tests
                 masa.SelectedIndex = masa.Items.IndexOf("I9 Masa 1");
                 Ui.Get<Button>(f, "simpleButton1").PerformClick();
             });
-            Tikla(Satis, "btMasayaCevir");
+            Ui.Tikla(Satis, "btMasayaCevir");
             Assert.False(Ui.Do(() => Satis.Visible));
             Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));
             var fis = p.Tablo("tbFisNo").Rows.Cast<DataRow>().Single(r => (string)r["MasaAdi"] == "I9 Masa 1" && (string)r["Durum"] == "Masa Açıldı");
@@ -169,7 +168,7 @@ namespace TelmeTro.Tests
             var satir = p.Tablo("tbSatis").Rows.Cast<DataRow>().Single(r => r["FisNo"].ToString() == fis["FisNo"].ToString());
             Assert.Equal(new object[] { "I9-2", "2", "7,5" }, new[] { satir["StokKodu"], satir["Miktari"], satir["BirimFiyati"] });
             Assert.True(int.Parse(fis["FisNo"].ToString()) > 0);
-            Tikla(Ui.Form("devSatisEkrani"), "btAnaMenu");
+            Ui.Tikla(Ui.Form("devSatisEkrani"), "btAnaMenu");
             Ui.Until(() => Ui.Form("devSatisEkrani") == null);
         }
 
@@ -212,7 +211,7 @@ namespace TelmeTro.Tests
             Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9900000000091");
             Assert.Equal("I9 Gofret 1 9,90", Ui.Do(() => tablo.Rows[0].Cells[1].Value + " " + tablo.Rows[0].Cells[2].Value + " " + tablo.Rows[0].Cells[4].Value));
             var mesaj = p.MesajKutusu();
-            Tikla(Satis, "btHizliSatisSatisIptal");
+            Ui.Tikla(Satis, "btHizliSatisSatisIptal");
             mesaj();
             Cikis();
         }
@@ -249,14 +248,14 @@ namespace TelmeTro.Tests
                 Ui.Get<TextBox>(yeni, "tbStokKoduM").Text = "I9-1";
             });
             var mesaj = p.MesajKutusu();
-            Tikla(yeni, "simpleButton6");
+            Ui.Tikla(yeni, "simpleButton6");
             Assert.Equal("Girilen stok kodu veya barkod numarası ile daha önceden bir kayıt oluşturulmuş.", mesaj());
             Ui.Do(() => { Ui.Get<TextBox>(yeni, "tbStokKoduM").Text = "I9-5"; Ui.Get<TextBox>(yeni, "tbBarkodNoM").Text = "9100001"; });
             mesaj = p.MesajKutusu();
-            Tikla(yeni, "simpleButton6");
+            Ui.Tikla(yeni, "simpleButton6");
             Assert.Equal("Girilen stok kodu veya barkod numarası ile daha önceden bir kayıt oluşturulmuş.", mesaj());
             Ui.Do(() => Ui.Get<TextBox>(yeni, "tbBarkodNoM").Text = "9100005");
-            Tikla(yeni, "simpleButton6");
+            Ui.Tikla(yeni, "simpleButton6");
             Ui.Until(() => Ui.Form("devYeniUrun") == null);
             var urun = p.Tablo("tbUrunler").Rows.Cast<DataRow>().Single(r => (string)r["StokKodu"] == "I9-5");
             Assert.Equal(new object[] { "9100005", "I9 Kurabiye", "I9 Grup", "15,00", "15,00", "14,00", "i9kurabiye.png" },
@@ -275,11 +274,11 @@ namespace TelmeTro.Tests
             Assert.Equal(new[] { "I9-5", "I9 Kurabiye", "14,00", "i9kurabiye.png" },
                 Ui.Do(() => new[] { "tbStokKoduM", "tbUrunAdiM", "tbSatisFiyati3M", "tbResimM" }.Select(a => Ui.Get<TextBox>(yeni, a).Text).ToArray()));
             Ui.Do(() => Ui.Get<TextBox>(yeni, "tbSatisFiyati3M").Text = "13,50");
-            Tikla(yeni, "simpleButton6");
+            Ui.Tikla(yeni, "simpleButton6");
             Ui.Until(() => Ui.Form("devYeniUrun") == null);
             urun = p.Tablo("tbUrunler").Rows.Cast<DataRow>().Single(r => (string)r["StokKodu"] == "I9-5");
             Assert.Equal(new object[] { "15,00", "13,50", "i9kurabiye.png" }, new[] { urun["MasaServisFiyati"], urun["HizliSatisFiyati"], urun["UrunResmi"] });
-            Tikla(yonetim, "btKapat");
+            Ui.Tikla(yonetim, "btKapat");
             Ui.Until(() => Ui.Form("devUrunYonetimi") == null);
         }
     }

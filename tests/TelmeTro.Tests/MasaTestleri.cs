@@ -46,7 +46,6 @@ namespace TelmeTro.Tests
         // A click that opens a modal dialog returns only when the dialog closes: it is posted.
         static void Sonra(Action a) => Ui.Do(() => Ui.Form("devGirisEkrani").BeginInvoke(a));
 
-        static void Tikla(Form f, string buton) => Ui.Do(() => Ui.Get<Button>(f, buton).PerformClick());
 
         static devSatisEkrani SatisEkrani => (devSatisEkrani)Ui.Form("devSatisEkrani");
         static devSatisEkraniMasayaServis MasaEkrani => (devSatisEkraniMasayaServis)Ui.Form("devSatisEkraniMasayaServis");
@@ -55,13 +54,13 @@ namespace TelmeTro.Tests
         void SatisEkraniniAc()
         {
             if (Ui.Do(() => p.giris.Visible)) p.Giris("0");
-            Tikla(p.anaEkran, "btSatisEkrani");
+            Ui.Tikla(p.anaEkran, "btSatisEkrani");
             Ui.Until(() => MasaEkrani != null && MasaEkrani.Visible);
         }
 
         void AnaMenuyeDon()
         {
-            Tikla(SatisEkrani, "btAnaMenu");
+            Ui.Tikla(SatisEkrani, "btAnaMenu");
             Ui.Until(() => SatisEkrani == null && p.anaEkran.Visible);
         }
 
@@ -91,7 +90,7 @@ namespace TelmeTro.Tests
         /// Sends the order: the bill is saved and devSatis closes back to the table screen of its hall.
         void SiparisVer(string masa)
         {
-            Tikla(Satis, "btSiparis");
+            Ui.Tikla(Satis, "btSiparis");
             MasaEkraniniBekle(masa);
         }
 
@@ -162,7 +161,7 @@ namespace TelmeTro.Tests
 
             MasayiAc("T1");
             Assert.Equal(new[] { "I8 Çay x2" }, SatisSatirlari());
-            Tikla(Satis, "btIptal");
+            Ui.Tikla(Satis, "btIptal");
             MasaEkraniniBekle("T1");
             AnaMenuyeDon();
         }
@@ -181,7 +180,7 @@ namespace TelmeTro.Tests
 
             // Merge K1 into K 2: the lines add up, K1's bill is marked moved.
             MasayiAc("K1");
-            Tikla(Satis, "btMasaBirlestir");
+            Ui.Tikla(Satis, "btMasaBirlestir");
             MasaEkraniniBekle("K3");
             Ui.Do(() => MasaButonu("K 2").PerformClick());
             MasaEkraniniBekle("K3");
@@ -192,7 +191,7 @@ namespace TelmeTro.Tests
 
             // Move K 2: onto the occupied K3 it is refused, onto the free K4 its bill goes along.
             MasayiAc("K 2");
-            Tikla(Satis, "btMasaTasi");
+            Ui.Tikla(Satis, "btMasaTasi");
             MasaEkraniniBekle("K3");
             var mesaj = p.MesajKutusu();
             Sonra(() => MasaButonu("K3").PerformClick());
@@ -228,7 +227,7 @@ namespace TelmeTro.Tests
                     SatiraTikla(Ui.Get<Control>(f, "gridControl1"), 0);
                     Ui.Get<Button>(f, "bfbtKaydet").PerformClick();
                 });
-                Tikla(Satis, "btMasaUrunBol");
+                Ui.Tikla(Satis, "btMasaUrunBol");
                 MasaEkraniniBekle("U1");
                 Assert.Equal(new[] { "I8 Soda x" + (2 - kez) }, Urunler(AcikFis("I8 Bar", "U1")));
                 Assert.Equal(new[] { "I8 Soda x" + (1 + kez) }, Urunler(AcikFis("I8 Bar", "U2")));
@@ -246,7 +245,7 @@ namespace TelmeTro.Tests
                 Ui.Get<TextBox>(f, "tbKisiSayisi").Text = "4";
                 Ui.Get<Button>(f, "bfbtKaydet").PerformClick();
             });
-            Tikla(MasaEkrani, "button2");
+            Ui.Tikla(MasaEkrani, "button2");
             Ui.Until(() => Ui.Form("devOzelMasaEkle") == null);
             Assert.Contains("I8 Özel", p.Tablo("tbOzelMasalar").Rows.Cast<DataRow>().Select(r => r["MasaAdi"].ToString()));
 
@@ -254,7 +253,7 @@ namespace TelmeTro.Tests
             Ui.Do(() => MasaButonu("I8 Özel").PerformClick());
             Ui.Until(() => Satis.Visible && Satis.masaAdi == "I8 Özel" && Satis.Parent == SatisEkrani.container);
             Assert.Equal("4", Ui.Do(() => Satis.kisiSayisi));
-            Tikla(Satis, "btOzelMasaSil");
+            Ui.Tikla(Satis, "btOzelMasaSil");
             Ui.Until(() => !Satis.Visible && MasaEkrani != null && MasaEkrani.Visible);
             Assert.DoesNotContain("I8 Özel", p.Tablo("tbOzelMasalar").Rows.Cast<DataRow>().Select(r => r["MasaAdi"].ToString()));
             AnaMenuyeDon();
@@ -271,7 +270,7 @@ namespace TelmeTro.Tests
             Siparis("A1", "I8004");
             SalonSec("I8 Cati");
             Siparis("C1", "I8004", "I8004");
-            Tikla(MasaEkrani, "button1");
+            Ui.Tikla(MasaEkrani, "button1");
             Button a1 = Ui.Do(() => MasaButonu("A1")), c1 = Ui.Do(() => MasaButonu("C1"));
             Assert.EndsWith("12,00₺", Ui.Do(() => a1.Text));
             Assert.EndsWith("24,00₺", Ui.Do(() => c1.Text));
@@ -281,7 +280,7 @@ namespace TelmeTro.Tests
             MasayiAc("A1");
             Assert.Equal("I8 Avlu", Ui.Do(() => Satis.salonAdi));
             Assert.Equal(new[] { "I8 Ayran x1" }, SatisSatirlari());
-            Tikla(Satis, "btIptal");
+            Ui.Tikla(Satis, "btIptal");
             MasaEkraniniBekle("A1");
             AnaMenuyeDon();
         }

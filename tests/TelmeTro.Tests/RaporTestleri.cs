@@ -85,11 +85,10 @@ namespace TelmeTro.Tests
             gunHazir = true;
         }
 
-        static void Tikla(object form, string buton) => Ui.Do(() => Ui.Get<Button>(form, buton).PerformClick());
 
         devRaporlama RaporlariAc()
         {
-            Tikla(p.anaEkran, "btRaporlar");
+            Ui.Tikla(p.anaEkran, "btRaporlar");
             return Ui.Do(() => (devRaporlama)Ui.Form("devRaporlama"));
         }
 
@@ -236,7 +235,7 @@ namespace TelmeTro.Tests
             var onceki = Directory.GetFiles(prints);
             var r = RaporlariAc();
             Goster(r, 11);
-            Tikla(r, "button1");
+            Ui.Tikla(r, "button1");
             string yazilan = Directory.GetFiles(prints).Except(onceki).Single();
             Satir(File.ReadAllText(yazilan), "I12Kurye", "1", "30,00");
 
@@ -244,7 +243,7 @@ namespace TelmeTro.Tests
             string masaustu = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             Directory.CreateDirectory(masaustu);
             var oncekiXlsx = Directory.GetFiles(masaustu, "*.xlsx");
-            Tikla(r, "button4");
+            Ui.Tikla(r, "button4");
             string xlsx = Directory.GetFiles(masaustu, "*.xlsx").Except(oncekiXlsx).Single();
             Assert.Contains("I12Kurye\t1\t30,00", File.ReadAllLines(xlsx));
             File.Delete(xlsx);
@@ -272,7 +271,7 @@ namespace TelmeTro.Tests
             var r = RaporlariAc();
             Goster(r, 11);
             var mesaj = p.MesajKutusu();
-            Tikla(r, "button5");
+            Ui.Tikla(r, "button5");
             Assert.Equal("Lütfen mail adresinizi tanımlayınız", mesaj());
 
             MailAdresi("gunsonu@i12.example");
@@ -280,7 +279,7 @@ namespace TelmeTro.Tests
             {
                 var onceki = SinkDosyalari("mail-*");
                 var basari = MonoMesaj();
-                Tikla(r, "button5");
+                Ui.Tikla(r, "button5");
                 Assert.Equal("Mail Başarıyla Gönderildi!", basari());
                 string mail = SinkDosyalari("mail-*").Except(onceki).Single();
                 Assert.Contains("gunsonu@i12.example", File.ReadAllText(mail));
@@ -288,14 +287,14 @@ namespace TelmeTro.Tests
                 Ui.Do(() => r.Hide());
 
                 // Kasa özeti: from the main menu through the password check.
-                Tikla(p.anaEkran, "btKasaOzeti");
+                Ui.Tikla(p.anaEkran, "btKasaOzeti");
                 var sifre = Ui.Do(() => (devSifreDogrulama)Ui.Form("devSifreDogrulama"));
                 Ui.Do(() => { Ui.Get<TextBox>(sifre, "tbSifre").Text = "0"; Ui.Get<Button>(sifre, "btTamam").PerformClick(); });
                 var kasa = Ui.Do(() => (devKasaOzeti)Ui.Form("devKasaOzeti"));
                 string ozet = Ui.Do(() => Viewer(kasa));
                 onceki = SinkDosyalari("mail-*");
                 basari = MonoMesaj();
-                Tikla(kasa, "button2");
+                Ui.Tikla(kasa, "button2");
                 Assert.Equal("Mail Başarıyla Gönderildi!", basari());
                 string govde = MailGovdesi(SinkDosyalari("mail-*").Except(onceki).Single());
                 Assert.Contains("Net Kasa", govde);
@@ -317,7 +316,7 @@ namespace TelmeTro.Tests
             string metin = Goster(r, 0);
             var onceki = SinkDosyalari("sms-*");
             var mesaj = MonoMesaj();
-            Tikla(r, "button6");
+            Ui.Tikla(r, "button6");
             Assert.StartsWith("Sms mesajı gönderildi, kalan sms ", mesaj());
             var yeni = SinkDosyalari("sms-*").Except(onceki).Select(f => File.ReadAllText(f, Encoding.UTF8)).ToList();
             string gonderim = yeni.Single(x => x.Contains("<Action>0</Action>"));
@@ -332,9 +331,9 @@ namespace TelmeTro.Tests
         {
             p.Giris("0");
             GunuHazirla();
-            Tikla(p.anaEkran, "btSatisEkrani");
+            Ui.Tikla(p.anaEkran, "btSatisEkrani");
             Ui.Until(() => Ui.Form("devSatisEkrani")?.Visible == true);
-            Tikla(Ui.Form("devSatisEkrani"), "btHizliSatis");
+            Ui.Tikla(Ui.Form("devSatisEkrani"), "btHizliSatis");
             var satis = p.db.devSatis;
             Ui.Until(() => satis.Visible && satis.hizliSatis);
             var metinler = new Dictionary<string, string>();
@@ -347,7 +346,7 @@ namespace TelmeTro.Tests
                 }
                 f.Close();
             });
-            Tikla(satis, "btHizliSatisMasayaCevir");
+            Ui.Tikla(satis, "btHizliSatisMasayaCevir");
             Assert.Null(Ui.Do(() => Ui.Form("CiroRaporSec")));
             // The same day in the report screen: payment types and profit agree with it.
             var r = RaporlariAc();
@@ -361,7 +360,7 @@ namespace TelmeTro.Tests
             Satir(metinler["guna2TileButton3"], "I12Cay", "7", "60,00");
             Satir(metinler["guna2TileButton3"], "I12Tost", "3", "60,00");
             Satir(metinler["guna2TileButton4"], "I12Grup", "97,00");
-            Tikla(satis, "btHizliSatisMenu");
+            Ui.Tikla(satis, "btHizliSatisMenu");
             Ui.Until(() => Ui.Form("devSatisEkrani") == null);
         }
     }

@@ -43,9 +43,9 @@ namespace TelmeTro.Tests
 
         void Bitir(bool dara)
         {
-            if (dara) HizliSatisTestleri.Tikla(h.Satis, "guna2Button1");
+            if (dara) Ui.Tikla(h.Satis, "guna2Button1");
             var mesaj = p.MesajKutusu();
-            HizliSatisTestleri.Tikla(h.Satis, "btHizliSatisSatisIptal");
+            Ui.Tikla(h.Satis, "btHizliSatisSatisIptal");
             mesaj();
             Terazi(false);
             h.Cikis();
@@ -59,7 +59,7 @@ namespace TelmeTro.Tests
             Terazi(true);
             TeraziAlani(true);
             h.HizliSatisAc();
-            HizliSatisTestleri.Tikla(h.Satis, "guna2Button1");
+            Ui.Tikla(h.Satis, "guna2Button1");
             Ui.Until(() => Kg.Text == "1,250", 20);
             HizliSatisTestleri.Okut(Ui.Get<TextBox>(h.Satis, "tbBarkod"), "9140001");
             Assert.Equal("I14 Peynir 1,25 100,00", Satir);
@@ -75,9 +75,9 @@ namespace TelmeTro.Tests
             Ui.Do(() => Kg.Text = "0,000");
             System.Threading.Thread.Sleep(1000);
             Assert.Equal("0,000", Ui.Do(() => Kg.Text));
-            HizliSatisTestleri.Tikla(h.Satis, "guna2Button1");
+            Ui.Tikla(h.Satis, "guna2Button1");
             Ui.Until(() => Kg.Text == "1,250", 20);
-            HizliSatisTestleri.Tikla(h.Satis, "guna2Button1");
+            Ui.Tikla(h.Satis, "guna2Button1");
             System.Threading.Thread.Sleep(300);
             Ui.Do(() => Kg.Text = "0,500");
             System.Threading.Thread.Sleep(1000);
