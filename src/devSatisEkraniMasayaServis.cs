@@ -653,14 +653,27 @@ namespace TelmeTro.ExternalFiles
                     // Private tables are embedded in the sales screen's container, but hall tables
                     // open devSatis as a modal top-level window.
                     devSatis.TopLevel = true;
+                    // Mono keeps the child window of a form shown embedded before (quick sale, private
+                    // tables); a change of ShowInTaskbar makes it a new top-level window.
+                    devSatis.ShowInTaskbar = !devSatis.ShowInTaskbar;
+                    devSatis.ShowInTaskbar = !devSatis.ShowInTaskbar;
                     // Mono shows a form whenever TopLevel is set to true; ShowDialog needs it hidden.
                     devSatis.Hide();
                     devSatis.departman = "Restoran";
                     // Mono disables every open form for a modal dialog, this one too since it was
                     // shown before, and leaves them disabled when the dialog ends by Hide
                     // (formKapat): they are enabled again.
-                    BeginInvoke(new MethodInvoker(delegate { devSatis.Enabled = true; }));
+                    // Its maximized state is lost with the hidden window: it is set again once shown.
+                    BeginInvoke(new MethodInvoker(delegate
+                    {
+                        devSatis.Enabled = true;
+                        devSatis.WindowState = FormWindowState.Normal;
+                        devSatis.WindowState = FormWindowState.Maximized;
+                    }));
                     devSatis.ShowDialog();
+                    // devSatis too: a payment dialog that closes the bill leaves it disabled, and
+                    // OpenForms no longer lists it.
+                    devSatis.Enabled = true;
                     foreach (Form acikForm in Application.OpenForms) acikForm.Enabled = true;
                 }
             }

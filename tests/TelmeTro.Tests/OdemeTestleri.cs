@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using TelmeTro.Controls;
 using TelmeTro.ExternalFiles;
@@ -32,7 +33,7 @@ namespace TelmeTro.Tests
             {
                 var db = p.db;
                 db.insertVariable("tbSalonlar", L("SalonAdi"), L(Salon));
-                for (int i = 1; i <= 9; i++)
+                for (int i = 1; i <= 11; i++)
                     db.insertVariable("tbMasalar", L("MasaAdi", "KisiSayisi", "Salonu", "Zaman"), L("I7 Masa " + i, "2", Salon, ""));
                 db.insertVariable("tbUrunGruplari", L("UstGrup", "GrupAdi", "GrupResmi", "ResimYolu", "GrupYolu", "Listele", "PersonelYetkisi"),
                     L("ANA GRUP", Grup, "0", "", "ANA GRUP/" + Grup, "1", "0"));
@@ -505,6 +506,83 @@ namespace TelmeTro.Tests
             }
             finally
             {
+                AnaMenuyeDon();
+            }
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr ad);
+        [DllImport("libX11.so.6")] static extern int XGetWindowAttributes(IntPtr ekran, IntPtr pencere, int[] ozellikler);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr ekran);
+
+        /// Whether the X server shows the window (map_state IsViewable): all of its parents are shown too.
+        static bool EkrandaGorunur(IntPtr pencere)
+        {
+            IntPtr ekran = XOpenDisplay(IntPtr.Zero);
+            try
+            {
+                // XWindowAttributes on 64 bits: map_state at byte 92, after x..depth, visual, root, class..backing_store,
+                // backing_planes, backing_pixel, save_under, colormap and map_installed.
+                var ozellikler = new int[64];
+                XGetWindowAttributes(ekran, pencere, ozellikler);
+                return ozellikler[23] == 2;
+            }
+            finally
+            {
+                XCloseDisplay(ekran);
+            }
+        }
+
+        /// Issue 17: quick sale shows the bill embedded in the sales host; a hall table's bill, shown after it as a
+        /// window of its own, is on screen.
+        [Fact]
+        public void HizliSatistanSonraMasaAdisyonuEkrandaGorunur()
+        {
+            p.Giris("0");
+            HizliSatisAc();
+            HizliSatistanCik();
+            try
+            {
+                MasaAc("I7 Masa 10");
+                Assert.True(Ui.Do(() => EkrandaGorunur(Satis.Handle)));
+                UrunEkle(Cay);
+                Onayla();
+            }
+            finally
+            {
+                AnaMenuyeDon();
+            }
+        }
+
+        /// Issue 17: a payment dialog that closes the bill while it is open (cash with the change screen) leaves the
+        /// next table free to open.
+        [Fact]
+        public void ParaUstuEkranindaOdenenMasadanSonraSonrakiMasaAcilir()
+        {
+            p.Giris("0");
+            var ayarlar = p.giris.programSettings.programAyarlari;
+            ayarlar.NakitOdemedeParaUstuEkraniniAc = true;
+            try
+            {
+                MasaAc("I7 Masa 11");
+                UrunEkle(Kahve);
+                Onayla();
+                MasaAc("I7 Masa 11");
+                Ui.WhenOpen("devParaUstu", f =>
+                {
+                    Ui.Get<Control>(f, "tbVerilen").Text = "30";
+                    p.MesajKutusu();
+                    Ui.Get<Button>(f, "btOdemeAl").PerformClick();
+                });
+                Tus("guna2TileButton5");
+                Ui.Until(MasalarGorunur);
+                Assert.Equal("1", Fis("I7 Masa 11")["Odendi"]);
+                MasaAc("I7 Masa 10");
+                Assert.True(Ui.Do(() => Satis.Enabled));
+                Tus("btSiparis");
+            }
+            finally
+            {
+                ayarlar.NakitOdemedeParaUstuEkraniniAc = false;
                 AnaMenuyeDon();
             }
         }
