@@ -12,6 +12,13 @@ namespace TelmeTro.ExternalFiles
             InitializeComponent();
         }
 
+        //ızgaranın vurguladığı (odaklı) satır seçili satırdır: açılışta ve kayıttan sonra o gösterilir
+        protected override void yukle()
+        {
+            base.yukle();
+            satirGoster(gridView1.GetDataRow(gridView1.FocusedRowHandle));
+        }
+
         protected override bool gecerli()
         {
             if (satirNo == "")
@@ -29,7 +36,9 @@ namespace TelmeTro.ExternalFiles
             {
                 urun.ElTerminali = deger("ElTerminali");
             }
-            return base.kaydet();
+            base.kaydet();
+            satirGoster(gridView1.GetDataRow(gridView1.FocusedRowHandle));
+            return false;
         }
 
         private void InitializeComponent()

@@ -96,6 +96,7 @@ namespace TelmeTro.ExternalFiles
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "devOdemeTurleri";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.devOdemeTurleri_Load);
             this.pnUst.ResumeLayout(false);
             this.pnUst.PerformLayout();

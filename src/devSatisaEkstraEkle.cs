@@ -101,7 +101,9 @@ namespace TelmeTro.ExternalFiles
             // 
             // lbSecilenler
             // 
+            this.lbSecilenler.BackColor = System.Drawing.Color.FromArgb(51, 48, 48);
             this.lbSecilenler.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.lbSecilenler.ForeColor = System.Drawing.Color.White;
             this.lbSecilenler.Location = new System.Drawing.Point(544, 45);
             this.lbSecilenler.Name = "lbSecilenler";
             this.lbSecilenler.Size = new System.Drawing.Size(244, 310);

@@ -23,6 +23,9 @@ namespace DevExpress.XtraGrid
             AllowUserToDeleteRows = false,
             AllowUserToResizeRows = false,
             BackgroundColor = System.Drawing.SystemColors.Window,
+            // Headers as the program's dark skin draws them; a column's AppearanceHeader colour and font go on top.
+            EnableHeadersVisualStyles = false,
+            ColumnHeadersDefaultCellStyle = { BackColor = System.Drawing.Color.FromArgb(50, 50, 50), ForeColor = System.Drawing.Color.White },
             SelectionMode = DataGridViewSelectionMode.FullRowSelect,
             MultiSelect = false,
         };
@@ -34,9 +37,10 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid);
             Grid.Click += (s, e) => OnClick(e);
             Grid.Resize += (s, e) => (mainView as GridView)?.FitColumns();
+            // RowClick comes once the grid's own click handling is over, so that a handler may remove the clicked row.
             Grid.CellMouseClick += (s, e) =>
             {
-                if (e.RowIndex >= 0) (mainView as GridView)?.OnRowClick(new RowClickEventArgs(e, e.RowIndex));
+                if (e.RowIndex >= 0) BeginInvoke(new Action(() => (mainView as GridView)?.OnRowClick(new RowClickEventArgs(e, e.RowIndex))));
             };
         }
 
@@ -240,7 +244,12 @@ namespace DevExpress.XtraGrid.Columns
             if (Shown == null) return;
             Shown.HeaderText = caption ?? FieldName;
             Shown.Visible = visible;
-            if (AppearanceHeader.Font != null) Shown.HeaderCell.Style.Font = AppearanceHeader.Font;
+            if (AppearanceHeader.Font != null)
+            {
+                Shown.HeaderCell.Style.Font = AppearanceHeader.Font;
+                // Mono's grid keeps its header height whatever the font and draws no text that doesn't fit.
+                Shown.DataGridView.ColumnHeadersHeight = Math.Max(Shown.DataGridView.ColumnHeadersHeight, AppearanceHeader.Font.Height + 8);
+            }
             if (!AppearanceHeader.ForeColor.IsEmpty) Shown.HeaderCell.Style.ForeColor = AppearanceHeader.ForeColor;
             if (AppearanceCell.Font != null) Shown.DefaultCellStyle.Font = AppearanceCell.Font;
             View?.FitColumns();

@@ -114,6 +114,7 @@ namespace TelmeTro.Tests
             dgv.CurrentCell = dgv.Rows[satir].Cells[0];
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv,
                 new object[] { new DataGridViewCellMouseEventArgs(0, satir, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+            Application.DoEvents();
         }
 
         string[] Urunler(DataRow fis) => p.Tablo("tbSatis").Rows.Cast<DataRow>().Where(r => r["FisNo"].ToString() == fis["FisNo"].ToString() && r["Silindi"].ToString() != "1")

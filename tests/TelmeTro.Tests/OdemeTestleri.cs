@@ -119,15 +119,18 @@ namespace TelmeTro.Tests
 
         static DataGridView Izgara(Control gridControl) => gridControl.Controls.OfType<DataGridView>().First();
 
-        /// Focuses (and with tikla clicks) the first row of a grid that meets the condition.
+        /// Focuses (and with tikla clicks, through the grid's own mouse handling) the first row of a grid that meets the condition.
         static void SatirSec(Control gridControl, Func<DataRow, bool> kosul, bool tikla = false)
         {
             var g = Izgara(gridControl);
             int i = g.Rows.Cast<DataGridViewRow>().First(r => kosul(((DataRowView)r.DataBoundItem).Row)).Index;
             g.CurrentCell = g.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            if (tikla)
-                typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g,
-                    new object[] { new DataGridViewCellMouseEventArgs(0, i, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+            if (!tikla) return;
+            var hucre = g.GetCellDisplayRectangle(g.CurrentCell.ColumnIndex, i, false);
+            var fare = new MouseEventArgs(MouseButtons.Left, 1, hucre.X + hucre.Width / 2, hucre.Y + hucre.Height / 2, 0);
+            foreach (string olay in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(olay, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { fare });
+            Application.DoEvents();
         }
 
         static DataRow[] Satirlari(Control gridControl) => ((DataTable)((DevExpress.XtraGrid.GridControl)gridControl).DataSource).Rows.Cast<DataRow>().ToArray();
@@ -366,6 +369,44 @@ namespace TelmeTro.Tests
                 Assert.Equal(new[] { "Kredi Kartı 25" }, Odemeler(parca["FisNo"].ToString()).Select(o => o["OdemeYontemi"] + " " + o["Tutar"]));
                 Assert.Equal(new[] { "Nakit 20" }, Odemeler(fisNo).Select(o => o["OdemeYontemi"] + " " + o["Tutar"]));
                 Assert.NotEqual(System.Drawing.Color.Maroon, Ui.Do(() => MasaButonu("I7 Masa 6").BackColor));
+            }
+            finally
+            {
+                AnaMenuyeDon();
+            }
+        }
+
+        [Fact]
+        public void AdisyonBolmedeSatirBirerBirerSonAdedineKadarGecerVeGeriDoner()
+        {
+            p.Giris("0");
+            try
+            {
+                MasaAc("I7 Masa 6");
+                UrunEkle(Cay, 2);
+                Onayla();
+                MasaAc("I7 Masa 6");
+                var adimlar = new List<string>();
+                Exception hata = null;
+                Ui.WhenOpen("devAdisyonBol", f =>
+                {
+                    Control sol = Ui.Get<Control>(f, "gridControl1"), sag = Ui.Get<Control>(f, "gridControl2");
+                    Func<Control, string> miktarlar = g => string.Join(",", Satirlari(g).Select(r => r["Miktar"]));
+                    try
+                    {
+                        foreach (var g in new[] { sol, sol, sag, sol, sol })
+                        {
+                            SatirSec(g, r => true, true);
+                            adimlar.Add(miktarlar(sol) + "|" + miktarlar(sag));
+                        }
+                    }
+                    catch (Exception e) { hata = e; }
+                    Ui.Get<Button>(f, "btOdemeAl").PerformClick();
+                });
+                Tus("btAdisyonBol");
+                Ui.Until(MasalarGorunur);
+                Assert.Null(hata);
+                Assert.Equal(new[] { "1|1", "|2", "2|", "1|1", "|2" }, adimlar);
             }
             finally
             {
