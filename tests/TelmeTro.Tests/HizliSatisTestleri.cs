@@ -281,5 +281,45 @@ namespace TelmeTro.Tests
             Ui.Tikla(yonetim, "btKapat");
             Ui.Until(() => Ui.Form("devUrunYonetimi") == null);
         }
+
+        [Fact]
+        public void UrunYonetimindeGrupEklenirKatalogGrubuGosterilirSatistaKaroOlur()
+        {
+            // A group as the catalogue look-up writes it, without Listele.
+            Ui.Do(() => p.db.insertVariable("tbUrunGruplari", new List<string> { "UstGrup", "GrupAdi", "GrupResmi", "ResimYolu", "GrupYolu" },
+                new List<string> { "ANA GRUP", "I19 Katalog", "0", "", "ANA GRUP/I19 Katalog" }));
+            p.Giris("0");
+            Bas(p.anaEkran, "btUrunYonetimi");
+            var yonetim = Acik("devUrunYonetimi");
+            var mesaj = p.MesajKutusu();
+            Ui.Tikla(yonetim, "btGrupEkle");
+            Assert.Equal("Lütfen grup adını giriniz.", mesaj());
+            Ui.Do(() => Ui.Get<Control>(yonetim, "tbGrupAdi").Text = "I19 Tatlılar");
+            Ui.Tikla(yonetim, "btGrupEkle");
+            Ui.Do(() => Ui.Get<Control>(yonetim, "tbGrupAdi").Text = "I19 Tatlılar");
+            mesaj = p.MesajKutusu();
+            Ui.Tikla(yonetim, "btGrupEkle");
+            Assert.Equal("Bu isimle bir grup daha önceden eklenmiş.", mesaj());
+            var grup = p.Tablo("tbUrunGruplari").Rows.Cast<DataRow>().Single(r => (string)r["GrupAdi"] == "I19 Tatlılar");
+            Assert.Equal(new object[] { "ANA GRUP", "0", "", "ANA GRUP/I19 Tatlılar", "1", "0" },
+                new[] { grup["UstGrup"], grup["GrupResmi"], grup["ResimYolu"], grup["GrupYolu"], grup["Listele"], grup["PersonelYetkisi"] });
+            Ui.Do(() =>
+            {
+                var grid = (DataGridView)Ui.Get<Control>(yonetim, "gridControl2").Controls[0];
+                int i = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["GrupAdi"].ToString() == "I19 Katalog").Index;
+                grid.CurrentCell = grid.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid,
+                    new object[] { new DataGridViewCellMouseEventArgs(grid.CurrentCell.ColumnIndex, i, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+            });
+            Ui.Tikla(yonetim, "btGrupListele");
+            Ui.Tikla(yonetim, "btKapat");
+            Ui.Until(() => Ui.Form("devUrunYonetimi") == null);
+
+            HizliSatisAc();
+            var gruplar = Ui.Do(() => Ui.Get<Control>(Satis, "flGruplar").Controls.Cast<Button>().Select(b => b.Text).ToList());
+            Assert.Contains("I19 Tatlılar", gruplar);
+            Assert.Contains("I19 Katalog", gruplar);
+            Cikis();
+        }
     }
 }
