@@ -632,7 +632,6 @@ namespace TelmeTro.ExternalFiles
             guna2TileButton16.Size = new System.Drawing.Size(168, 48);
             guna2TileButton16.TabIndex = 47;
             guna2TileButton16.Text = "Gün Sonu Ayarları";
-            guna2TileButton16.Visible = false;
             guna2TileButton16.Click += guna2TileButton16_Click;
             // guna2TileButton14
             guna2TileButton14.BorderColor = System.Drawing.Color.Silver;
@@ -656,7 +655,6 @@ namespace TelmeTro.ExternalFiles
             guna2TileButton14.Size = new System.Drawing.Size(168, 48);
             guna2TileButton14.TabIndex = 45;
             guna2TileButton14.Text = "Mail Ayarları";
-            guna2TileButton14.Visible = false;
             guna2TileButton14.Click += guna2TileButton14_Click;
             // guna2TileButton2
             guna2TileButton2.BorderColor = System.Drawing.Color.Silver;

@@ -250,15 +250,26 @@ namespace TelmeTro.Tests
             Ui.Do(() => r.Hide());
         }
 
-        /// The mail address screen (its tile on the management screen is hidden), saved with its own button.
+        /// A setting written as a user does: Yönetim, the setting's tile, its field, the dialog's own save button.
+        void YonetimAyari(string kutu, string ad, string sutun, string deger)
+        {
+            Ui.WhenOpen("devYonetim", y =>
+            {
+                Ui.WhenOpen(ad, f =>
+                {
+                    f.Controls.Find(sutun, true)[0].Text = deger;
+                    Ui.Get<Button>(f, "sbtKaydet").PerformClick();
+                });
+                Ui.Get<Button>(y, kutu).PerformClick();
+                y.Close();
+            });
+            Ui.Tikla(p.anaEkran, "btYonetim");
+        }
+
+        /// The mail address, through Yönetim > Mail Ayarları.
         void MailAdresi(string adres)
         {
-            Ui.WhenOpen("devFirmaBilgileriEpostaAyarları", f =>
-            {
-                f.Controls.Find("GunSonuEmail", true)[0].Text = adres;
-                Ui.Get<Button>(f, "sbtKaydet").PerformClick();
-            });
-            Ui.Do(() => new devFirmaBilgileriEpostaAyarları().ShowDialog());
+            YonetimAyari("guna2TileButton14", "devFirmaBilgileriEpostaAyarları", "GunSonuEmail", adres);
             Assert.Equal(adres, Ui.Do(() => p.giris.programSettings.programAyarlari.GunSonuEmail));
         }
 
@@ -324,6 +335,24 @@ namespace TelmeTro.Tests
             Assert.Contains("Net Kasa : " + Regex.Match(metin, @"(?m)^Net Kasa +(\S+)").Groups[1].Value, gonderim);
             Assert.Contains(yeni, x => x.Contains("<Action>4</Action>"));
             Assert.False(Ui.Do(() => r.Visible));
+        }
+
+        [Fact]
+        public void GunSonuAyarlarindakiTelefonaSmsGider()
+        {
+            p.Giris("0");
+            string eski = Ui.Do(() => p.giris.programSettings.programAyarlari.GunSonuTelefon) ?? "";
+            YonetimAyari("guna2TileButton16", "devFirmaBilgileriGünSonu", "GunSonuTelefon", "05552020");
+            try
+            {
+                var r = RaporlariAc();
+                var onceki = SinkDosyalari("sms-*");
+                var mesaj = MonoMesaj();
+                Ui.Tikla(r, "button6");
+                Assert.StartsWith("Sms mesajı gönderildi", mesaj());
+                Assert.Contains(SinkDosyalari("sms-*").Except(onceki), f => File.ReadAllText(f, Encoding.UTF8).Contains("<Numbers>05552020</Numbers>"));
+            }
+            finally { YonetimAyari("guna2TileButton16", "devFirmaBilgileriGünSonu", "GunSonuTelefon", eski); }
         }
 
         [Fact]

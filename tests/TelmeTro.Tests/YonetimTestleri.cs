@@ -16,7 +16,7 @@ namespace TelmeTro.Tests
         readonly Program p;
         public YonetimTestleri(Program p) { this.p = p; }
 
-        /// Clicks as the user does; labels, and the tiles the designer hides (mail, end-of-day settings), through their Click event.
+        /// Clicks as the user does; labels through their Click event.
         static void Bas(Control c)
         {
             if (c is Button b && b.Visible) b.PerformClick();
