@@ -56,14 +56,14 @@ namespace TelmeTro.ExternalFiles
         }
 
         /// <summary>
-        /// Only type "2" places a shape, but every call hides the table picker. Each new shape
-        /// starts at 0,0 in panelMasalar.
+        /// Types "2", "4", "6" and "8" place their shape; every call hides the table picker. Each
+        /// new shape starts at 0,0 in panelMasalar.
         /// </summary>
         private void addTable(string type)
         {
-            if (type == "2")
+            if (type == "2" || type == "4" || type == "6" || type == "8")
             {
-                ExternalFiles.UserControls.Tables.tb2 tb = new ExternalFiles.UserControls.Tables.tb2();
+                UserControl tb = type == "2" ? new tb2() : type == "4" ? new tb4() : type == "6" ? new tb6() : new tb8();
                 
                 tb.Text = "MASA";
                 tb.Size = new Size(150, 150);
@@ -81,7 +81,7 @@ namespace TelmeTro.ExternalFiles
 
         private void Tb81_Click(object sender, EventArgs e)
         {
-
+            addTable("8");
         }
 
         private void tb61_Load(object sender, EventArgs e)
@@ -91,7 +91,7 @@ namespace TelmeTro.ExternalFiles
 
         private void Tb61_Click(object sender, EventArgs e)
         {
-
+            addTable("6");
         }
 
         private void tb41_Load(object sender, EventArgs e)
@@ -101,7 +101,7 @@ namespace TelmeTro.ExternalFiles
 
         private void Tb41_Click(object sender, EventArgs e)
         {
-           
+            addTable("4");
         }
 
         private void tb21_Load(object sender, EventArgs e)

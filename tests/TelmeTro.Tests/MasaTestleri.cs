@@ -310,5 +310,26 @@ namespace TelmeTro.Tests
             Assert.Same(secilen, arkaplan);
             AnaMenuyeDon();
         }
+
+        [Fact]
+        public void SalonKrokisineDortSekilMasaKonur()
+        {
+            SatisEkraniniAc();
+            string[] konan = null;
+            Ui.WhenOpen("devSalonKrokiDuzenleyici", f =>
+            {
+                foreach (string sekil in new[] { "tb21", "tb41", "tb61", "tb81" })
+                {
+                    Ui.Get<Button>(f, "guna2Button2").PerformClick();
+                    Olay(Ui.Get<UserControl>(f, sekil).Controls["label1"], "OnClick", EventArgs.Empty);
+                }
+                konan = Ui.Get<Panel>(f, "panelMasalar").Controls.OfType<UserControl>().Select(m => m.GetType().Name + " " + m.Text).ToArray();
+                Ui.Get<Button>(f, "guna2ControlBox2").PerformClick();
+            });
+            Sonra(() => Ui.Get<Button>(MasaEkrani, "button3").PerformClick());
+            Ui.Until(() => konan != null && Ui.Form("devSalonKrokiDuzenleyici") == null);
+            Assert.Equal(new[] { "tb2 MASA", "tb4 MASA", "tb6 MASA", "tb8 MASA" }, konan.OrderBy(x => x));
+            AnaMenuyeDon();
+        }
     }
 }
