@@ -263,12 +263,11 @@ namespace TelmeTro.Tests
             Assert.True(File.Exists(Path.Combine(Program.Klasor, "resim", "i9kurabiye.png")));
             Assert.Single(p.Tablo("tbUrunler").Rows.Cast<DataRow>(), r => (string)r["BarkodNo"] == "9100001");
 
-            Ui.Do(() =>
-            {
-                var grid = (DataGridView)Ui.Get<Control>(yonetim, "gridControl1").Controls[0];
-                var satir = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["StokKodu"].ToString() == "I9-5");
-                grid.CurrentCell = satir.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            });
+            var grid = (DataGridView)Ui.Do(() => Ui.Get<Control>(yonetim, "gridControl1").Controls[0]);
+            Func<DataGridViewRow> satir = () => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((DataRowView)r.DataBoundItem)["StokKodu"].ToString() == "I9-5");
+            // The list is read again once devYeniUrun's ShowDialog has returned, which comes after the form has closed.
+            Ui.Until(() => satir() != null);
+            Ui.Do(() => grid.CurrentCell = satir().Cells.Cast<DataGridViewCell>().First(c => c.Visible));
             Bas(yonetim, "btDuzenle");
             yeni = Acik("devYeniUrun");
             Assert.Equal(new[] { "I9-5", "I9 Kurabiye", "14,00", "i9kurabiye.png" },
