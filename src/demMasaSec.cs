@@ -109,6 +109,9 @@ namespace TelmeTro.ExternalFiles
                 satirSutunlar.Add("Aciklama");
                 satirSutunlar.Add("UygulananIskonto");
                 satirSutunlar.Add("AlinanOdeme");
+                satirSutunlar.Add("Arsiv");
+                satirSutunlar.Add("Odendi");
+                satirSutunlar.Add("Departman");
                 string fisno = Convert.ToString(ds.fisNo);
                 satirSutunDegerleri.Add(fisno);
                 satirSutunDegerleri.Add(cbMasa.Text);
@@ -124,6 +127,11 @@ namespace TelmeTro.ExternalFiles
                 satirSutunDegerleri.Add("Hızlı Satışı Masaya Çevirme");
                 satirSutunDegerleri.Add(ds.lbToplamYapilanIskontoTutari.Text.Replace("İskonto:", "").Replace(" ", ""));
                 satirSutunDegerleri.Add("0");
+                // Arsiv and Odendi "0" and Departman "Restoran", as a bill opened at a table, so
+                // the table screen lists it.
+                satirSutunDegerleri.Add("0");
+                satirSutunDegerleri.Add("0");
+                satirSutunDegerleri.Add("Restoran");
                 // The receipt header is written before the sale lines that share its FisNo. An
                 // empty grid leaves a header with no lines.
                 db.insertVariable("tbFisNo", satirSutunlar, satirSutunDegerleri);

@@ -529,6 +529,8 @@ namespace TelmeTro.ExternalFiles
                 dataSatis.Rows[satir.Index].Cells[2].Value = miktar.ToString();
                 dataSatis.Rows[satir.Index].Cells[3].Value = fiyat.ToString("n2");
                 dataSatis.Rows[satir.Index].Cells[4].Value = tutar.ToString("n2");
+                // Column 8, the quantity the kitchen slip prints, goes down with it.
+                dataSatis.Rows[satir.Index].Cells[8].Value = (Convert.ToDouble(satir.Cells[8].Value) - 1).ToString();
 
                 // Totals are refreshed before any delete, so they already count the reduced
                 // quantity.

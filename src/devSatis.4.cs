@@ -159,11 +159,11 @@ namespace TelmeTro.ExternalFiles
                                 foreach (DataRow item in db.getAllTable("tbSatis", whClm, whVle).Rows)
                                 {
                                     // Grid and stored lines are matched by product name, with the
-                                    // " -İkram", reserved and "-İptal" markers and all spaces
-                                    // removed. A line that was only marked complimentary, reserved
-                                    // or cancelled therefore updates its stored row instead of
-                                    // adding a new one.
-                                    if (eklenenUrun.Replace(" -İkram", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", "") == item["UrunAdi"].ToString().Replace(" -İkram", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", ""))
+                                    // " -İkram", " -Zayi", reserved and "-İptal" markers and all
+                                    // spaces removed. A line that was only marked complimentary,
+                                    // wasted, reserved or cancelled therefore updates its stored row
+                                    // instead of adding a new one.
+                                    if (eklenenUrun.Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", "") == item["UrunAdi"].ToString().Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", ""))
                                     {
                                         urunDegisti = true;
                                         List<string> wClm = new List<string>();
@@ -266,8 +266,20 @@ namespace TelmeTro.ExternalFiles
                                     vle.Add("1");
                                     vle.Add("");
                                     vle.Add("");
-                                    vle.Add("");
-                                    vle.Add("");
+                                    // Extras as the update above builds them.
+                                    double eTutar = 0;
+                                    string ekstralar = "";
+                                    if (tumEkstralar.Keys.Contains(stok.Cells[0].Value.ToString()))
+                                    {
+                                        DataTable eTable = tumEkstralar[stok.Cells[0].Value.ToString()];
+                                        for (int ekstraIndex = 0; ekstraIndex < eTable.Rows.Count; ekstraIndex++)
+                                        {
+                                            ekstralar = ekstralar + "*" + eTable.Rows[ekstraIndex][1].ToString() + "[" + eTable.Rows[ekstraIndex][2].ToString() + "]\r\n";
+                                            eTutar = eTutar + Convert.ToDouble(eTable.Rows[ekstraIndex][4].ToString());
+                                        }
+                                    }
+                                    vle.Add(ekstralar);
+                                    vle.Add(eTutar.ToString("n2"));
                                     vle.Add(ikramEdilenUrunler.Contains<object>(stok.Cells[0].Value) == true ? "1" : "0");
                                     vle.Add(rezerveEdilenUrunlerSatirNo.Contains(Convert.ToInt32(stok.Cells[7].Value)) == true ? "1" : "0");
                                     vle.Add(stok.Cells[5].Value.ToString());

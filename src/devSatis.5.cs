@@ -747,8 +747,10 @@ namespace TelmeTro.ExternalFiles
                 select.Add("UrunNotu");
 
                 devEkranKlavyesi klavye = new devEkranKlavyesi();
-                // Rows[0] assumes tbSatis already has a row for this receipt and stock code.
-                klavye.textBox1.Text = db.getVariable("tbSatis", select, where, whereValues).Rows[0][0].ToString();
+                // A line not yet ordered has no tbSatis row: its note starts from
+                // urunNotuDictionary, or empty.
+                DataTable urunNotu = db.getVariable("tbSatis", select, where, whereValues);
+                klavye.textBox1.Text = urunNotu.Rows.Count > 0 ? urunNotu.Rows[0][0].ToString() : urunNotuDictionary.ContainsKey(dr.Cells[0].Value.ToString()) ? urunNotuDictionary[dr.Cells[0].Value.ToString()] : "";
                 klavye.islem = "SatisEkraniUrunNotuDegistirme";
                 klavye.ShowDialog();
 
@@ -816,6 +818,8 @@ namespace TelmeTro.ExternalFiles
                     dataSatis.Rows[dr.Index].Cells[2].Value = miktar.ToString();
                     dataSatis.Rows[dr.Index].Cells[3].Value = fiyat.ToString("n2");
                     dataSatis.Rows[dr.Index].Cells[4].Value = Toplamfiyat.ToString("n2");
+                    // Column 8, the quantity the kitchen slip prints, grows with it.
+                    dataSatis.Rows[dr.Index].Cells[8].Value = (Convert.ToDouble(dr.Cells[8].Value) + miktarbir).ToString();
                     bilgileriDoldur();
                 }
             }
@@ -881,6 +885,8 @@ namespace TelmeTro.ExternalFiles
                     double fiyat = Convert.ToDouble(dr.Cells[3].Value.ToString());
                     double miktar = Convert.ToDouble(degistirilenMiktar);
                     double Toplamfiyat = miktar * fiyat;
+                    // Column 8, the quantity the kitchen slip prints, changes by as much.
+                    dataSatis.Rows[dr.Index].Cells[8].Value = (Convert.ToDouble(dr.Cells[8].Value) + miktar - Convert.ToDouble(dr.Cells[2].Value.ToString())).ToString();
                     dataSatis.Rows[dr.Index].Cells[2].Value = miktar.ToString();
                     dataSatis.Rows[dr.Index].Cells[3].Value = fiyat.ToString("n2");
                     dataSatis.Rows[dr.Index].Cells[4].Value = Toplamfiyat.ToString("n2");

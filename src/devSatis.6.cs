@@ -819,11 +819,11 @@ namespace TelmeTro.ExternalFiles
                     else
                     {
                         // Leading zeros are removed before the lookup, so "0012345" becomes
-                        // "12345". A lone "0" is kept.
+                        // "12345". A lone "0" is kept, and "00" becomes "0".
                         int i = 0;
                         if (tbBarkod.Text != "0")
                         {
-                            while (tbBarkod.Text[i].ToString() == "0")
+                            while (tbBarkod.Text.Length > 1 && tbBarkod.Text[i].ToString() == "0")
                             {
                                 tbBarkod.Text = tbBarkod.Text.Substring(1, tbBarkod.Text.Length - 1);
 

@@ -310,5 +310,36 @@ namespace TelmeTro.Tests
             Assert.Same(secilen, arkaplan);
             AnaMenuyeDon();
         }
+
+        [Fact]
+        public void HizliSatisMasayaCevrilinceMasaDoluGorunurAdisyonuAcilir()
+        {
+            Salon("I21 Salon", "I21 H1");
+            Urun("I21101", "I21 Simit", "7,5");
+            SatisEkraniniAc();
+            Ui.Tikla(SatisEkrani, "btHizliSatis");
+            Ui.Until(() => Satis.Visible && Satis.hizliSatis);
+            Barkod("I21101");
+            Ui.Tikla(Satis, "guna2Button16");
+            Ui.WhenOpen("demMasaSec", f =>
+            {
+                var salon = Ui.Get<ComboBox>(f, "cbSalon");
+                salon.SelectedIndex = salon.Items.IndexOf("I21 Salon");
+                var masa = Ui.Get<ComboBox>(f, "cbMasa");
+                masa.SelectedIndex = masa.Items.IndexOf("I21 H1");
+                Ui.Get<Button>(f, "simpleButton1").PerformClick();
+            });
+            Ui.Tikla(Satis, "btMasayaCevir");
+            Ui.Until(() => MasaEkrani != null && MasaEkrani.Parent == SatisEkrani.container);
+            SalonSec("I21 Salon");
+            // The table screen redraws its tables from the bill list every second.
+            System.Threading.Thread.Sleep(1500);
+            Assert.Equal(Color.Maroon, Ui.Do(() => MasaButonu("I21 H1").BackColor));
+            MasayiAc("I21 H1");
+            Assert.Equal(new[] { "I21 Simit x1" }, SatisSatirlari());
+            Ui.Tikla(Satis, "btIptal");
+            MasaEkraniniBekle("I21 H1");
+            AnaMenuyeDon();
+        }
     }
 }

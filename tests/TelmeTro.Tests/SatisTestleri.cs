@@ -27,14 +27,14 @@ namespace TelmeTro.Tests
             Ui.Do(() => p.db.insertVariable(tablo, alanlar, degerler));
         }
 
-        void Urun(string kod, string ad, string fiyat, string grup = "ANA GRUP", string alis = "0")
+        void Urun(string kod, string ad, string fiyat, string grup = "ANA GRUP", string alis = "0", string yazici = "")
         {
             if (grup != "ANA GRUP" && !Ui.Do(() => p.db.checkAlreadyExistsInDatabaseTable("tbUrunGruplari", "GrupAdi", grup)))
                 Ekle("tbUrunGruplari", "UstGrup", "ANA GRUP", "GrupAdi", grup, "GrupResmi", "0", "ResimYolu", "", "GrupYolu", "ANA GRUP/" + grup, "Listele", "1", "PersonelYetkisi", "0");
             Ekle("tbUrunler", "StokKodu", kod, "BarkodNo", kod, "TeraziUrunKodu", "", "UrunGrubu", grup, "UrunAdi", ad,
                 "Birimi", "ADET", "AlisFiyat", alis, "MasaServisFiyati", fiyat, "MasaServisKdv", "8", "PaketServisFiyati", fiyat,
                 "PaketServisKdv", "8", "HizliSatisFiyati", fiyat, "HizliSatisKdv", "8", "IndirimliFiyat", fiyat, "IndirimliFiyatKdv", "8",
-                "BirimYazici1", "", "BirimYazici2", "", "BirimYazici3", "", "PosEkrani", "1", "ElTerminali", "1", "Stok", "100",
+                "BirimYazici1", yazici, "BirimYazici2", "", "BirimYazici3", "", "PosEkrani", "1", "ElTerminali", "1", "Stok", "100",
                 "KritikStok", "0", "TerazidenOtomatikGiris", "0", "UrunResmi", "", "Listele", "1");
             Ui.Do(() => p.giris.allVariables.urunListesi = p.db.listUrun());
         }
@@ -332,6 +332,99 @@ namespace TelmeTro.Tests
             Assert.Equal("I6 D1/Ali", Fis("I6 Salon D", "I6 D1")["MasaAdi"].ToString());
             Assert.Contains("I6 D1/Ali", p.Tablo("tbMasalar").Rows.Cast<DataRow>().Where(r => r["Salonu"].ToString() == "I6 Salon D").Select(r => r["MasaAdi"].ToString()));
             if (Ui.Do(() => Satis.Visible)) { Tikla(Satis, "btIptal"); Ui.Until(() => !Satis.Visible); }
+            AnaMenuyeDon();
+        }
+
+        [Fact]
+        public void SiparisVerilmemisSatirinNotuTekrarAcilincaGelir()
+        {
+            Salon("I21 Salon A", "I21 A1");
+            Urun("I21001", "I21 Kahve", "25");
+            MasayiAc("I21 Salon A", "I21 A1");
+            Barkod("I21001");
+            Satir(0);
+            Diyalog(Satis, "btSolUrunIslemUrunNotu", "devEkranKlavyesi", f =>
+            {
+                Ui.Get<TextBox>(f, "textBox1").Text = "I21 sade";
+                Bas(Ui.Get<Control>(f, "btTamam"));
+            });
+            string not = null;
+            Satir(0);
+            Diyalog(Satis, "btSolUrunIslemUrunNotu", "devEkranKlavyesi", f =>
+            {
+                not = Ui.Get<TextBox>(f, "textBox1").Text;
+                Bas(Ui.Get<Control>(f, "btTamam"));
+            });
+            Assert.Equal("I21 sade", not);
+            Kapat("btIptal", "I21 A1");
+            AnaMenuyeDon();
+        }
+
+        [Fact]
+        public void KayitliSatirZayiOluncaYenidenEklenmez()
+        {
+            Salon("I21 Salon B", "I21 B1");
+            Urun("I21002", "I21 Pide", "60");
+            MasayiAc("I21 Salon B", "I21 B1");
+            Barkod("I21002");
+            Kapat("btSiparis", "I21 B1");
+            MasayiAc("I21 Salon B", "I21 B1");
+            Satir(0);
+            var zayi = p.MesajKutusu();
+            Tikla(Satis, "btSolUrunIslemSatirSil");
+            Assert.Equal("Ürün satırdan silinecek.", zayi());
+            Kapat("btSiparis", "I21 B1");
+            Assert.Equal(new[] { "I21 Pide 1" }, Kalemler(Fis("I21 Salon B", "I21 B1")).Select(r => r["UrunAdi"] + " " + r["Zayi"]));
+            AnaMenuyeDon();
+        }
+
+        [Fact]
+        public void KayitliAdisyonaEklenenSatirinEkstrasiSaklanir()
+        {
+            Salon("I21 Salon C", "I21 C1");
+            Urun("I21003", "I21 Su", "5");
+            Urun("I21004", "I21 Tost", "30", "I21 Grup");
+            Ekle("tbEkstralar", "EkstraAdi", "I21 Sucuk", "Tutari", "10", "Urun", "I21004");
+            MasayiAc("I21 Salon C", "I21 C1");
+            Barkod("I21003");
+            Kapat("btSiparis", "I21 C1");
+            MasayiAc("I21 Salon C", "I21 C1");
+            Ui.Do(() => Bas(Ui.Get<FlowLayoutPanel>(Satis, "flGruplar").Controls.OfType<Control>().First(b => b.Text == "I21 Grup")));
+            var tost = Ui.Do(() => Ui.Get<FlowLayoutPanel>(Satis, "flUrunler").Controls.OfType<ProductButton>().First(u => u.lbUrunAdi.Text == "I21 Tost"));
+            Ui.WhenOpen("devSatisaEkstraEkle", f =>
+            {
+                Ui.Get<FlowLayoutPanel>(f, "flEkstralar").Controls.OfType<Button>().Single().PerformClick();
+                Bas(Ui.Get<Control>(f, "btTamam"));
+            });
+            Sonra(() => Bas(tost.lbUrunAdi));
+            Ui.Until(() => Satis.dataSatis.Rows.Count == 2);
+            Kapat("btSiparis", "I21 C1");
+            MasayiAc("I21 Salon C", "I21 C1");
+            Assert.Equal("Adisyon: 45,00", Etiket("lbToplamAdisyonTutari"));
+            Kapat("btIptal", "I21 C1");
+            AnaMenuyeDon();
+        }
+
+        [Fact]
+        public void ArttirAzaltVeMiktarMutfakFisineYansir()
+        {
+            Salon("I21 Salon D", "I21 D1");
+            Urun("I21005", "I21 Çorba", "20", yazici: "I21 Mutfak");
+            if (!p.Tablo("tbBirimYazicilari").Rows.Cast<DataRow>().Any(r => r["AdisyonYazdirma"].ToString() == "0"))
+                Ekle("tbBirimYazicilari", "YaziciAdi", "I21 Mutfak", "AdisyonYazdirma", "0");
+            MasayiAc("I21 Salon D", "I21 D1");
+            Barkod("I21005");
+            Satir(0);
+            Tikla(Satis, "btSolUrunIslemArttir");
+            Diyalog(Satis, "btSolUrunIslemMiktarDegistir", "devMiktarSeçimi", f =>
+            {
+                Ui.Get<TextBox>(f, "tbMiktar").Text = "5";
+                Bas(Ui.Get<Control>(f, "btTamam"));
+            });
+            Tikla(Satis, "btSolUrunIslemAzalt");
+            DateTime once = DateTime.Now.AddSeconds(-1);
+            Kapat("btSiparis", "I21 D1");
+            Assert.Contains(Yazilanlar(once), t => t.Contains("4 x I21 Çorba"));
             AnaMenuyeDon();
         }
     }
