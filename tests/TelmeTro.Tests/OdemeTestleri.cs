@@ -584,7 +584,8 @@ namespace TelmeTro.Tests
             try
             {
                 MasaAc("I7 Masa 10");
-                Assert.True(Ui.Do(() => EkrandaGorunur(Satis.Handle)));
+                // The X server maps the window a moment after Mono asks it to.
+                Ui.Until(() => EkrandaGorunur(Satis.Handle), 10);
                 UrunEkle(Cay);
                 Onayla();
             }
