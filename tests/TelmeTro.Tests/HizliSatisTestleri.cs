@@ -152,14 +152,7 @@ namespace TelmeTro.Tests
             Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
             Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100002");
             Ui.Tikla(Satis, "guna2Button16");
-            Ui.WhenOpen("demMasaSec", f =>
-            {
-                var salon = Ui.Get<ComboBox>(f, "cbSalon");
-                salon.SelectedIndex = salon.Items.IndexOf("I9 Salon");
-                var masa = Ui.Get<ComboBox>(f, "cbMasa");
-                masa.SelectedIndex = masa.Items.IndexOf("I9 Masa 1");
-                Ui.Get<Button>(f, "simpleButton1").PerformClick();
-            });
+            Ui.MasaSecilince("I9 Salon", "I9 Masa 1");
             Ui.Tikla(Satis, "btMasayaCevir");
             Assert.False(Ui.Do(() => Satis.Visible));
             Assert.Equal(0, Ui.Do(() => tablo.Rows.Count));

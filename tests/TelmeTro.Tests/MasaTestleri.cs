@@ -343,14 +343,7 @@ namespace TelmeTro.Tests
             Ui.Until(() => Satis.Visible && Satis.hizliSatis);
             Barkod("I21101");
             Ui.Tikla(Satis, "guna2Button16");
-            Ui.WhenOpen("demMasaSec", f =>
-            {
-                var salon = Ui.Get<ComboBox>(f, "cbSalon");
-                salon.SelectedIndex = salon.Items.IndexOf("I21 Salon");
-                var masa = Ui.Get<ComboBox>(f, "cbMasa");
-                masa.SelectedIndex = masa.Items.IndexOf("I21 H1");
-                Ui.Get<Button>(f, "simpleButton1").PerformClick();
-            });
+            Ui.MasaSecilince("I21 Salon", "I21 H1");
             Ui.Tikla(Satis, "btMasayaCevir");
             Ui.Until(() => MasaEkrani != null && MasaEkrani.Parent == SatisEkrani.container);
             SalonSec("I21 Salon");
