@@ -224,7 +224,8 @@ namespace TelmeTro.Tests
             Bas(yonetim, "btYeniUrun");
             var yeni = Acik("devYeniUrun");
             Bas(yeni, "simpleButton7");
-            Ui.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Open" && f.Visible));
+            // Mono's file dialog can be slow to show (once it took more than a minute in a full run).
+            Ui.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Open" && f.Visible), 180);
             Ui.Do(() =>
             {
                 var dosya = Application.OpenForms.Cast<Form>().First(f => f.Text == "Open");
