@@ -153,6 +153,9 @@ namespace TelmeTro.ExternalFiles
                 satirSutunlar.Add("Rezerve");
                 satirSutunlar.Add("EkleyenGarson");
                 satirSutunlar.Add("EklemeSaati");
+                satirSutunlar.Add("Zayi");
+                satirSutunlar.Add("Arsiv");
+                satirSutunlar.Add("Odendi");
 
                 for (int i = 0; i < ds.dataSatis.Rows.Count; i++)
                 {
@@ -196,6 +199,9 @@ namespace TelmeTro.ExternalFiles
                     satirSutunDegerleri.Add(ds.rezerveEdilenUrunlerSatirNo.Contains(Convert.ToInt32(dr.Cells[7].Value)) == true ? "1" : "0"); //rezerve
                     satirSutunDegerleri.Add(dr.Cells[5].Value.ToString());// ekleyen garson no
                     satirSutunDegerleri.Add(dr.Cells[6].Value.ToString());// ekleme saati
+                    satirSutunDegerleri.Add("0");
+                    satirSutunDegerleri.Add("0");
+                    satirSutunDegerleri.Add("0");
                     db.insertVariable("tbSatis", satirSutunlar, satirSutunDegerleri);
                 }
                 // Set only after every line is written, so the sale form can tell the move

@@ -342,7 +342,7 @@ namespace TelmeTro.ExternalFiles {
                     tbFisNoValues2.Add("");
                     tbFisNoValues2.Add("");
                     tbFisNoValues2.Add("0");
-                    tbFisNoValues2.Add("1");
+                    tbFisNoValues2.Add("0");
                     tbFisNoValues2.Add("0");
                     tbFisNoValues2.Add("Restoran");
                     tbFisNoValues2.Add("0");

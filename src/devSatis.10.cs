@@ -414,8 +414,8 @@ namespace TelmeTro.ExternalFiles
                         DataGridViewRow satir = dataSatis.Rows[uruns[i]];
                         XRTableRow row = new XRTableRow();
                         // Only rows with a positive column-8 count are printed, each followed by
-                        // its extras. Column 8 must hold a whole number for ToInt32.
-                        int miktari = Convert.ToInt32(satir.Cells[8].Value.ToString());
+                        // its extras.
+                        double miktari = Convert.ToDouble(satir.Cells[8].Value.ToString());
                         if (miktari > 0)
                         {
                             XRTableCell yeni = new XRTableCell();

@@ -161,9 +161,11 @@ namespace TelmeTro.ExternalFiles
                                     // Grid and stored lines are matched by product name, with the
                                     // " -İkram", " -Zayi", reserved and "-İptal" markers and all
                                     // spaces removed. A line that was only marked complimentary,
-                                    // wasted, reserved or cancelled therefore updates its stored row
-                                    // instead of adding a new one.
-                                    if (eklenenUrun.Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", "") == item["UrunAdi"].ToString().Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", ""))
+                                    // reserved or cancelled therefore updates its stored row
+                                    // instead of adding a new one. A " -Zayi" line matches wasted
+                                    // rows only, any other line rows not wasted only.
+                                    if (eklenenUrun.Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", "") == item["UrunAdi"].ToString().Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", "")
+                                        && eklenenUrun.EndsWith(" -Zayi") == (item["Zayi"].ToString() == "1"))
                                     {
                                         urunDegisti = true;
                                         List<string> wClm = new List<string>();
@@ -251,6 +253,7 @@ namespace TelmeTro.ExternalFiles
                                     clm.Add("EkleyenGarson");
                                     clm.Add("EklemeSaati");
                                     clm.Add("Zayi");
+                                    clm.Add("UrunNotu");
                                     // Despite its name this holds Cells[3], the unit price, and
                                     // goes to BirimFiyati. The next line takes Cells[2], the
                                     // quantity, for Miktari. The vle order must follow clm
@@ -285,6 +288,7 @@ namespace TelmeTro.ExternalFiles
                                     vle.Add(stok.Cells[5].Value.ToString());
                                     vle.Add(stok.Cells[6].Value.ToString());
                                     vle.Add("0");
+                                    vle.Add(urunNotuDictionary.ContainsKey(stok.Cells[0].Value.ToString()) ? urunNotuDictionary[stok.Cells[0].Value.ToString()] : "");
                                     db.insertVariable("tbSatis", clm, vle);
                                 }
                             }
@@ -392,6 +396,7 @@ namespace TelmeTro.ExternalFiles
                             clm.Add("Zayi");
                             clm.Add("Arsiv");
                             clm.Add("Odendi");
+                            clm.Add("UrunNotu");
                             for (int a = 0; a < dataSatis.Rows.Count; a++)
                             {
                                 DataGridViewRow dataRow = dataSatis.Rows[a];
@@ -430,12 +435,14 @@ namespace TelmeTro.ExternalFiles
                                 vle.Add("0");
                                 vle.Add("0");
                                 vle.Add("0");
+                                vle.Add(urunNotuDictionary.ContainsKey(stokKodu) ? urunNotuDictionary[stokKodu] : "");
                                 db.insertVariable("tbSatis", clm, vle);
                             }
                             // Clearing fisNo makes the next bilgileriDoldur draw a new number
                             // instead of reusing this one.
                             fisNo = null;
                         }
+                        urunNotuDictionary.Clear();
                         if (!odemedenOnceSiparisKaydet)
                         {
                             // oturumuKapat is raised only for the formKapat call below and reset
@@ -504,6 +511,7 @@ namespace TelmeTro.ExternalFiles
                         clm.Add("EkleyenGarson");
                         clm.Add("EklemeSaati");
                         clm.Add("Zayi");
+                        clm.Add("UrunNotu");
                         for (int a = 0; a < dataSatis.Rows.Count; a++)
                         {
                             DataGridViewRow dataRow = dataSatis.Rows[a];
@@ -538,6 +546,7 @@ namespace TelmeTro.ExternalFiles
                             vle.Add(dataRow.Cells[5].Value.ToString());
                             vle.Add(dataRow.Cells[6].Value.ToString());
                             vle.Add("0");
+                            vle.Add(urunNotuDictionary.ContainsKey(stokKodu) ? urunNotuDictionary[stokKodu] : "");
                             db.insertVariable("tbSatis", clm, vle);
                         }
                         List<string> clmRezervasyon = new List<string>();
@@ -561,6 +570,7 @@ namespace TelmeTro.ExternalFiles
                         // ticket gets a new number.
                         rezervasyon = false;
                         fisNo = null;
+                        urunNotuDictionary.Clear();
                         formKapat();
                     }
                 }

@@ -505,6 +505,7 @@ namespace TelmeTro.ExternalFiles
                         DataTable deger = tumEkstralar[key];
                         gridControl2.DataSource = deger;
                     }
+                    else gridControl2.DataSource = null;
                     // As with the reservation button, the last selected row sets the text.
                     btSolUrunIslemRezerve.Text = rezerveEdilenUrunlerSatirNo.Contains(Convert.ToInt32(row.Cells[7].Value)) ? rezerveDurumHazırla : rezerveDurumRezerve;
                 }

@@ -124,7 +124,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowClickEventHandler RowClick;
 
         DataGridView Grid => GridControl?.Grid;
-        public int RowCount => Grid?.Rows.Count ?? 0;
+        // Rows are counted and read in the data source, as DevExpress does, also while the grid is hidden.
+        System.Collections.IList Rows => GridControl?.DataSource == null ? null : ListBindingHelper.GetList(GridControl.DataSource) as System.Collections.IList;
+        public int RowCount => Rows?.Count ?? 0;
         public int DataRowCount => RowCount;
         public int FocusedRowHandle => Grid?.CurrentCell?.RowIndex ?? (RowCount > 0 ? 0 : int.MinValue);
 
@@ -135,7 +137,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return h >= 0 && h < RowCount ? new[] { h } : new int[0];
         }
 
-        object Item(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount ? Grid.Rows[rowHandle].DataBoundItem : null;
+        object Item(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount ? Rows[rowHandle] : null;
 
         public DataRow GetDataRow(int rowHandle) => (Item(rowHandle) as DataRowView)?.Row;
 

@@ -232,6 +232,7 @@ namespace TelmeTro.Tests
                 MasaEkraniniBekle("U1");
                 Assert.Equal(new[] { "I8 Soda x" + (2 - kez) }, Urunler(AcikFis("I8 Bar", "U1")));
                 Assert.Equal(new[] { "I8 Soda x" + (1 + kez) }, Urunler(AcikFis("I8 Bar", "U2")));
+                Assert.Equal("0", AcikFis("I8 Bar", "U2")["Odendi"].ToString());
             }
             AnaMenuyeDon();
         }
@@ -352,8 +353,12 @@ namespace TelmeTro.Tests
             Assert.Equal(Color.Maroon, Ui.Do(() => MasaButonu("I21 H1").BackColor));
             MasayiAc("I21 H1");
             Assert.Equal(new[] { "I21 Simit x1" }, SatisSatirlari());
-            Ui.Tikla(Satis, "btIptal");
-            MasaEkraniniBekle("I21 H1");
+            // The converted line takes a new quantity.
+            Ui.Do(() => Satis.dataSatis.Rows[0].Selected = true);
+            p.MesajKutusu();
+            Ui.Tikla(Satis, "btSolUrunIslemArttir");
+            SiparisVer("I21 H1");
+            Assert.Equal(new[] { "I21 Simit x2" }, Urunler(AcikFis("I21 Salon", "I21 H1")));
             AnaMenuyeDon();
         }
     }

@@ -356,7 +356,8 @@ namespace TelmeTro.Tests
                 Bas(Ui.Get<Control>(f, "btTamam"));
             });
             Assert.Equal("I21 sade", not);
-            Kapat("btIptal", "I21 A1");
+            Kapat("btSiparis", "I21 A1");
+            Assert.Equal(new[] { "I21 sade" }, Kalemler(Fis("I21 Salon A", "I21 A1")).Select(r => r["UrunNotu"].ToString()));
             AnaMenuyeDon();
         }
 
@@ -375,6 +376,11 @@ namespace TelmeTro.Tests
             Assert.Equal("Ürün satırdan silinecek.", zayi());
             Kapat("btSiparis", "I21 B1");
             Assert.Equal(new[] { "I21 Pide 1" }, Kalemler(Fis("I21 Salon B", "I21 B1")).Select(r => r["UrunAdi"] + " " + r["Zayi"]));
+            // Ordered again, the product is a new line beside the wasted one.
+            MasayiAc("I21 Salon B", "I21 B1");
+            Barkod("I21002");
+            Kapat("btSiparis", "I21 B1");
+            Assert.Equal(new[] { "I21 Pide 0", "I21 Pide 1" }, Kalemler(Fis("I21 Salon B", "I21 B1")).Select(r => r["UrunAdi"] + " " + r["Zayi"]).OrderBy(x => x));
             AnaMenuyeDon();
         }
 
@@ -425,6 +431,23 @@ namespace TelmeTro.Tests
             DateTime once = DateTime.Now.AddSeconds(-1);
             Kapat("btSiparis", "I21 D1");
             Assert.Contains(Yazilanlar(once), t => t.Contains("4 x I21 Çorba"));
+            AnaMenuyeDon();
+        }
+
+        [Fact]
+        public void YarimPorsiyonMutfakFisineYazilirSaklanir()
+        {
+            Salon("I24 Salon A", "I24 A1");
+            Urun("I24001", "I24 Köfte", "40", yazici: "I21 Mutfak");
+            if (!p.Tablo("tbBirimYazicilari").Rows.Cast<DataRow>().Any(r => r["AdisyonYazdirma"].ToString() == "0"))
+                Ekle("tbBirimYazicilari", "YaziciAdi", "I21 Mutfak", "AdisyonYazdirma", "0");
+            MasayiAc("I24 Salon A", "I24 A1");
+            Tikla(Satis, "bt05");
+            Barkod("I24001");
+            DateTime once = DateTime.Now.AddSeconds(-1);
+            Kapat("btSiparis", "I24 A1");
+            Assert.Contains(Yazilanlar(once), t => t.Contains("0,5 x I24 Köfte"));
+            Assert.Equal(new[] { 0.5 }, Kalemler(Fis("I24 Salon A", "I24 A1")).Select(r => Convert.ToDouble(r["Miktari"])));
             AnaMenuyeDon();
         }
     }
