@@ -497,6 +497,8 @@ namespace TelmeTro.ExternalFiles
             // Extras and reservation state are shown only at a table, never in quick sale.
             if (!hizliSatis)
             {
+                // Mono raises CellClick before it selects the clicked row, so it is selected here.
+                if (e.RowIndex >= 0) { dataSatis.ClearSelection(); dataSatis.Rows[e.RowIndex].Selected = true; }
                 foreach (DataGridViewRow row in dataSatis.SelectedRows)
                 {
                     string key = row.Cells[0].Value.ToString();
