@@ -879,6 +879,7 @@ namespace TelmeTro.ExternalFiles
                                 art.tbBarkodNo.Text = tbBarkod.Text;
                                 art.ShowDialog();
                                 tbBarkod.Text = "";
+                                girisEkrani.allVariables.urunListesi = db.listUrun();
                                 groupList = new List<Grup>();
                                 bool dailyMenu = false;
                                 listGroups(null, out dailyMenu);

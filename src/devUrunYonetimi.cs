@@ -86,6 +86,7 @@ namespace TelmeTro.ExternalFiles
         private void btYeniUrun_Click(object sender, EventArgs e)
         {
             new devYeniUrun().ShowDialog();
+            girisEkrani.allVariables.urunListesi = db.listUrun();
             urunleriListele();
         }
 
@@ -102,6 +103,7 @@ namespace TelmeTro.ExternalFiles
             yeniUrun.updateNo = satir["a_no"].ToString();
             yeniUrun.updateStockCode = satir["StokKodu"].ToString();
             yeniUrun.ShowDialog();
+            girisEkrani.allVariables.urunListesi = db.listUrun();
             urunleriListele();
         }
 

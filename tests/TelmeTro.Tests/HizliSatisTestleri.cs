@@ -275,6 +275,65 @@ namespace TelmeTro.Tests
             Ui.Until(() => Ui.Form("devUrunYonetimi") == null);
         }
 
+        /// Issue 25: a product made in Ürün Yönetimi and one made through the catalogue's quick registration are
+        /// sold, and Raporlar lists them under their groups.
+        [Fact]
+        public void YeniUrunlerSatilincaRaporlarGruplarindaListeler()
+        {
+            Ui.Do(() =>
+            {
+                var katalog = p.db.hizliUrunConnection;
+                katalog.Open();
+                Type tip = katalog.GetType().Assembly.GetType("System.Data.OleDb.OleDbCommand");
+                object komut = Activator.CreateInstance(tip, "insert or ignore into urunler_hazir (barkod, urun, grub, kdv) values (?, ?, ?, ?)", katalog);
+                object prm = tip.GetProperty("Parameters").GetValue(komut);
+                foreach (var v in new object[] { "9900000000251", "I25 Lokum", "I25Kat", 8 }) prm.GetType().GetMethod("AddWithValue").Invoke(prm, new[] { "@p", v });
+                tip.GetMethod("ExecuteNonQuery").Invoke(komut, null);
+                katalog.Close();
+            });
+            // The sales host sets the shop mode (Market) that picks the product form's layout.
+            HizliSatisAc();
+            Cikis();
+            Bas(p.anaEkran, "btUrunYonetimi");
+            var yonetim = Acik("devUrunYonetimi");
+            Bas(yonetim, "btYeniUrun");
+            var yeni = Acik("devYeniUrun");
+            Ui.Do(() =>
+            {
+                foreach (var (kutu, metin) in new[] { ("tbUrunAdiM", "I25 Kazandibi"), ("cbUrunGrubuM", "I25Tatli"), ("tbSatisFiyati1M", "15,00"),
+                    ("tbSatisFiyati3M", "15,00"), ("tbStokKoduM", "I25-1"), ("tbBarkodNoM", "9100025") })
+                    Ui.Get<Control>(yeni, kutu).Text = metin;
+            });
+            Ui.Tikla(yeni, "simpleButton6");
+            Ui.Until(() => Ui.Form("devYeniUrun") == null);
+            Ui.Tikla(yonetim, "btKapat");
+
+            HizliSatisAc();
+            Ui.WhenOpen("devHizliUrunKaydi", f =>
+            {
+                Tiklat(Ui.Get<TextBox>(f, "tbSatisFiyati1M"));
+                foreach (string tus in new[] { "9", ",", "9", "0" })
+                    Ui.Form("devMiktarSeçimi").Controls.OfType<Button>().First(b => b.Text == tus).PerformClick();
+                Ui.Get<Button>(f, "simpleButton3").PerformClick();
+            });
+            foreach (string kod in new[] { "9900000000251", "9900000000251", "9100025" }) Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), kod);
+            var mesaj = p.MesajKutusu();
+            Ui.Tikla(Satis, "guna2TileButton5");
+            Assert.Equal("Nakit ödeme alınacak devam edilsin mi ?", mesaj());
+            Cikis();
+
+            Ui.Tikla(p.anaEkran, "btRaporlar");
+            var raporlar = Ui.Do(() => (devRaporlama)Ui.Form("devRaporlama"));
+            string grupRaporu = Ui.Do(() =>
+            {
+                raporlar.lbSecenekler.SelectedIndex = 3;
+                return Ui.Get<Control>(raporlar, "documentViewer1").Controls[0].Text;
+            });
+            Ui.Do(() => raporlar.Hide());
+            Assert.Matches(@"(?m)^I25Tatli +1 +15,00\s*$", grupRaporu);
+            Assert.Matches(@"(?m)^I25Kat +1 +9,90\s*$", grupRaporu);
+        }
+
         [Fact]
         public void UrunYonetimindeGrupEklenirKatalogGrubuGosterilirSatistaKaroOlur()
         {
