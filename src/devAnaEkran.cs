@@ -116,6 +116,7 @@ namespace TelmeTro.ExternalFiles
                 // is open.
                 devSatisEkrani satisEkrani = (devSatisEkrani)Application.OpenForms["devSatisEkrani"] ?? new devSatisEkrani();
                 satisEkrani.Show();
+                satisEkrani.Activate();
             }
         }
 
@@ -129,6 +130,7 @@ namespace TelmeTro.ExternalFiles
                 kapananAdisyonlar.fisCagir = false;
                 kapananAdisyonlar.getData();
                 kapananAdisyonlar.Show();
+                kapananAdisyonlar.Activate();
             }
         }
 
@@ -145,6 +147,10 @@ namespace TelmeTro.ExternalFiles
                 raporlama.refreshList();
                 raporlama.button3_Click(null, null);
                 raporlama.Show();
+                // Its maximized state is lost with the window hidden at login: it is set again once shown.
+                raporlama.WindowState = FormWindowState.Normal;
+                raporlama.WindowState = FormWindowState.Maximized;
+                raporlama.Activate();
             }
         }
 
