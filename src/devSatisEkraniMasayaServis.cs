@@ -653,10 +653,6 @@ namespace TelmeTro.ExternalFiles
                     // Private tables are embedded in the sales screen's container, but hall tables
                     // open devSatis as a modal top-level window.
                     devSatis.TopLevel = true;
-                    // Mono keeps the child window of a form shown embedded before (quick sale, private
-                    // tables); a change of ShowInTaskbar makes it a new top-level window.
-                    devSatis.ShowInTaskbar = !devSatis.ShowInTaskbar;
-                    devSatis.ShowInTaskbar = !devSatis.ShowInTaskbar;
                     // Mono shows a form whenever TopLevel is set to true; ShowDialog needs it hidden.
                     devSatis.Hide();
                     devSatis.departman = "Restoran";

@@ -24,6 +24,28 @@ namespace DevExpress.XtraEditors
         public XtraForm() { Appearance = new AppearanceObject(this); }
         public AppearanceObject Appearance { get; }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
+
+        // Mono keeps the child window of a form taken out of its container and maps it there, out of sight,
+        // when the form is shown top-level again. Such a form gives its window up when hidden top-level, so
+        // that its next show makes a top-level window, as WinForms does when TopLevel changes. (Mono's
+        // RecreateHandle would leave the old windows of the form's nested controls inside the new ones.)
+        bool kapsayicidanCikti;
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            kapsayicidanCikti = Parent == null && IsHandleCreated;
+        }
+
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            if (!value && TopLevel && kapsayicidanCikti && IsHandleCreated)
+            {
+                kapsayicidanCikti = false;
+                DestroyHandle();
+            }
+        }
     }
 
     public class LabelControl : Label

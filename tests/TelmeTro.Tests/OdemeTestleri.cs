@@ -554,6 +554,8 @@ namespace TelmeTro.Tests
         [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr ad);
         [DllImport("libX11.so.6")] static extern int XGetWindowAttributes(IntPtr ekran, IntPtr pencere, int[] ozellikler);
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr ekran);
+        [DllImport("libX11.so.6")] static extern int XQueryTree(IntPtr ekran, IntPtr pencere, out IntPtr kok, out IntPtr ust, out IntPtr cocuklar, out int sayi);
+        [DllImport("libX11.so.6")] static extern int XFree(IntPtr veri);
 
         /// Whether the X server shows the window (map_state IsViewable): all of its parents are shown too.
         static bool EkrandaGorunur(IntPtr pencere)
@@ -591,6 +593,51 @@ namespace TelmeTro.Tests
             }
             finally
             {
+                AnaMenuyeDon();
+            }
+        }
+
+        /// How many windows the X server shows inside the window.
+        static int GorunenAltPencereler(IntPtr pencere)
+        {
+            IntPtr ekran = XOpenDisplay(IntPtr.Zero);
+            try
+            {
+                XQueryTree(ekran, pencere, out _, out _, out IntPtr cocuklar, out int sayi);
+                var pencereler = Enumerable.Range(0, sayi).Select(i => Marshal.ReadIntPtr(cocuklar, i * IntPtr.Size)).ToList();
+                XFree(cocuklar);
+                return pencereler.Count(EkrandaGorunur);
+            }
+            finally
+            {
+                XCloseDisplay(ekran);
+            }
+        }
+
+        /// Issue 25: on a table's bill shown after quick sale, another product group shows only its own tiles, and each
+        /// of them adds its product.
+        [Fact]
+        public void MasadaGrupDegisinceYalnizGrubunKarolariGorunur()
+        {
+            p.Giris("0");
+            HizliSatisAc();
+            HizliSatistanCik();
+            try
+            {
+                MasaAc("I7 Masa 7");
+                Ui.Until(() => EkrandaGorunur(Satis.Handle), 10);
+                var karolar = Ui.Get<FlowLayoutPanel>(Satis, "flUrunler");
+                Ui.Do(() => Bul<Button>(Ui.Get<FlowLayoutPanel>(Satis, "flGruplar"), b => b.Text == Grup).PerformClick());
+                Assert.Equal(new[] { "I7 Çay", "I7 Kahve" }, Ui.Do(() => karolar.Controls.OfType<ProductButton>().Select(k => k.lbUrunAdi.Text).OrderBy(a => a).ToArray()));
+                // The X server maps the tiles a moment after Mono asks it to.
+                Ui.Until(() => GorunenAltPencereler(karolar.Handle) >= 2, 10);
+                Assert.Equal(2, Ui.Do(() => GorunenAltPencereler(karolar.Handle)));
+                Ui.Do(() => { foreach (var k in karolar.Controls.OfType<ProductButton>().ToList()) Tikla(k.lbUrunAdi); });
+                Assert.Equal(new[] { "I7 Çay", "I7 Kahve" }, Ui.Do(() => Satis.dataSatis.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).OrderBy(a => a).ToArray()));
+            }
+            finally
+            {
+                Tus("btIptal");
                 AnaMenuyeDon();
             }
         }
