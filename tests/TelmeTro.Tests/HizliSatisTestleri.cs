@@ -20,13 +20,28 @@ namespace TelmeTro.Tests
         internal devSatis Satis => p.db.devSatis;
 
 
-        /// Clicks a button without waiting for what it opens (a modal dialog), so the test can act on that.
-        static void Bas(object form, string buton) => Ui.Do(() => { var b = Ui.Get<Button>(form, buton); b.BeginInvoke(new Action(b.PerformClick)); });
+        static Exception basHatasi;
 
-        static Form Acik(string ad)
+        /// Clicks a button without waiting for what it opens (a modal dialog), so the test can act on that. Mono ignores
+        /// a click on a button that can't take it yet, and keeps what a posted click throws for an EndInvoke no one
+        /// calls: the click waits for its button, and what it throws ends the wait for the dialog.
+        static void Bas(object form, string buton)
         {
-            Ui.Until(() => Ui.Form(ad)?.Visible == true);
-            return Ui.Do(() => Ui.Form(ad));
+            basHatasi = null;
+            Ui.Until(() => Ui.Get<Button>(form, buton).CanSelect);
+            Ui.Do(() => { var b = Ui.Get<Button>(form, buton); b.BeginInvoke(new Action(() => { try { b.PerformClick(); } catch (Exception ex) { basHatasi = ex; } })); });
+        }
+
+        /// Waits for the form a click opens; Mono's own message box in its place (shown before its file dialog when
+        /// something fails there) ends the wait too, with its text.
+        static Form Acik(string ad, Func<Form, bool> kosul = null)
+        {
+            Form f = null;
+            Ui.Until(() => basHatasi != null || (f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible &&
+                ((kosul ?? (y => y.Name == ad))(x) || x.GetType().Name == "MessageBoxForm"))) != null);
+            if (basHatasi != null) throw new Exception(ad + " açılmadı", basHatasi);
+            if (f.GetType().Name == "MessageBoxForm") Assert.Fail(ad + " yerine Mono'nun mesajı: " + Ui.Do(() => Ui.Get<string>(f, "msgbox_text")));
+            return f;
         }
 
         /// Types a code into a text box and presses Enter, as a barcode scanner does.
@@ -224,11 +239,9 @@ namespace TelmeTro.Tests
             Bas(yonetim, "btYeniUrun");
             var yeni = Acik("devYeniUrun");
             Bas(yeni, "simpleButton7");
-            // Mono's file dialog can be slow to show (once it took more than a minute in a full run).
-            Ui.Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Open" && f.Visible), 180);
+            var dosya = Acik("Open", f => f.Text == "Open");
             Ui.Do(() =>
             {
-                var dosya = Application.OpenForms.Cast<Form>().First(f => f.Text == "Open");
                 dosya.Controls.OfType<ComboBox>().First(c => c.Text == "openFileDialog1").Text = resim;
                 dosya.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             });
