@@ -180,21 +180,24 @@ namespace TelmeTro.Tests
             Ui.Until(() => Ui.Form("devSatisEkrani") == null);
         }
 
+        /// Puts a product into the barcode catalogue (data/hizliUrun.accdb) through the program's own OleDb command
+        /// (its stand-in), not the one of System.Data.
+        void Katalog(string barkod, string urun, string grup) => Ui.Do(() =>
+        {
+            var katalog = p.db.hizliUrunConnection;
+            katalog.Open();
+            Type tip = katalog.GetType().Assembly.GetType("System.Data.OleDb.OleDbCommand");
+            object komut = Activator.CreateInstance(tip, "insert or ignore into urunler_hazir (barkod, urun, grub, kdv) values (?, ?, ?, ?)", katalog);
+            object prm = tip.GetProperty("Parameters").GetValue(komut);
+            foreach (var v in new object[] { barkod, urun, grup, 8 }) prm.GetType().GetMethod("AddWithValue").Invoke(prm, new[] { "@p", v });
+            tip.GetMethod("ExecuteNonQuery").Invoke(komut, null);
+            katalog.Close();
+        });
+
         [Fact]
         public void KatalogdakiBarkodHizliUrunKaydiylaKaydedilirVeSatilir()
         {
-            Ui.Do(() =>
-            {
-                var katalog = p.db.hizliUrunConnection;
-                katalog.Open();
-                // The program's own OleDb command (its stand-in), not the one of System.Data.
-                Type tip = katalog.GetType().Assembly.GetType("System.Data.OleDb.OleDbCommand");
-                object komut = Activator.CreateInstance(tip, "insert or ignore into urunler_hazir (barkod, urun, grub, kdv) values (?, ?, ?, ?)", katalog);
-                object prm = tip.GetProperty("Parameters").GetValue(komut);
-                foreach (var v in new object[] { "9900000000091", "I9 Gofret", "I9 Atıştırmalık", 8 }) prm.GetType().GetMethod("AddWithValue").Invoke(prm, new[] { "@p", v });
-                tip.GetMethod("ExecuteNonQuery").Invoke(komut, null);
-                katalog.Close();
-            });
+            Katalog("9900000000091", "I9 Gofret", "I9 Atıştırmalık");
             HizliSatisAc();
             string ad = null, grup = null;
             Ui.WhenOpen("devHizliUrunKaydi", f =>
@@ -293,17 +296,7 @@ namespace TelmeTro.Tests
         [Fact]
         public void YeniUrunlerSatilincaRaporlarGruplarindaListeler()
         {
-            Ui.Do(() =>
-            {
-                var katalog = p.db.hizliUrunConnection;
-                katalog.Open();
-                Type tip = katalog.GetType().Assembly.GetType("System.Data.OleDb.OleDbCommand");
-                object komut = Activator.CreateInstance(tip, "insert or ignore into urunler_hazir (barkod, urun, grub, kdv) values (?, ?, ?, ?)", katalog);
-                object prm = tip.GetProperty("Parameters").GetValue(komut);
-                foreach (var v in new object[] { "9900000000251", "I25 Lokum", "I25Kat", 8 }) prm.GetType().GetMethod("AddWithValue").Invoke(prm, new[] { "@p", v });
-                tip.GetMethod("ExecuteNonQuery").Invoke(komut, null);
-                katalog.Close();
-            });
+            Katalog("9900000000251", "I25 Lokum", "I25Kat");
             // The sales host sets the shop mode (Market) that picks the product form's layout.
             HizliSatisAc();
             Cikis();
