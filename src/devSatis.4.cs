@@ -253,6 +253,8 @@ namespace TelmeTro.ExternalFiles
                                     clm.Add("EkleyenGarson");
                                     clm.Add("EklemeSaati");
                                     clm.Add("Zayi");
+                                    clm.Add("Arsiv");
+                                    clm.Add("Odendi");
                                     clm.Add("UrunNotu");
                                     // Despite its name this holds Cells[3], the unit price, and
                                     // goes to BirimFiyati. The next line takes Cells[2], the
@@ -287,6 +289,8 @@ namespace TelmeTro.ExternalFiles
                                     vle.Add(rezerveEdilenUrunlerSatirNo.Contains(Convert.ToInt32(stok.Cells[7].Value)) == true ? "1" : "0");
                                     vle.Add(stok.Cells[5].Value.ToString());
                                     vle.Add(stok.Cells[6].Value.ToString());
+                                    vle.Add("0");
+                                    vle.Add("0");
                                     vle.Add("0");
                                     vle.Add(urunNotuDictionary.ContainsKey(stok.Cells[0].Value.ToString()) ? urunNotuDictionary[stok.Cells[0].Value.ToString()] : "");
                                     db.insertVariable("tbSatis", clm, vle);

@@ -405,6 +405,10 @@ namespace TelmeTro.Tests
             Sonra(() => Bas(tost.lbUrunAdi));
             Ui.Until(() => Satis.dataSatis.Rows.Count == 2);
             Kapat("btSiparis", "I21 C1");
+            // Issue 28: the reports read the lines with Arsiv "0"; the line added to the saved bill is among them.
+            string fisNo = Fis("I21 Salon C", "I21 C1")["FisNo"].ToString();
+            Assert.Equal(new[] { "I21 Su", "I21 Tost" }, Ui.Do(() => p.db.listSatis(new List<database.Fis>(), new List<database.Urun>(), "0"))
+                .Where(s => s.FisNo == fisNo).Select(s => s.UrunAdi).OrderBy(x => x));
             MasayiAc("I21 Salon C", "I21 C1");
             Assert.Equal("Adisyon: 45,00", Etiket("lbToplamAdisyonTutari"));
             Kapat("btIptal", "I21 C1");
