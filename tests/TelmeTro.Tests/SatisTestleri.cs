@@ -50,13 +50,14 @@ namespace TelmeTro.Tests
 
         static void Tikla(Form f, string buton) => Ui.Do(() => Bas(Ui.Get<Control>(f, buton)));
 
-        /// Presses a button that opens a dialog, answers the dialog and waits until it closed.
+        /// Presses a button that opens a dialog, answers the dialog and waits until the click has returned.
         static void Diyalog(Form f, string buton, string ad, Action<Form> islem)
         {
-            bool bitti = false;
+            bool bitti = false, dondu = false;
             Ui.WhenOpen(ad, d => { islem(d); bitti = true; });
-            Sonra(() => Bas(Ui.Get<Control>(f, buton)));
-            Ui.Until(() => bitti && Ui.Form(ad) == null);
+            // Mono drops the dialog from OpenForms before its ShowDialog returns, so the click's code after it may not have run then.
+            Sonra(() => { Bas(Ui.Get<Control>(f, buton)); dondu = true; });
+            Ui.Until(() => bitti && dondu);
         }
 
         static void Enter(TextBox tb, string metin)
