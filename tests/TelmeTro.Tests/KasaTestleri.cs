@@ -335,6 +335,9 @@ namespace TelmeTro.Tests
             var acikMasalar = Satirlar("tbFisNo", "Durum", "Masa Açıldı").Select(r => r["a_no"].ToString()).ToList();
             string kayitTarihi = p.Tablo("tbGenelAyarlar").Rows[0]["KayitTarihi"].ToString();
             DateTime tarih = Ui.Do(() => p.giris.allVariables.KayitTarihi);
+            // With "gün sonu" off, the login screen's timer sets the record date back to today every second.
+            bool gunSonu = Ui.Do(() => p.giris.programSettings.programAyarlari.GunSonunuKullan);
+            Ui.Do(() => p.giris.programSettings.programAyarlari.GunSonunuKullan = true);
             try
             {
                 Form ozet = KasaOzetiAc();
@@ -370,6 +373,7 @@ namespace TelmeTro.Tests
                     p.db.updateVariable("tbGenelAyarlar", new List<string> { "KayitTarihi" }, new List<string> { kayitTarihi }, new List<string> { "a_no" }, new List<string> { "1" });
                     p.giris.programSettings.programAyarlari.KayitTarihi = kayitTarihi;
                     p.giris.allVariables.KayitTarihi = tarih;
+                    p.giris.programSettings.programAyarlari.GunSonunuKullan = gunSonu;
                     if (p.db.devKasaOzeti.Visible) p.db.devKasaOzeti.Hide();
                     Ui.Form("devSifreDogrulama")?.Close();
                 });
