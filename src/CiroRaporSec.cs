@@ -797,7 +797,7 @@ namespace TelmeTro.ExternalFiles
                 // The name cell is one unit wider than the layout cell.
                 row.Cells.Add(createTableCell(urunAdi, rapor80.cellUrunSatisiUrunAdi.Width + 1, 12));
                 row.Cells.Add(createTableCell(satislar.Sum(x => x.Miktari).ToString("n0"), rapor80.cellUrunSatisiAdet.Width, 8, TextAlignment.MiddleCenter));
-                row.Cells.Add(createTableCell(satislar.Sum(x => x.Tutari).ToString("n2"), rapor80.cellUrunSatisiTutar.Width, 8, TextAlignment.MiddleRight));
+                row.Cells.Add(createTableCell(satislar.Sum(x => x.Tutari).ToString("n2"), rapor80.cellUrunSatisiTutar.Width, int.MaxValue, TextAlignment.MiddleRight));
                 return row;
             }
         }

@@ -760,7 +760,7 @@ namespace TelmeTro.ExternalFiles
                     // Product rows sum every in-range line with this stock code, paid or not.
                     row.Cells.Add(createTableCell(urunAdi, rapor80.cellUrunSatisiUrunAdi.Width + 1, 12, TextAlignment.MiddleLeft));
                     row.Cells.Add(createTableCell(urunSatislari.Sum(x => x.Miktari).ToString("n0"), rapor80.cellUrunSatisiAdet.Width, 8, TextAlignment.MiddleCenter));
-                    row.Cells.Add(createTableCell(urunSatislari.Sum(x => x.Tutari).ToString("n2"), rapor80.cellUrunSatisiTutar.Width, 8, TextAlignment.MiddleRight));
+                    row.Cells.Add(createTableCell(urunSatislari.Sum(x => x.Tutari).ToString("n2"), rapor80.cellUrunSatisiTutar.Width, int.MaxValue, TextAlignment.MiddleRight));
                     return row;
                 }
                 // Fills the rows of every band that is visible, which lets one routine serve all

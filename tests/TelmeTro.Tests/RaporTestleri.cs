@@ -199,6 +199,26 @@ namespace TelmeTro.Tests
             Assert.Matches(@"(?m)^I12Salon +80,00\s*\nNakit +50,00\s*\nKrediKartı +0,00\s*\nCari +0,00\s*\nDiğer +30,00", sonra[18]);
             Satir(sonra[19], "I12Tost", "1,00", "30,00");
             Assert.DoesNotContain("0000", sonra[13]);
+
+            // A product's total of ten thousand or more is printed whole.
+            var r = RaporlariAc();
+            var once = Regex.Match(Goster(r, 4), @"(?m)^I12Tost +(\d+) +([\d.,]+)\s*$");
+            Goster(r, 0);
+            Ui.Do(() => r.Hide());
+            string buyukFisNo = Ui.Do(() => p.db.getFisNo()).ToString();
+            Fis(buyukFisNo, "", "", "10000", "", "Nakit Ödeme Alındı", "Nakit", "1", "Hızlı Satış", ("I12T", "I12Tost", "5000", "2"));
+            try
+            {
+                r = RaporlariAc();
+                Satir(Goster(r, 4), "I12Tost", (int.Parse(once.Groups[1].Value) + 2).ToString(), (double.Parse(once.Groups[2].Value) + 10000).ToString("n2"));
+            }
+            finally
+            {
+                Goster(r, 0);
+                Ui.Do(() => r.Hide());
+                foreach (var t in new[] { "tbFisNo", "tbSatis" })
+                    Ui.Do(() => p.db.deleteRow(t, new List<string> { "FisNo" }, new List<string> { buyukFisNo }));
+            }
         }
 
         [Fact]
