@@ -70,14 +70,21 @@ namespace TelmeTro.ExternalFiles.Personel
             geoValue.Add(tbKategori.Text);
             geoValue.Add(tbTutar.Text);
             geoValue.Add(dtTarih.Text);
+            double tutarKontrol;
+            if (cbIslemTuru.Text == "İzin" && tbTutar.Text != "" && !double.TryParse(tbTutar.Text, out tutarKontrol))
+            {
+                string tamam = "";
+                db.showMessageBox(out tamam, "Gün Sayısı sayısal olmalıdır.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                return;
+            }
             db.insertVariable("tbPersonelIslemPersonelHareketleri", geoColumn, geoValue);
 
             // Only the enum member named "İzin" updates leave; the same text check drives the
             // field switch below.
             if(cbIslemTuru.Text == "İzin")
             {
-                // Empty input counts as 0 days, and non-numeric text throws here after the row
-                // above is already inserted.
+                // Empty input counts as 0 days; non-numeric text was rejected before the row
+                // above was inserted.
                 double gelenIzinSayisi = Convert.ToDouble(tbTutar.Text == "" ? "0" : tbTutar.Text);
                 double personelKalanIzinSayisi = Convert.ToDouble(personelKaydi2.KullanilanIzinSayisi == "" ? "0" : personelKaydi2.KullanilanIzinSayisi);
 

@@ -191,13 +191,16 @@ namespace TelmeTro.Tests
                 Diyalog("devPersonelYonetimi", () => Bas(Ui.Get<Control>(y, "guna2TileButton19")), f =>
                 {
                     SatirSec(f, "a_no", no);
-                    foreach (var (tur, tutar) in new[] { (0, "1500"), (3, "2") })
+                    // A leave of "iki" days is refused before anything is saved.
+                    foreach (var (tur, tutar) in new[] { (0, "1500"), (3, "iki"), (3, "2") })
                     {
                         Diyalog("devPersonelIslemPersonelIslemYap", () => Ui.Get<Button>(f, "guna2Button4").PerformClick(), d =>
                         {
                             Ui.Get<ComboBox>(d, "cbIslemTuru").SelectedIndex = tur;
                             Ui.Get<TextBox>(d, "tbTutar").Text = tutar;
+                            var mesaj = tutar == "iki" ? p.MesajKutusu() : null;
                             Ui.Get<Button>(d, "bfbtKaydet").PerformClick();
+                            if (mesaj != null) Assert.Equal("Gün Sayısı sayısal olmalıdır.", mesaj());
                         });
                     }
                 });
