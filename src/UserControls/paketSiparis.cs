@@ -274,7 +274,8 @@ namespace TelmeTro.ExternalFiles.UserControls
             DataTable dt = db.getVariable("tbFisNo", whereAreas, whereAreas_, searchAreas_); ;
             if (dt.Rows.Count == 0)
             {
-                searchAreas_[1] = "Ödeme Alındı";
+                whereAreas_.Add("Durum");
+                searchAreas_.Add("Ödeme Alındı");
                 dt = db.getAllTableWithSearchLike("tbFisNo", whereAreas_, searchAreas_, false);
 
                 satisObject.toplamAlinanOdemeTutari = dt.Rows[0]["Durum"].ToString().Replace("Ödeme Alındı *", "");
@@ -356,7 +357,7 @@ namespace TelmeTro.ExternalFiles.UserControls
 
                 if (dtEkstralar.Rows.Count > 0)
                 {
-                    satisObject.tumEkstralar.Add(row_["StokKodu"].ToString(), dtEkstralar);
+                    satisObject.tumEkstralar.Add(row_["StokKodu"].ToString(), dtEkstralar.Copy());
                     dtEkstralar.Rows.Clear();
                 }
             }

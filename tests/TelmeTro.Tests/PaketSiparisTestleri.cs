@@ -32,6 +32,16 @@ namespace TelmeTro.Tests
             Assert.Equal("I10 Pide", Assert.Single(satirlar)["UrunAdi"]);
             Assert.Equal(2, Convert.ToDouble(satirlar[0]["Miktari"]));
             Assert.Contains(Musteri, Ui.Do(() => Kart(fisNo).lbMusteri.Text));
+
+            // Tapping the card brings the order back into the sales screen, its line's extra with it.
+            Kayit("tbEkstralar", "EkstraAdi", "EkstraAdi", "I10 Kaşar", "Tutari", "5", "Urun", "I10-1");
+            Ui.Do(() => p.db.updateVariable("tbSatis", new List<string> { "Ekstralar" }, new List<string> { "*I10 Kaşar[1]" }, new List<string> { "FisNo" }, new List<string> { fisNo }));
+            var satis = p.db.devSatis;
+            Ui.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Kart(fisNo), new object[] { EventArgs.Empty }));
+            Ui.Until(() => satis.Visible);
+            Assert.Equal(new[] { "I10 Kaşar" }, Ui.Do(() => satis.tumEkstralar["I10-1"].Rows.Cast<DataRow>().Select(r => r[1].ToString()).ToArray()));
+            Dugme(satis, "btIptal");
+            Ui.Until(() => Pano() != null && Pano().Visible);
             AnaMenuyeDon();
         }
 
