@@ -981,7 +981,7 @@ namespace TelmeTro.ExternalFiles
             }
             else
             {
-                query = query + dateFilterArea + " between @p1 and @p2";
+                query = query + " where " + dateFilterArea + " between @p1 and @p2";
             }
 
             using (var da = new SqlDataAdapter(query, con))
