@@ -827,6 +827,7 @@ namespace TelmeTro.ExternalFiles
                             cmd.Parameters.AddWithValue("?", controls[i].Text);
                             cmd.Parameters.AddWithValue("?", "");
                             cmd.ExecuteNonQuery();
+                            dict.Add(controls[i].Text, "");
                             translateDictionary.Add(controls[i].Text, "");
 
                         }
