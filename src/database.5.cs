@@ -318,11 +318,11 @@ namespace TelmeTro.ExternalFiles
 
                 if (satilanlar.Rows.Count > 0)
                 {
-                    // Only the first sale row's FisNo is checked, and that one result decides
-                    // whether all of this product's rows are summed.
-                    if (checkFisNoOdenmisMi(satilanlar.Rows[0]["FisNo"].ToString()))
+                    // Each sale row's FisNo is checked, and only rows on paid receipts are
+                    // summed.
+                    for (int ii = 0; ii < satilanlar.Rows.Count; ii++)
                     {
-                        for (int ii = 0; ii < satilanlar.Rows.Count; ii++)
+                        if (checkFisNoOdenmisMi(satilanlar.Rows[ii]["FisNo"].ToString()))
                         {
                             double satisFiyati = Convert.ToDouble(satilanlar.Rows[ii]["BirimFiyati"].ToString());
                             double Adet = Convert.ToDouble(satilanlar.Rows[ii]["Miktari"].ToString());
@@ -463,7 +463,7 @@ namespace TelmeTro.ExternalFiles
             {
                 AcikMasa acikMasa = new AcikMasa();
                 acikMasa.MasaAdi = dt.Rows[i]["MasaAdi"].ToString();
-                acikMasa.MasaAdi = dt.Rows[i]["SalonAdi"].ToString();
+                acikMasa.SalonAdi = dt.Rows[i]["SalonAdi"].ToString();
                 acikMasa.ToplamTutar = dt.Rows[i]["ToplamTutar"].ToString();
                 acikMasalar.Add(acikMasa);
             }
