@@ -684,10 +684,9 @@ namespace TelmeTro.ExternalFiles
             {
                 OdemeTuruToplamSatis firstObj = new OdemeTuruToplamSatis();
                 firstObj.OdemeTuru = dt.Rows[i]["Durum"].ToString();
-                // Each per-type total is taken with the default flag, so it counts only rows with
-                // Arsiv 0, whatever value of mevcutGununKayitlari this list was built with. Each
-                // distinct type also costs one extra query against tbFisNo.
-                firstObj.ToplamSatis = getOdemeTuruToplamSatis(firstObj.OdemeTuru).ToString("n2");
+                // Each per-type total is taken with the same mevcutGununKayitlari value this list
+                // was built with. Each distinct type also costs one extra query against tbFisNo.
+                firstObj.ToplamSatis = getOdemeTuruToplamSatis(firstObj.OdemeTuru, mevcutGununKayitlari).ToString("n2");
                 firstList.Add(firstObj);
             }
             return firstList;
