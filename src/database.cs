@@ -399,9 +399,9 @@ namespace TelmeTro.ExternalFiles
             {
                 DataRow row = dt.Rows[i];
                 // Rows are grouped by UrunStokKodu: the first row for a product creates its card,
-                // and later rows only add stock cards to it. This lookup reads c.Urunu.StokKodu,
-                // so any card whose Urunu stayed null makes the lookup throw on the next row.
-                UrunKarti uk = (from c in allUrunKarti where c.Urunu.StokKodu == row["UrunStokKodu"].ToString() select c).FirstOrDefault();
+                // and later rows only add stock cards to it. This lookup reads c.UrunStokKodu,
+                // so a card whose Urunu stayed null is still found on the next row.
+                UrunKarti uk = (from c in allUrunKarti where c.UrunStokKodu == row["UrunStokKodu"].ToString() select c).FirstOrDefault();
                 if (uk == null)
                 {
                     UrunKarti urunKarti = new UrunKarti();
@@ -412,13 +412,16 @@ namespace TelmeTro.ExternalFiles
                     urunKarti.Urunu = (from c in frm.allVariables.urunListesi where c.StokKodu == urunKarti.UrunStokKodu select c).FirstOrDefault();
 
                     List<StokKarti> stokKartlari = new List<StokKarti>();
-                    // k is null when no stock card matches StokKartiStokKodu, and the next line
-                    // then throws. Each call to listStokKartlari builds new StokKarti objects.
-                    StokKarti k = (from c in allStokKartlari where c.StokKodu == row["StokKartiStokKodu"].ToString() select c).FirstOrDefault();
-                    // EklenenMiktar is set on the StokKarti instance taken from allStokKartlari,
-                    // and that same instance is what goes into the card's list.
-                    k.EklenenMiktar = Convert.ToDouble(row["Miktari"].ToString());
-                    stokKartlari.Add(k);
+                    // k is null when no stock card matches StokKartiStokKodu, and then no stock
+                    // card is added. Each call to listStokKartlari builds new StokKarti objects.
+                    StokKarti k = (from c in allStokKartlari where c.StokKodu == row["StokKartiStokKodu"].ToString() select stokKartiKopyala(c)).FirstOrDefault();
+                    // EklenenMiktar is set on a copy of the StokKarti taken from allStokKartlari,
+                    // and that copy is what goes into the card's list.
+                    if (k != null)
+                    {
+                        k.EklenenMiktar = Convert.ToDouble(row["Miktari"].ToString());
+                        stokKartlari.Add(k);
+                    }
 
                     urunKarti.StokKartlari = stokKartlari;
 
@@ -428,12 +431,28 @@ namespace TelmeTro.ExternalFiles
                 {
                     // Same lookup and assignment as in the first-row branch. The matched stock
                     // card is appended to the existing product card.
-                    StokKarti k = (from c in allStokKartlari where c.StokKodu == row["StokKartiStokKodu"].ToString() select c).FirstOrDefault();
-                    k.EklenenMiktar = Convert.ToDouble(row["Miktari"].ToString());
-                    uk.StokKartlari.Add(k);
+                    StokKarti k = (from c in allStokKartlari where c.StokKodu == row["StokKartiStokKodu"].ToString() select stokKartiKopyala(c)).FirstOrDefault();
+                    if (k != null)
+                    {
+                        k.EklenenMiktar = Convert.ToDouble(row["Miktari"].ToString());
+                        uk.StokKartlari.Add(k);
+                    }
                 }
             }
             return allUrunKarti;
+        }
+
+        private StokKarti stokKartiKopyala(StokKarti c)
+        {
+            StokKarti sk = new StokKarti();
+            sk.No = c.No;
+            sk.StokKodu = c.StokKodu;
+            sk.BarkodNo = c.BarkodNo;
+            sk.UrunAdi = c.UrunAdi;
+            sk.StokGrubu = c.StokGrubu;
+            sk.AnaDepo = c.AnaDepo;
+            sk.Birimi = c.Birimi;
+            return sk;
         }
         #endregion
 
