@@ -94,6 +94,8 @@ namespace TelmeTro.ExternalFiles
             {
                 int f = gridView1.FocusedRowHandle;
                 DataRow satir = gridView1.GetDataRow(f);
+                if (satir == null)
+                    return;
 
                 double bakiye = Convert.ToDouble(satir["Bakiye"].ToString());
                 double odenecekTutar = Convert.ToDouble(tbOdemeTutari.Text);
