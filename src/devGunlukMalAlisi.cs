@@ -87,8 +87,14 @@ namespace TelmeTro.ExternalFiles
             {
 
                 double UrunMaliyeti = db.getUrunMaliyetiWithStockCode(eklenecekStokKodu);
-                // Throws FormatException on a quantity that is not numeric.
-                double adet = Convert.ToDouble(tbAdet.Text);
+                // A quantity that is not numeric is reported and nothing is added.
+                double adet;
+                if (!double.TryParse(tbAdet.Text, out adet))
+                {
+                    string tamam = "";
+                    db.showMessageBox(out tamam, "Adet sayısal olmalıdır.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                    return;
+                }
                 double toplamTutar = UrunMaliyeti * adet;
 
                 // Cell order must match the grid columns, because every other method reads cells
@@ -204,6 +210,11 @@ namespace TelmeTro.ExternalFiles
             if (tbUrunAdi.Text != "" && tbAdet.Text != "")
             {
                 button2_Click(null, null);
+                // The inputs stay filled when the row was not added, so the quantity can be corrected.
+                if (tbAdet.Text != "")
+                {
+                    return;
+                }
             }
 
             for (int i = 0; i < dataUrunler.Rows.Count; i++)
