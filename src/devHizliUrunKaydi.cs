@@ -42,16 +42,15 @@ namespace TelmeTro.ExternalFiles
             db.createTranslate(tmp);
             db.translateAreas(tmp);
             db.translateConnection.Close();
-            if (db.checkAlreadyExistsInDatabaseTable("tbUrunGruplari", "GrupAdi", cbUrunGrubu.Text))
+            if (db.checkAlreadyExistsInDatabaseTable("tbUrunGruplari", "GrupAdi", gelenGrupAdi))
             {
                 cbUrunGrubu.Text = gelenGrupAdi;
             }
             else
             {
-                // A group is created only when a name was passed in and the combo text is not
-                // empty. It goes under "ANA GRUP", with GrupYolu set to "ANA GRUP/" plus the name,
-                // e.g. "ANA GRUP/Süt".
-                if (gelenGrupAdi != "" && cbUrunGrubu.Text != "")
+                // A group is created only when a name was passed in. It goes under "ANA GRUP",
+                // with GrupYolu set to "ANA GRUP/" plus the name, e.g. "ANA GRUP/Süt".
+                if (gelenGrupAdi != "")
                 {
                     var columns = new System.Collections.Generic.List<string>();
                     var values = new System.Collections.Generic.List<string>();

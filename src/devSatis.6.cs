@@ -877,8 +877,8 @@ namespace TelmeTro.ExternalFiles
                             {
                                 devHizliUrunKaydi art = new devHizliUrunKaydi();
                                 art.tbUrunAdi.Text = table.Rows[0]["urun"].ToString();
-                                // The catalogue's group goes in as the form's own look-up puts it; its Load creates the group when missing.
-                                art.gelenGrupAdi = art.cbUrunGrubu.Text = table.Rows[0]["grub"].ToString();
+                                // The catalogue's group goes in; the form's Load creates it when missing.
+                                art.gelenGrupAdi = table.Rows[0]["grub"].ToString();
                                 art.tbBarkodNo.Text = tbBarkod.Text;
                                 art.ShowDialog();
                                 tbBarkod.Text = "";
