@@ -387,12 +387,12 @@ namespace TelmeTro.ExternalFiles
 
         }
         /// <summary>
-        /// devSifreDogrulama must be open; when it is not, dsd is null and Close throws.
+        /// Closes devSifreDogrulama; when it is not open, nothing is closed.
         /// </summary>
         void sifreEkraniniKapat()
         {
             devSifreDogrulama dsd = (devSifreDogrulama)System.Windows.Forms.Application.OpenForms["devSifreDogrulama"];
-            dsd.Close();
+            if (dsd != null) dsd.Close();
         }
 
         /// <summary>
