@@ -253,7 +253,7 @@ namespace TelmeTro.ExternalFiles {
                                 break;
                             } else {
                                 DataRow dr1 = gridView1.GetDataRow(j);
-                                if (dr["StokKodu"] == dr1["StokKodu"]) {
+                                if (dr["StokKodu"].ToString() == dr1["StokKodu"].ToString()) {
                                     urunBulunduMu = true;
                                     break;
                                 }
