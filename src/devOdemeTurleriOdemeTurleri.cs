@@ -172,6 +172,18 @@ namespace TelmeTro.ExternalFiles
 
         private void button5_Click(object sender, global::System.EventArgs e)
         {
+            if (tbOdemeYontemi.Text == "")
+            {
+                return;
+            }
+
+            if (tbOdemeYontemi.Text != secilen && db.checkAlreadyExistsInDatabaseTable("tbOdemeTurleri", "OdemeTuru", tbOdemeYontemi.Text))
+            {
+                var getgg = "";
+                db.showMessageBox(out getgg, "Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                return;
+            }
+
             var condition = new global::System.Collections.Generic.List<string>();
             var conditionValue = new global::System.Collections.Generic.List<string>();
             var update = new global::System.Collections.Generic.List<string>();

@@ -153,6 +153,12 @@ namespace TelmeTro.Tests
             var mesaj = p.MesajKutusu();
             Tikla(turler, "button6");
             Assert.Equal("Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", mesaj());
+            // Renaming onto another type's name is refused the same way.
+            Ui.Do(() => liste.SelectedItem = cek);
+            Yaz(turler, "tbOdemeYontemi", kart);
+            mesaj = p.MesajKutusu();
+            Tikla(turler, "button1");
+            Assert.Equal("Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", mesaj());
             Ui.Do(() => liste.SelectedItem = cek);
             Yaz(turler, "tbOdemeYontemi", cek + "2");
             Tikla(turler, "button1");
