@@ -250,7 +250,7 @@ namespace TelmeTro.ExternalFiles
             // tbKisiSayisi
             // 
             this.tbKisiSayisi.Font = new global::System.Drawing.Font("Tahoma", 18F);
-            this.tbKisiSayisi.Location = new global::System.Drawing.Point(660, 269);
+            this.tbKisiSayisi.Location = new global::System.Drawing.Point(214, 119);
             this.tbKisiSayisi.Name = "tbKisiSayisi";
             this.tbKisiSayisi.Size = new global::System.Drawing.Size(194, 36);
             this.tbKisiSayisi.TabIndex = 10;
@@ -260,7 +260,7 @@ namespace TelmeTro.ExternalFiles
             // 
             this.label2.AutoSize = true;
             this.label2.Font = new global::System.Drawing.Font("Tahoma", 18F);
-            this.label2.Location = new global::System.Drawing.Point(515, 273);
+            this.label2.Location = new global::System.Drawing.Point(69, 123);
             this.label2.Name = "label2";
             this.label2.Size = new global::System.Drawing.Size(138, 29);
             this.label2.TabIndex = 9;
