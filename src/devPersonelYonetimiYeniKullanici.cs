@@ -276,9 +276,11 @@ namespace TelmeTro.ExternalFiles
 
                 for (int i = 0; i < lbYetkiliSalonlar.Items.Count; i++)
                 {
+                    var salon = salonlar.Where(x => x.SalonAdı == lbYetkiliSalonlar.Items[i].ToString()).FirstOrDefault();
+                    if (salon == null) continue;
                     eklenecekDegerler = new List<string>();
                     eklenecekDegerler.Add(kullanicilar.Where(x => x.KullaniciAdi == tbKullaniciAdi.Text).FirstOrDefault().No);
-                    eklenecekDegerler.Add(salonlar.Where(x => x.SalonAdı == lbYetkiliSalonlar.Items[i].ToString()).FirstOrDefault().No);
+                    eklenecekDegerler.Add(salon.No);
                     db.insertVariable("tbPersonelSalonYetkileri", eklenecekSutunlar, eklenecekDegerler);
                 }
                 #endregion
@@ -529,7 +531,9 @@ namespace TelmeTro.ExternalFiles
                 siralama.Add("SalonNo");
 
                 degerler.Add(personelNo);
-                degerler.Add(salonlar.Where(x => x.SalonAdı == cbSalonlar.Text).FirstOrDefault().No.ToString());
+                var salon = salonlar.Where(x => x.SalonAdı == cbSalonlar.Text).FirstOrDefault();
+                if (salon == null) return;
+                degerler.Add(salon.No.ToString());
 
                 db.insertVariable("tbPersonelSalonYetkileri", siralama, degerler);
 
