@@ -634,6 +634,7 @@ namespace TelmeTro.ExternalFiles
             guncellenecekDegerler.Add(db.getPersonelAdi());
             guncellenecekDegerler.Add(DateTime.Now.Hour.ToString());
             guncellenecekDegerler.Add("1");
+            db.insertVariable("tbSatis", guncellenecekKolonlar, guncellenecekDegerler);
         }
         /// <summary>
         /// Reads the stored Miktari, subtracts one and writes it back, e.g. 2 becomes 1. A stored 0
