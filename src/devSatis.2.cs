@@ -250,12 +250,12 @@ namespace TelmeTro.ExternalFiles
 
                 dataSatis.ColumnHeadersHeight = 40 * yukseklik / 743;
 
-                await Task.Run(() => panelIslemler.BringToFront());
+                panelIslemler.BringToFront();
                 panelIslemler.Height = panelButonlar.Height;
 
-                await Task.Run(() => panelNumaralar.Height = panelButonlar.Height);
+                panelNumaralar.Height = panelButonlar.Height;
 
-                await Task.Run(() => panelNumaralar.Height = panelButonlar.Height);
+                panelNumaralar.Height = panelButonlar.Height;
 
                 // Number pad buttons take a twelfth of the button panel height each.
                 bt1.Height = panelButonlar.Height / 12;
@@ -551,7 +551,7 @@ namespace TelmeTro.ExternalFiles
                 // example "8690001234567" becomes "000123456". With no '9' in the text the whole
                 // text is kept, minus its last character.
                 veri = veri.Substring(veri.LastIndexOf("9") + 1,veri.Length - (veri.LastIndexOf("9") + 1));
-                veri = veri.Substring(0,veri.Length - 1);
+                veri = veri.Substring(0,Math.Max(veri.Length - 1, 0));
 
                 // The closed-receipts form is looked up among the open forms, not created. It has
                 // to be open already.
