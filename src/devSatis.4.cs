@@ -139,9 +139,9 @@ namespace TelmeTro.ExternalFiles
                             values.Add(lbKalanOdeme.Text.Replace("Toplam : ", "").Replace(" ", ""));
                             values.Add(db.kayitTarihiToString());
                             values.Add(aciklama);
-                            // Only the "İskonto:" prefix and spaces are stripped, so this relies
-                            // on the label wording set in bilgileriDoldur.
-                            values.Add(lbToplamYapilanIskontoTutari.Text.Replace("İskonto:", "").Replace(" ", ""));
+                            // Both label wordings set in bilgileriDoldur are stripped, with the ₺
+                            // sign and spaces.
+                            values.Add(lbToplamYapilanIskontoTutari.Text.Replace("İskonto Tutarı :", "").Replace("₺", "").Replace("İskonto:", "").Replace(" ", ""));
                             wheres.Add("FisNo");
                             whereValues.Add(fisNo.ToString());
                             db.updateVariable("tbFisNo", columns, values, wheres, whereValues);
