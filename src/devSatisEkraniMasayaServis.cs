@@ -496,7 +496,7 @@ namespace TelmeTro.ExternalFiles
                         // name without the "/" suffix. This does not change the button, so the
                         // check below still tests the clicked target.
                         MasaBoşMu(ref masaButton);
-                        if (masaButton.BackColor == Color.Maroon)
+                        if (masaButton.BackColor == Color.Maroon && YeniFisNo(ref masaButton, ref masaAdi) != girisEkrani.allVariables.masaSecenekEskiFisNo)
                         {
                             // The order matters. Products are moved first, because they need the
                             // target's open bill. Then the source bill is marked "Masa Taşındı",
@@ -555,10 +555,12 @@ namespace TelmeTro.ExternalFiles
                         List<string> whereData = new List<string>();
                         whereData.Add("MasaAdi");
                         whereData.Add("Durum");
+                        whereData.Add("SalonAdi");
                         List<string> containData = new List<string>();
                         containData.Add(masaAdi);
                         containData.Add("Masa Açıldı");
-                        // Only a bill in the "Masa Açıldı" state is loaded here.
+                        containData.Add(salonAdi);
+                        // Only a bill in the "Masa Açıldı" state of this hall is loaded here.
                         DataTable KayitBul = db.getVariable("tbFisNo", getData, whereData, containData);
                         if (KayitBul.Rows.Count > 0)
                         {

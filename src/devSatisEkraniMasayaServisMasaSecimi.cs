@@ -124,7 +124,7 @@ namespace TelmeTro.ExternalFiles
                 girisEkrani.allVariables.masaSecenekSecilenSalon = salonAdi;
                 if (masaSecenekIslemi == "MasaBirleştir")
                 {
-                    if (btn.BackColor == Color.Maroon)
+                    if (btn.BackColor == Color.Maroon && eskiFisNo(masaAdi) != girisEkrani.allVariables.masaSecenekEskiFisNo)
                     {
                         // The old ticket is marked first so it no longer counts as open. Its sale
                         // lines are then re-pointed to the chosen table's open ticket.
@@ -141,7 +141,15 @@ namespace TelmeTro.ExternalFiles
                 {
                     // The ticket number stays the same, so its sale lines follow the new table
                     // without being changed.
-                    masaAdiniDegistir(masaAdi);
+                    if (btn.BackColor != Color.Maroon)
+                    {
+                        masaAdiniDegistir(masaAdi);
+                    }
+                    else
+                    {
+                        string alvt = "";
+                        db.showMessageBox(out alvt, "Seçilen masada açık adisyon var.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                    }
                 }
                 frmMain.btMasayaServis.PerformClick();
                 // Resetting the shared state makes the next table pick open a sale screen again.
@@ -161,11 +169,12 @@ namespace TelmeTro.ExternalFiles
                     List<string> colmnNames = new List<string>();
                     colmnNames.Add("MasaAdi");
                     colmnNames.Add("Durum");
+                    colmnNames.Add("SalonAdi");
                     List<string> colmnVal = new List<string>();
                     colmnVal.Add(masaAdi);
                     colmnVal.Add("Masa Açıldı");
-                    // Rows[0] requires an open ticket for this table name; the query does not
-                    // filter by hall.
+                    colmnVal.Add(salonAdi);
+                    // Rows[0] requires an open ticket for this table name in this hall.
                     DataRow dtFisNo = (db.getVariable("tbFisNo", valuesToReturn, colmnNames, colmnVal)).Rows[0];
                     frmSatis.kayitli = true;
                     frmSatis.fisNo = Convert.ToInt32(dtFisNo["FisNo"].ToString());

@@ -147,6 +147,7 @@ namespace TelmeTro.Tests
         public void BosMasaAcilirSiparisVerilirDoluGorunurTekrarAcilincaAdisyonGelir()
         {
             Salon("I8 Teras", "T1");
+            Salon("I8 Teras 2", "T1");
             Urun("I8001", "I8 Çay", "15");
             SatisEkraniniAc();
             SalonSec("I8 Teras");
@@ -164,6 +165,14 @@ namespace TelmeTro.Tests
             Assert.Equal(new[] { "I8 Çay x2" }, SatisSatirlari());
             Ui.Tikla(Satis, "btIptal");
             MasaEkraniniBekle("T1");
+
+            // The table of the same name in another hall opens its own bill.
+            SalonSec("I8 Teras 2");
+            Siparis("T1", "I8001");
+            MasayiAc("T1");
+            Assert.Equal(new[] { "I8 Çay x1" }, SatisSatirlari());
+            Ui.Tikla(Satis, "btIptal");
+            MasaEkraniniBekle("T1");
             AnaMenuyeDon();
         }
 
@@ -178,6 +187,17 @@ namespace TelmeTro.Tests
             Siparis("K 2", "I8002", "I8002");
             Siparis("K3", "I8002");
             DataRow k1 = AcikFis("I8 Kat", "K1"), k2 = AcikFis("I8 Kat", "K 2");
+
+            // Merging K3 onto itself is refused and its bill stays whole.
+            MasayiAc("K3");
+            Ui.Tikla(Satis, "btMasaBirlestir");
+            MasaEkraniniBekle("K3");
+            var kendisine = p.MesajKutusu();
+            Sonra(() => MasaButonu("K3").PerformClick());
+            Ui.Until(() => kendisine() != null);
+            Assert.Equal("Seçilen masada adisyon bulunamadı.", kendisine());
+            MasaEkraniniBekle("K3");
+            Assert.Equal(new[] { "I8 Kola x1" }, Urunler(AcikFis("I8 Kat", "K3")));
 
             // Merge K1 into K 2: the lines add up, K1's bill is marked moved.
             MasayiAc("K1");
