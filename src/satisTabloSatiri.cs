@@ -60,11 +60,15 @@ namespace TelmeTro.ExternalFiles
 
         private void btCikar_Click(object sender, EventArgs e)
         {
-            // There is no lower bound, so the quantity can drop below zero.
+            // The quantity stops at zero; a line already at zero is left as it is.
+            if (miktari <= 0)
+                return;
             miktari -= 1;
+            if (miktari < 0)
+                miktari = 0;
             lbBilgi.Text = miktari.ToString("n2")+"x" + urunAdi;
             lbToplamTutar.Text = (Convert.ToDouble(((miktari) * birimFiyati))).ToString("n2") + " TL";
-            // Only an exact zero marks the line deleted. Going below zero adds nothing, and
+            // Reaching zero marks the line deleted. Pressing again at zero adds nothing, and
             // returning to zero again adds stokKodu once more.
             if(miktari==0)
             {
