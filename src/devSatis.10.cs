@@ -73,47 +73,47 @@ namespace TelmeTro.ExternalFiles
             public string ButtonName { get; set; }
         }
 
-        private struct eo
+        private struct SatirUrunu
         {
             public string stokKodu;
         }
 
-        private struct ep
+        private struct SatirMiktari
         {
             public double mevcut;
         }
 
-        private struct ek
+        private struct OdemeBilgisi
         {
             public List<database.Urun> urunListesi;
             public string tur;
             public bool hizliSatisCari;
         }
 
-        private struct em
+        private struct YaziciBilgisi
         {
             public List<database.BirimYazici> birimYaziciListesi;
             public Dictionary<string, List<int>> yaziciYazdiracagiUrunlerDictionary;
         }
 
-        private struct eq
+        private struct SeciliSatir
         {
             public DataGridViewRow satir;
         }
 
-        private struct er
+        private struct ZayiSatiri
         {
             public string stokKodu;
             public string miktar;
         }
 
         /// <summary>
-        /// For each grid row, finds the product in ekTarget.urunListesi by the stock code in column
-        /// 0 and changes its stock by the quantity in column 2. A sale subtracts and "İade" adds
+        /// For each grid row, finds the product in odemeBilgisi.urunListesi by the stock code in
+        /// column 0 and changes its stock by the quantity in column 2. A sale subtracts and "İade" adds
         /// back: with Stok 10 and quantity 3, a sale leaves 7 and a return gives 13. Each row
         /// writes its new stock to tbUrunler straight away.
         /// </summary>
-        void stokGuncelle(ref ek ekTarget)
+        void stokGuncelle(ref OdemeBilgisi odemeBilgisi)
         {
             foreach (DataGridViewRow satir in dataSatis.Rows)
             {
@@ -125,8 +125,8 @@ namespace TelmeTro.ExternalFiles
                     // First() throws when no product matches. The catch below then skips the row
                     // with no stock change and no message. Two rows with the same stock code
                     // adjust that product twice.
-                    database.Urun urun = ekTarget.urunListesi.Where(x => x.StokKodu == satir.Cells[0].Value.ToString()).First();
-                    if (ekTarget.tur != "İade")
+                    database.Urun urun = odemeBilgisi.urunListesi.Where(x => x.StokKodu == satir.Cells[0].Value.ToString()).First();
+                    if (odemeBilgisi.tur != "İade")
                     {
                         urun.Stok -= miktari;
                     }
@@ -166,7 +166,7 @@ namespace TelmeTro.ExternalFiles
         /// position, so the nth value goes to the nth column. Both Add sequences must stay the same
         /// length (18 each) and in the same order. Table, hall and courier are stored blank.
         /// </summary>
-        void masaKaydet(ref ek ekTarget)
+        void masaKaydet(ref OdemeBilgisi odemeBilgisi)
         {
             List<string> guncellenecekVeriler = new List<string>();
             List<string> guncellenecekDegerler = new List<string>();
@@ -200,13 +200,13 @@ namespace TelmeTro.ExternalFiles
             guncellenecekDegerler.Add(""); //boş - kurye
             // A cari fast sale stores "Cari Ödeme Alındı". Otherwise the payment type is followed
             // by " Ödeme Alındı".
-            guncellenecekDegerler.Add(ekTarget.hizliSatisCari ? "Cari Ödeme Alındı" : ekTarget.tur + " Ödeme Alındı");
+            guncellenecekDegerler.Add(odemeBilgisi.hizliSatisCari ? "Cari Ödeme Alındı" : odemeBilgisi.tur + " Ödeme Alındı");
             guncellenecekDegerler.Add("1");
             guncellenecekDegerler.Add(aciklama);
             guncellenecekDegerler.Add(lbToplamYapilanIskontoTutari.Text.Replace("İskonto:", "").Replace(" ", ""));
             // AlinanOdeme is stored as "0" while Odendi is "1".
             guncellenecekDegerler.Add("0");
-            guncellenecekDegerler.Add(ekTarget.tur);
+            guncellenecekDegerler.Add(odemeBilgisi.tur);
             guncellenecekDegerler.Add("1");
             guncellenecekDegerler.Add(departman);
             guncellenecekDegerler.Add("0"); //0 - arşiv değil
@@ -219,7 +219,7 @@ namespace TelmeTro.ExternalFiles
         /// values matched by position. The value list is cleared at the start of each row and
         /// reused.
         /// </summary>
-        void masaDetaylariKaydet(ref ek ekTarget)
+        void masaDetaylariKaydet(ref OdemeBilgisi odemeBilgisi)
         {
             List<string> guncellenecekVeriler = new List<string>();
             List<string> guncellenecekDegerler = new List<string>();
@@ -295,7 +295,7 @@ namespace TelmeTro.ExternalFiles
         /// <summary>
         /// Marks every tbSatis row of this fisNo as paid in a single update.
         /// </summary>
-        void odemeDetaylariKaydet(ref ek ekTarget)
+        void odemeDetaylariKaydet(ref OdemeBilgisi odemeBilgisi)
         {
             List<string> guncellenecekVeriler = new List<string>();
             List<string> guncellenecekDegerler = new List<string>();
@@ -315,10 +315,10 @@ namespace TelmeTro.ExternalFiles
         /// </summary>
         void updateOdendiInTbSatisHızlıSatis(string tur)
         {
-            ek ekTarget = new ek { urunListesi = girisEkrani.allVariables.urunListesi, tur = tur };
-            stokGuncelle(ref ekTarget);
-            masaDetaylariKaydet(ref ekTarget);
-            odemeDetaylariKaydet(ref ekTarget);
+            OdemeBilgisi odemeBilgisi = new OdemeBilgisi { urunListesi = girisEkrani.allVariables.urunListesi, tur = tur };
+            stokGuncelle(ref odemeBilgisi);
+            masaDetaylariKaydet(ref odemeBilgisi);
+            odemeDetaylariKaydet(ref odemeBilgisi);
         }
 
         /// <summary>
@@ -326,8 +326,8 @@ namespace TelmeTro.ExternalFiles
         /// </summary>
         void updateOdendiInTbHizliSatis(string tur, bool hizliSatisCari)
         {
-            ek ekTarget = new ek { urunListesi = girisEkrani.allVariables.urunListesi, tur = tur, hizliSatisCari = hizliSatisCari };
-            masaKaydet(ref ekTarget);
+            OdemeBilgisi odemeBilgisi = new OdemeBilgisi { urunListesi = girisEkrani.allVariables.urunListesi, tur = tur, hizliSatisCari = hizliSatisCari };
+            masaKaydet(ref odemeBilgisi);
         }
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace TelmeTro.ExternalFiles
         /// Prints one order slip per station printer. When AdisyonBirKereYazdirilsin is on and this
         /// fisNo is already printed, nothing is printed.
         /// </summary>
-        void yaziciyaGonder(string yaziciAdi, ref em emTarget)
+        void yaziciyaGonder(string yaziciAdi, ref YaziciBilgisi yaziciBilgisi)
         {
             bool yazdir = true;
 
@@ -396,7 +396,7 @@ namespace TelmeTro.ExternalFiles
                 // The indexer throws when yaziciAdi has no entry. The stored values are grid row
                 // indexes, so the grid must not be reordered between building this map and
                 // printing.
-                List<int> uruns = emTarget.yaziciYazdiracagiUrunlerDictionary[yaziciAdi];
+                List<int> uruns = yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary[yaziciAdi];
                 SiparisFisi80 rapor = new SiparisFisi80();
                 rapor.PrinterName = yaziciAdi;
                 rapor.LoadLayout(Application.StartupPath + ReportSettings.Default.SiparisFisi80FileLocation);
@@ -406,7 +406,7 @@ namespace TelmeTro.ExternalFiles
                 rapor.lbTarih.Text = "Tarih : " + DateTime.Now.ToShortDateString();
                 rapor.lbSaat.Text = "Saat : " + DateTime.Now.ToShortTimeString();
                 // With no station printers listed, nothing is printed even when items exist.
-                if (emTarget.birimYaziciListesi.Count > 0)
+                if (yaziciBilgisi.birimYaziciListesi.Count > 0)
                 {
 
                     for (int i = 0; i < uruns.Count; i++)
@@ -468,7 +468,7 @@ namespace TelmeTro.ExternalFiles
         /// Ödeme Alındı" and OdemeYontemi gets a "Cari Ödeme " prefix. The fisNo parameter hides
         /// the field of the same name.
         /// </summary>
-        void kq(string tur, string tutar, string fisNo)
+        void odemeFisiKaydet(string tur, string tutar, string fisNo)
         {
             List<string> guncellenecekVeriler = new List<string>();
             List<string> guncellenecekDegerler = new List<string>();
@@ -517,7 +517,7 @@ namespace TelmeTro.ExternalFiles
         /// Lowers each selected row by one and recomputes its total: quantity 3 at 12,50 becomes 2
         /// with total 25,00. At zero or below, the row-delete button's handler runs.
         /// </summary>
-        void kr()
+        void miktariAzalt()
         {
             foreach (DataGridViewRow satir in dataSatis.SelectedRows)
             {
@@ -546,7 +546,7 @@ namespace TelmeTro.ExternalFiles
         /// Returns false without touching the database when the order is not yet saved (kayitli
         /// false). Otherwise only the first tbSatis row for this stock code and fisNo is examined.
         /// </summary>
-        bool ks(ref eo eoTarget)
+        bool ayniUrunKayitliMi(ref SatirUrunu satirUrunu)
         {
             bool sonuc = true;
             if (!kayitli)
@@ -560,7 +560,7 @@ namespace TelmeTro.ExternalFiles
                 List<string> sorguKriterleri = new List<string>();
                 sorguKolonlari.Add("StokKodu");
                 sorguKolonlari.Add("FisNo");
-                sorguKriterleri.Add(eoTarget.stokKodu);
+                sorguKriterleri.Add(satirUrunu.stokKodu);
                 sorguKriterleri.Add(fisNo.ToString());
                 DataTable dt = db.getAllTable("tbSatis", sorguKolonlari, sorguKriterleri);
                 if (dt.Rows.Count > 0)
@@ -578,7 +578,7 @@ namespace TelmeTro.ExternalFiles
                         sorguKriterleri.Clear();
                         sorguKolonlari.Add("StokKodu");
                         sorguKolonlari.Add("FisNo");
-                        sorguKriterleri.Add(eoTarget.stokKodu);
+                        sorguKriterleri.Add(satirUrunu.stokKodu);
                         sorguKriterleri.Add(fisNo.ToString());
                         guncellenecekKolonlar.Add("Miktari");
                         guncellenecekKolonlar.Add("BirimFiyati");
@@ -592,9 +592,9 @@ namespace TelmeTro.ExternalFiles
                     else
                     {
                         //miktar güncelle
-                        saveTbSatis(ref eoTarget);
+                        saveTbSatis(ref satirUrunu);
                         // Each call lowers the stored Miktari by one, e.g. 4 becomes 3.
-                        miktariGuncelle(ref eoTarget);
+                        miktariGuncelle(ref satirUrunu);
                     }
                 }
                 else
@@ -602,7 +602,7 @@ namespace TelmeTro.ExternalFiles
                     //satır kayıtlı değil
 
                     sonuc = false;
-                    saveTbSatis(ref eoTarget);
+                    saveTbSatis(ref satirUrunu);
                 }
             }
 
@@ -612,7 +612,7 @@ namespace TelmeTro.ExternalFiles
         /// Builds nine columns and values matched by position: quantity 1, Zayi 1, and only the
         /// hour (0 to 23) as EklemeSaati.
         /// </summary>
-        void saveTbSatis(ref eo eoTarget)
+        void saveTbSatis(ref SatirUrunu satirUrunu)
         {
             List<string> guncellenecekKolonlar = new List<string>();
             List<string> guncellenecekDegerler = new List<string>();
@@ -626,9 +626,9 @@ namespace TelmeTro.ExternalFiles
             guncellenecekKolonlar.Add("EklemeSaati");
             guncellenecekKolonlar.Add("Zayi");
             guncellenecekDegerler.Add(fisNo.ToString());
-            guncellenecekDegerler.Add(eoTarget.stokKodu.ToString());
-            guncellenecekDegerler.Add(db.getUrunAdiWithStockCode(eoTarget.stokKodu));
-            guncellenecekDegerler.Add(db.getMasaServisFiyatiWithStockCode(eoTarget.stokKodu).ToString());
+            guncellenecekDegerler.Add(satirUrunu.stokKodu.ToString());
+            guncellenecekDegerler.Add(db.getUrunAdiWithStockCode(satirUrunu.stokKodu));
+            guncellenecekDegerler.Add(db.getMasaServisFiyatiWithStockCode(satirUrunu.stokKodu).ToString());
             guncellenecekDegerler.Add("1");
             guncellenecekDegerler.Add(db.getPersonelNo());
             guncellenecekDegerler.Add(db.getPersonelAdi());
@@ -640,27 +640,27 @@ namespace TelmeTro.ExternalFiles
         /// Reads the stored Miktari, subtracts one and writes it back, e.g. 2 becomes 1. A stored 0
         /// becomes -1.
         /// </summary>
-        void miktariGuncelle(ref eo eoTarget)
+        void miktariGuncelle(ref SatirUrunu satirUrunu)
         {
-            ep epTarget;
-            epTarget.mevcut = Convert.ToDouble(getMiktarFromTbSatis(ref eoTarget));
-            epTarget.mevcut = epTarget.mevcut - 1;
-            updateTbSatis(ref eoTarget, ref epTarget);
+            SatirMiktari satirMiktari;
+            satirMiktari.mevcut = Convert.ToDouble(getMiktarFromTbSatis(ref satirUrunu));
+            satirMiktari.mevcut = satirMiktari.mevcut - 1;
+            updateTbSatis(ref satirUrunu, ref satirMiktari);
         }
-        string getMiktarFromTbSatis(ref eo eoTarget)
+        string getMiktarFromTbSatis(ref SatirUrunu satirUrunu)
         {
             List<string> sorguKolonlari = new List<string>();
             List<string> sorguKriterleri = new List<string>();
             sorguKolonlari.Add("StokKodu");
             sorguKolonlari.Add("FisNo");
-            sorguKriterleri.Add(eoTarget.stokKodu);
+            sorguKriterleri.Add(satirUrunu.stokKodu);
             sorguKriterleri.Add(fisNo.ToString());
             DataTable dt = db.getAllTable("tbSatis", sorguKolonlari, sorguKriterleri);
             // Rows[0] throws when no line exists for this stock code and fisNo, so callers must
             // only use this on a saved line.
             return dt.Rows[0]["Miktari"].ToString();
         }
-        void updateTbSatis(ref eo eoTarget, ref ep epTarget)
+        void updateTbSatis(ref SatirUrunu satirUrunu, ref SatirMiktari satirMiktari)
         {
             List<string> sorguKolonlari = new List<string>();
             List<string> sorguKriterleri = new List<string>();
@@ -668,10 +668,10 @@ namespace TelmeTro.ExternalFiles
             List<string> guncellenecekDegerler = new List<string>();
             sorguKolonlari.Add("StokKodu");
             sorguKolonlari.Add("FisNo");
-            sorguKriterleri.Add(eoTarget.stokKodu);
+            sorguKriterleri.Add(satirUrunu.stokKodu);
             sorguKriterleri.Add(fisNo.ToString());
             guncellenecekKolonlar.Add("Miktari");
-            guncellenecekDegerler.Add(epTarget.mevcut.ToString());
+            guncellenecekDegerler.Add(satirMiktari.mevcut.ToString());
             db.updateVariable("tbSatis", guncellenecekKolonlar, guncellenecekDegerler, sorguKolonlari, sorguKriterleri);
         }
         /// <summary>
@@ -679,7 +679,7 @@ namespace TelmeTro.ExternalFiles
         /// station slip. Cancel can print a slip and ask for a note, and it records the stock code
         /// in silinenSatirlar. Both set price and total to zero.
         /// </summary>
-        void kx(bool zayi)
+        void satirIptalVeyaZayi(bool zayi)
         {
             string tur = "İptal";
             if (zayi)
@@ -777,7 +777,7 @@ namespace TelmeTro.ExternalFiles
         /// True when any tbSatis row exists for this fisNo and the row's stock code, including
         /// cancelled or wasted ones.
         /// </summary>
-        bool ayniUrunKontrolTbSatisSilindi(ref eq eqTarget)
+        bool ayniUrunKontrolTbSatisSilindi(ref SeciliSatir seciliSatir)
         {
             bool sonuc = false;
             List<string> sorguKolonlari = new List<string>();
@@ -785,7 +785,7 @@ namespace TelmeTro.ExternalFiles
             sorguKolonlari.Add("FisNo");
             sorguKolonlari.Add("StokKodu");
             sorguKriterleri.Add(fisNo.ToString());
-            sorguKriterleri.Add(eqTarget.satir.Cells[0].Value.ToString());
+            sorguKriterleri.Add(seciliSatir.satir.Cells[0].Value.ToString());
             DataTable dt = db.getAllTable("tbSatis", sorguKolonlari, sorguKriterleri);
             if (dt.Rows.Count > 0)
             {
@@ -795,13 +795,13 @@ namespace TelmeTro.ExternalFiles
         }
 
         /// <summary>
-        /// The existence check reads the stock code from eqTarget.satir column 0, while the insert
-        /// uses erTarget.stokKodu and erTarget.miktar. An existing line is only flagged Zayi 1
+        /// The existence check reads the stock code from seciliSatir.satir column 0, while the insert
+        /// uses zayiSatiri.stokKodu and zayiSatiri.miktar. An existing line is only flagged Zayi 1
         /// (every matching row); a missing one is inserted already flagged as waste.
         /// </summary>
-        void kz(ref eq eqTarget, ref er erTarget)
+        void zayiKaydet(ref SeciliSatir seciliSatir, ref ZayiSatiri zayiSatiri)
         {
-            if (ayniUrunKontrolTbSatisSilindi(ref eqTarget))
+            if (ayniUrunKontrolTbSatisSilindi(ref seciliSatir))
             {
                 //zayi olarak güncelle
                 List<string> sorguKolonlari = new List<string>();
@@ -811,7 +811,7 @@ namespace TelmeTro.ExternalFiles
                 sorguKolonlari.Add("FisNo");
                 sorguKolonlari.Add("StokKodu");
                 sorguKriterleri.Add(fisNo.ToString());
-                sorguKriterleri.Add(eqTarget.satir.Cells[0].Value.ToString());
+                sorguKriterleri.Add(seciliSatir.satir.Cells[0].Value.ToString());
                 guncellenecekKolonlar.Add("Zayi");
                 guncellenecekDegerler.Add("1");
                 db.updateVariable("tbSatis", guncellenecekKolonlar, guncellenecekDegerler, sorguKolonlari, sorguKriterleri);
@@ -831,10 +831,10 @@ namespace TelmeTro.ExternalFiles
                 guncellenecekKolonlar.Add("EklemeSaati");
                 guncellenecekKolonlar.Add("Zayi");
                 guncellenecekDegerler.Add(fisNo.ToString());
-                guncellenecekDegerler.Add(erTarget.stokKodu.ToString());
-                guncellenecekDegerler.Add(db.getUrunAdiWithStockCode(erTarget.stokKodu));
-                guncellenecekDegerler.Add(db.getMasaServisFiyatiWithStockCode(erTarget.stokKodu).ToString());
-                guncellenecekDegerler.Add(erTarget.miktar);
+                guncellenecekDegerler.Add(zayiSatiri.stokKodu.ToString());
+                guncellenecekDegerler.Add(db.getUrunAdiWithStockCode(zayiSatiri.stokKodu));
+                guncellenecekDegerler.Add(db.getMasaServisFiyatiWithStockCode(zayiSatiri.stokKodu).ToString());
+                guncellenecekDegerler.Add(zayiSatiri.miktar);
                 guncellenecekDegerler.Add(db.getPersonelNo());
                 guncellenecekDegerler.Add(db.getPersonelAdi());
                 guncellenecekDegerler.Add(DateTime.Now.Hour.ToString());

@@ -27,10 +27,10 @@ namespace TelmeTro.ExternalFiles
             // saved.
             if (girisEkrani.programSettings.mevcutKullanici.MasayaSiparis)
             {
-                em em;
+                YaziciBilgisi yaziciBilgisi;
                 // Only unit printers whose AdisyonYazdirma is "0" take part in kitchen printing.
-                em.birimYaziciListesi = db.GetBirimYaziciListesi().Where(x => x.AdisyonYazdirma == "0").ToList();
-                em.yaziciYazdiracagiUrunlerDictionary = new Dictionary<string, List<int>>();
+                yaziciBilgisi.birimYaziciListesi = db.GetBirimYaziciListesi().Where(x => x.AdisyonYazdirma == "0").ToList();
+                yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary = new Dictionary<string, List<int>>();
                 List<Urun> urunListesi = girisEkrani.allVariables.urunListesi;
                 // With an empty grid nothing is printed or saved and the form stays open.
                 if (dataSatis.Rows.Count > 0)
@@ -41,7 +41,7 @@ namespace TelmeTro.ExternalFiles
                         // rows once per printer entry still leaves one index per row and printer.
                         // An empty printer list leaves the dictionary empty and nothing is
                         // printed.
-                        for (int bYaziciIndex = 0; bYaziciIndex < em.birimYaziciListesi.Count; bYaziciIndex++)
+                        for (int bYaziciIndex = 0; bYaziciIndex < yaziciBilgisi.birimYaziciListesi.Count; bYaziciIndex++)
                         {
                             for (int a = 0; a < dataSatis.Rows.Count; a++)
                             {
@@ -62,50 +62,50 @@ namespace TelmeTro.ExternalFiles
                                     // once.
                                     if (birimYazici1 != "")
                                     {
-                                        if (em.yaziciYazdiracagiUrunlerDictionary.Keys.Contains(birimYazici1))
+                                        if (yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.Keys.Contains(birimYazici1))
                                         {
-                                            if (!em.yaziciYazdiracagiUrunlerDictionary[birimYazici1].Contains(a))
+                                            if (!yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary[birimYazici1].Contains(a))
                                             {
-                                                em.yaziciYazdiracagiUrunlerDictionary[birimYazici1].Add(a);
+                                                yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary[birimYazici1].Add(a);
                                             }
                                         }
                                         else
                                         {
                                             List<int> value = new List<int>();
                                             value.Add(a);
-                                            em.yaziciYazdiracagiUrunlerDictionary.Add(birimYazici1, value);
+                                            yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.Add(birimYazici1, value);
                                         }
                                     }
                                     if (birimYazici2 != "")
                                     {
-                                        if (em.yaziciYazdiracagiUrunlerDictionary.Keys.Contains(birimYazici2))
+                                        if (yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.Keys.Contains(birimYazici2))
                                         {
-                                            if (!em.yaziciYazdiracagiUrunlerDictionary[birimYazici2].Contains(a))
+                                            if (!yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary[birimYazici2].Contains(a))
                                             {
-                                                em.yaziciYazdiracagiUrunlerDictionary[birimYazici2].Add(a);
+                                                yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary[birimYazici2].Add(a);
                                             }
                                         }
                                         else
                                         {
                                             List<int> value = new List<int>();
                                             value.Add(a);
-                                            em.yaziciYazdiracagiUrunlerDictionary.Add(birimYazici2, value);
+                                            yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.Add(birimYazici2, value);
                                         }
                                     }
                                     if (birimYazici3 != "")
                                     {
-                                        if (em.yaziciYazdiracagiUrunlerDictionary.Keys.Contains(birimYazici3))
+                                        if (yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.Keys.Contains(birimYazici3))
                                         {
-                                            if (!em.yaziciYazdiracagiUrunlerDictionary[birimYazici3].Contains(a))
+                                            if (!yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary[birimYazici3].Contains(a))
                                             {
-                                                em.yaziciYazdiracagiUrunlerDictionary[birimYazici3].Add(a);
+                                                yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary[birimYazici3].Add(a);
                                             }
                                         }
                                         else
                                         {
                                             List<int> value = new List<int>();
                                             value.Add(a);
-                                            em.yaziciYazdiracagiUrunlerDictionary.Add(birimYazici3, value);
+                                            yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.Add(birimYazici3, value);
                                         }
                                     }
                                 }
@@ -115,9 +115,9 @@ namespace TelmeTro.ExternalFiles
                         // stays open. The ticket and its lines are saved either way.
                         if (!odemedenOnceSiparisKaydet)
                         {
-                            for (int z = 0; z < em.yaziciYazdiracagiUrunlerDictionary.Count; z++)
+                            for (int z = 0; z < yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.Count; z++)
                             {
-                                yaziciyaGonder(em.yaziciYazdiracagiUrunlerDictionary.ElementAt(z).Key, ref em);
+                                yaziciyaGonder(yaziciBilgisi.yaziciYazdiracagiUrunlerDictionary.ElementAt(z).Key, ref yaziciBilgisi);
                             }
                         }
                         // A ticket already saved is updated in place under its fisNo. Otherwise a

@@ -505,7 +505,7 @@ namespace TelmeTro.ExternalFiles
                         whereColumns.Add("FisNo");
                         whereValues.Add(fisNo.ToString());
                         db.updateVariable("tbFisNo", updateColumns, updateValues, whereColumns, whereValues);
-                        kq(alinanOdemeYontemi, alinanOdemeMiktari, db.getFisNo().ToString());
+                        odemeFisiKaydet(alinanOdemeYontemi, alinanOdemeMiktari, db.getFisNo().ToString());
                     }
                     else if (toplamOdenmis == toplamAdisyon)
                     {
@@ -831,9 +831,9 @@ namespace TelmeTro.ExternalFiles
         {
             foreach (DataGridViewRow dr in dataSatis.SelectedRows)
             {
-                // Saved order rows can never be reduced. New rows go straight to kr(). Other rows
-                // ask the user: "1" runs ks() for every selected row before kr(), and "2" runs
-                // kr() alone.
+                // Saved order rows can never be reduced. New rows go straight to miktariAzalt(). Other
+                // rows ask the user: "1" runs ayniUrunKayitliMi() for every selected row before
+                // miktariAzalt(), and "2" runs miktariAzalt() alone.
                 if (dr.DefaultCellStyle.BackColor != eskiSiparisColor)
                 {
                     string returnStr = "";
@@ -846,18 +846,18 @@ namespace TelmeTro.ExternalFiles
 
                     if (returnStr == "2")
                     {
-                        kr();
+                        miktariAzalt();
                     }
                     else if (returnStr == "1")
                     {
                         foreach (DataGridViewRow sdr in dataSatis.SelectedRows)
                         {
-                            eo uid;
+                            SatirUrunu uid;
                             uid.stokKodu = sdr.Cells[0].Value.ToString();
-                            ks(ref uid);
+                            ayniUrunKayitliMi(ref uid);
                         }
 
-                        kr();
+                        miktariAzalt();
                     }
                 }
                 else
@@ -904,8 +904,9 @@ namespace TelmeTro.ExternalFiles
             if (deleteSiparis)
             {
                 string returnStr = "";
-                // An unsaved order skips the prompt and takes the "2" path, kx(false). For a saved
-                // order, "1" runs kz() for each selected row and then kx(true).
+                // An unsaved order skips the prompt and takes the "2" path, satirIptalVeyaZayi(false).
+                // For a saved order, "1" runs zayiKaydet() for each selected row and then
+                // satirIptalVeyaZayi(true).
                 if (kayitli)
                 {
                     db.showMessageBox(out returnStr, "Ürün satırdan silinecek.", "Tahoma", 16, "Silver",
@@ -919,20 +920,20 @@ namespace TelmeTro.ExternalFiles
                 {
                     foreach (DataGridViewRow dr in dataSatis.SelectedRows)
                     {
-                        eq satirDegeri;
+                        SeciliSatir satirDegeri;
                         satirDegeri.satir = dr;
-                        er uid;
+                        ZayiSatiri uid;
                         uid.stokKodu = satirDegeri.satir.Cells[0].Value.ToString();
                         uid.miktar = satirDegeri.satir.Cells[2].Value.ToString();
-                        kz(ref satirDegeri, ref uid);
+                        zayiKaydet(ref satirDegeri, ref uid);
                     }
 
-                    kx(true);
+                    satirIptalVeyaZayi(true);
 
                 }
                 else if (returnStr == "2")
                 {
-                    kx(false);
+                    satirIptalVeyaZayi(false);
                 }
                 
 
