@@ -347,9 +347,9 @@ namespace TelmeTro.ExternalFiles
                     button2_Click(null, null);
                 }
 
-                gq("tbFisNo");
-                gq("tbSatis");
-                gq("tbPersonelMasraflari");
+                arsivle("tbFisNo");
+                arsivle("tbSatis");
+                arsivle("tbPersonelMasraflari");
 
                 var cols = new List<string>();
                 var vals = new List<string>();
@@ -450,7 +450,7 @@ namespace TelmeTro.ExternalFiles
         /// Sets Arsiv to 1 with no where lists, unlike the tbGenelAyarlar update, which names a_no
         /// 1.
         /// </summary>
-        private void gq(string tableName)
+        private void arsivle(string tableName)
         {
             var vals = new List<string>();
             var cols = new List<string>();
