@@ -1885,10 +1885,10 @@ namespace TelmeTro.ExternalFiles
 			db.createTable("tbOdemeTurleri", db.createColumnList(list));
 			if (db.getTableRowCount("tbOdemeTurleri") == 0)
 			{
-				hz("Nakit");
-				hz("Kredi Kartı");
-				hz("Ödenmez");
-				hz("Diğer");
+				varsayilanOdemeTuruEkle("Nakit");
+				varsayilanOdemeTuruEkle("Kredi Kartı");
+				varsayilanOdemeTuruEkle("Ödenmez");
+				varsayilanOdemeTuruEkle("Diğer");
 			}
 		}
 
@@ -1920,7 +1920,7 @@ namespace TelmeTro.ExternalFiles
 			lbBaslik.Focus();
 		}
 
-		private void hz(string tur)
+		private void varsayilanOdemeTuruEkle(string tur)
 		{
 			List<string> list = new List<string>();
 			List<string> item = new List<string>();
