@@ -45,7 +45,7 @@ namespace TelmeTro.ExternalFiles
 
         private void devExample_Load(object sender, EventArgs e)
         {
-            textBox1.Text = gg();
+            textBox1.Text = surumuOku();
         }
 
         protected override void Dispose(bool disposing)
@@ -88,7 +88,7 @@ namespace TelmeTro.ExternalFiles
             base.PerformLayout();
         }
 
-        internal static string gg()
+        internal static string surumuOku()
         {
             string result = "";
             FtpWebRequest request2 = (FtpWebRequest)WebRequest.Create("ftp://203.0.113.10/OtomatikGuncelleme/ver.txt");
