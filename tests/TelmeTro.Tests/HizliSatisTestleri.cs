@@ -291,7 +291,7 @@ namespace TelmeTro.Tests
             Ui.Until(() => Ui.Form("devUrunYonetimi") == null);
         }
 
-        /// Issue 25: a product made in Ürün Yönetimi and one made through the catalogue's quick registration are
+        /// A product made in Ürün Yönetimi and one made through the catalogue's quick registration are
         /// sold, and Raporlar lists them under their groups.
         [Fact]
         public void YeniUrunlerSatilincaRaporlarGruplarindaListeler()

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace TelmeTro.Tests
 {
-    /// Issue 11: customer accounts, payment types, cash desk, cash summary and end of day, daily purchases.
+    /// Customer accounts, payment types, cash desk, cash summary and end of day, daily purchases.
     [Collection("program")]
     public class KasaTestleri : ProgramTesti
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace TelmeTro.Tests
 {
-    /// Issue 8: table service (halls, tables, open bills) and the table operations.
+    /// Table service (halls, tables, open bills) and the table operations.
     [Collection("program")]
     public class MasaTestleri : ProgramTesti
     {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace TelmeTro.Tests
 {
-    /// Issue 7: paying a table's bill (cash with change, card, mixed, customer account, discount, split, return)
+    /// Paying a table's bill (cash with change, card, mixed, customer account, discount, split, return)
     /// and the closed bills list, from the main menu's "Satış Ekranı" tile through the table screen.
     [Collection("program")]
     public class OdemeTestleri : ProgramTesti
@@ -575,7 +575,7 @@ namespace TelmeTro.Tests
             }
         }
 
-        /// Issue 17: quick sale shows the bill embedded in the sales host; a hall table's bill, shown after it as a
+        /// Quick sale shows the bill embedded in the sales host; a hall table's bill, shown after it as a
         /// window of its own, is on screen.
         [Fact]
         public void HizliSatistanSonraMasaAdisyonuEkrandaGorunur()
@@ -614,7 +614,7 @@ namespace TelmeTro.Tests
             }
         }
 
-        /// Issue 25: on a table's bill shown after quick sale, another product group shows only its own tiles, and each
+        /// On a table's bill shown after quick sale, another product group shows only its own tiles, and each
         /// of them adds its product.
         [Fact]
         public void MasadaGrupDegisinceYalnizGrubunKarolariGorunur()
@@ -642,7 +642,7 @@ namespace TelmeTro.Tests
             }
         }
 
-        /// Issue 17: a payment dialog that closes the bill while it is open (cash with the change screen) leaves the
+        /// A payment dialog that closes the bill while it is open (cash with the change screen) leaves the
         /// next table free to open.
         [Fact]
         public void ParaUstuEkranindaOdenenMasadanSonraSonrakiMasaAcilir()

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace TelmeTro.Tests
 {
-    /// Issue 6: ordering on the sales screen devSatis (a hall table's bill).
+    /// Ordering on the sales screen devSatis (a hall table's bill).
     [Collection("program")]
     public class SatisTestleri : ProgramTesti
     {
@@ -406,7 +406,7 @@ namespace TelmeTro.Tests
             Sonra(() => Bas(tost.lbUrunAdi));
             Ui.Until(() => Satis.dataSatis.Rows.Count == 2);
             Kapat("btSiparis", "I21 C1");
-            // Issue 28: the reports read the lines with Arsiv "0"; the line added to the saved bill is among them.
+            // The reports read the lines with Arsiv "0"; the line added to the saved bill is among them.
             string fisNo = Fis("I21 Salon C", "I21 C1")["FisNo"].ToString();
             Assert.Equal(new[] { "I21 Su", "I21 Tost" }, Ui.Do(() => p.db.listSatis(new List<database.Fis>(), new List<database.Urun>(), "0"))
                 .Where(s => s.FisNo == fisNo).Select(s => s.UrunAdi).OrderBy(x => x));

@@ -89,7 +89,7 @@ namespace TelmeTro.Tests
             });
         }
 
-        /// A product group directly under ANA GRUP, as the quick product entry writes it (test data; groups are issue 9's screens).
+        /// A product group directly under ANA GRUP, as the quick product entry writes it (test data).
         void GrupEkle(string ad)
         {
             Ui.Do(() =>
