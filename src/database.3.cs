@@ -109,12 +109,12 @@ namespace TelmeTro.ExternalFiles
                             DevExpress.XtraReports.UI.XRTableRow tr = new DevExpress.XtraReports.UI.XRTableRow();
                             // gt gets 20 as the character count for the name column and 8 for each
                             // numeric column.
-                            tr.Cells.Add(gt(row["UrunAdi"].ToString(), report.wUrunAdi.Width, "12345678901234567890".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
-                            tr.Cells.Add(gt(row["Miktar"].ToString(), report.wAdet.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
-                            tr.Cells.Add(gt(row["BirimFiyat"].ToString(), report.wBirim.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                            tr.Cells.Add(createTableCell(row["UrunAdi"].ToString(), report.wUrunAdi.Width, "12345678901234567890".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                            tr.Cells.Add(createTableCell(row["Miktar"].ToString(), report.wAdet.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                            tr.Cells.Add(createTableCell(row["BirimFiyat"].ToString(), report.wBirim.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
                             try
                             {
-                                tr.Cells.Add(gt(row["Tutar"].ToString(), report.wTutar.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                                tr.Cells.Add(createTableCell(row["Tutar"].ToString(), report.wTutar.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
                             }
                             catch (Exception)
                             {
@@ -125,7 +125,7 @@ namespace TelmeTro.ExternalFiles
                                 double birimFiyat = Convert.ToDouble(tr.Cells[2].Text);
                                 double adet = Convert.ToDouble(tr.Cells[1].Text);
                                 double tutar = birimFiyat * adet;
-                                tr.Cells.Add(gt(tutar.ToString("n2"), report.wTutar.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                                tr.Cells.Add(createTableCell(tutar.ToString("n2"), report.wTutar.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
                             }
                             report.tableAdisyon.Rows.Add(tr);
                             // Each printed row adds 20 to the roll page height so the page grows
@@ -143,10 +143,10 @@ namespace TelmeTro.ExternalFiles
                                     {
                                         DataRow ekRow = dtEk.Rows[j];
                                         tr = new DevExpress.XtraReports.UI.XRTableRow();
-                                        tr.Cells.Add(gt("  +" + ekRow["Adi"].ToString(), report.wUrunAdi.Width, "12345678901234567890".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
-                                        tr.Cells.Add(gt(ekRow["Miktari"].ToString(), report.wAdet.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
-                                        tr.Cells.Add(gt(ekRow["BirimFiyati"].ToString(), report.wBirim.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
-                                        tr.Cells.Add(gt(ekRow["ToplamTutar"].ToString(), report.wTutar.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                                        tr.Cells.Add(createTableCell("  +" + ekRow["Adi"].ToString(), report.wUrunAdi.Width, "12345678901234567890".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                                        tr.Cells.Add(createTableCell(ekRow["Miktari"].ToString(), report.wAdet.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                                        tr.Cells.Add(createTableCell(ekRow["BirimFiyati"].ToString(), report.wBirim.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
+                                        tr.Cells.Add(createTableCell(ekRow["ToplamTutar"].ToString(), report.wTutar.Width, "12345678".Length, DevExpress.XtraPrinting.TextAlignment.MiddleLeft));
                                         report.tableAdisyon.Rows.Add(tr);
                                         report.PageHeight = report.PageHeight + 20;
                                         ekstraToplam = ekstraToplam + Convert.ToDouble(ekRow["ToplamTutar"].ToString());

@@ -438,7 +438,7 @@ namespace TelmeTro.ExternalFiles
         /// Builds one bordered, bold Arial 10 table cell for a report row. Text that reaches
         /// maxLength is shortened so that it stays on a single line.
         /// </summary>
-        internal static XRTableCell gt(string text, int width, int maxLength, TextAlignment textAlignment)
+        internal static XRTableCell createTableCell(string text, int width, int maxLength, TextAlignment textAlignment)
         {
             XRTableCell tc = new XRTableCell();
             tc.Text = text;
