@@ -194,14 +194,14 @@ namespace TelmeTro.ExternalFiles {
         /// total are merged into the bill number getMasaState returned.
         /// </summary>
         private void bfbtKaydet_Click(object sender, EventArgs e) {
-            blok ax;
-            ax.form = this;
-            ax.whereAreas = new List<string>();
-            ax.searchAreas = new List<string>();
-            ax.updateAreas = new List<string>();
-            ax.updateValues = new List<string>();
-            ax.insertAreas = new List<string>();
-            ax.insertValues = new List<string>();
+            blok sorgu;
+            sorgu.form = this;
+            sorgu.whereAreas = new List<string>();
+            sorgu.searchAreas = new List<string>();
+            sorgu.updateAreas = new List<string>();
+            sorgu.updateValues = new List<string>();
+            sorgu.insertAreas = new List<string>();
+            sorgu.insertValues = new List<string>();
 
             bool masaDoluMu = db.getMasaState(cbSalon.Text, cbMasa.Text, out string hedefMasaFisNo);
             if (masaDoluMu) {
@@ -217,19 +217,19 @@ namespace TelmeTro.ExternalFiles {
                     // pass, so with no rows left this loop writes no total.
                     for (int i = 0; i < gridView1.RowCount; i++) {
                         DataRow dr = gridView1.GetDataRow(i);
-                        ax.whereAreas = new List<string>();
-                        ax.searchAreas = new List<string>();
-                        ax.updateAreas = new List<string>();
-                        ax.updateValues = new List<string>();
+                        sorgu.whereAreas = new List<string>();
+                        sorgu.searchAreas = new List<string>();
+                        sorgu.updateAreas = new List<string>();
+                        sorgu.updateValues = new List<string>();
 
-                        ax.whereAreas.Add("StokKodu");
-                        ax.whereAreas.Add("FisNo");
-                        ax.searchAreas.Add(dr["StokKodu"].ToString());
-                        ax.searchAreas.Add(adisyonFisNo);
-                        ax.updateAreas.Add("Miktari");
+                        sorgu.whereAreas.Add("StokKodu");
+                        sorgu.whereAreas.Add("FisNo");
+                        sorgu.searchAreas.Add(dr["StokKodu"].ToString());
+                        sorgu.searchAreas.Add(adisyonFisNo);
+                        sorgu.updateAreas.Add("Miktari");
 
-                        ax.updateValues.Add(dr["Miktar"].ToString());
-                        db.updateVariable("tbSatis", ax.updateAreas, ax.updateValues, ax.whereAreas, ax.searchAreas);
+                        sorgu.updateValues.Add(dr["Miktar"].ToString());
+                        db.updateVariable("tbSatis", sorgu.updateAreas, sorgu.updateValues, sorgu.whereAreas, sorgu.searchAreas);
                         List<string> whereAreas = new List<string>();
                         List<string> searchAreas = new List<string>();
                         List<string> updateAreas = new List<string>();
@@ -260,19 +260,19 @@ namespace TelmeTro.ExternalFiles {
                             }
                         }
                         if (urunBulunduMu == false) {
-                            ax.whereAreas = new List<string>();
-                            ax.searchAreas = new List<string>();
-                            ax.whereAreas.Add("FisNo");
-                            ax.whereAreas.Add("StokKodu");
-                            ax.searchAreas.Add(adisyonFisNo);
-                            ax.searchAreas.Add(dr["StokKodu"].ToString());
-                            db.deleteRow("tbSatis", ax.whereAreas, ax.searchAreas);
+                            sorgu.whereAreas = new List<string>();
+                            sorgu.searchAreas = new List<string>();
+                            sorgu.whereAreas.Add("FisNo");
+                            sorgu.whereAreas.Add("StokKodu");
+                            sorgu.searchAreas.Add(adisyonFisNo);
+                            sorgu.searchAreas.Add(dr["StokKodu"].ToString());
+                            db.deleteRow("tbSatis", sorgu.whereAreas, sorgu.searchAreas);
                         }
                         #endregion
 
                         #region Ürünleri Hedef Mevcut Masadan Hedef Masaya Yaz
-                        ax.insertAreas = new List<string>();
-                        ax.insertValues = new List<string>();
+                        sorgu.insertAreas = new List<string>();
+                        sorgu.insertValues = new List<string>();
 
                         double eklentiFiyatToplami = 0;
                         string eklentilerStringBuilder = "";
@@ -290,27 +290,27 @@ namespace TelmeTro.ExternalFiles {
 
                         // insertVariable pairs columns and values by position, so these 19 values
                         // must stay in the order fillListWithTbSatisColumns produces.
-                        db.fillListWithTbSatisColumns(ax.insertAreas);
-                        ax.insertValues.Add(hedefMasaFisno);
-                        ax.insertValues.Add(dr["StokKodu"].ToString());
-                        ax.insertValues.Add(dr["UrunAdi"].ToString());
-                        ax.insertValues.Add(dr["BirimFiyat"].ToString());
-                        ax.insertValues.Add(dr["Miktar"].ToString());
-                        ax.insertValues.Add(dr["Garson"].ToString());
-                        ax.insertValues.Add("1");
-                        ax.insertValues.Add("0");
-                        ax.insertValues.Add("");
-                        ax.insertValues.Add(eklentilerStringBuilder);
-                        ax.insertValues.Add(eklentiFiyatToplami.ToString("n2"));
-                        ax.insertValues.Add("0");
-                        ax.insertValues.Add("0");
-                        ax.insertValues.Add(dr["Garson"].ToString());
-                        ax.insertValues.Add(dr["Saat"].ToString());
-                        ax.insertValues.Add("0");
-                        ax.insertValues.Add("");
-                        ax.insertValues.Add("0");
-                        ax.insertValues.Add("0");
-                        db.insertVariable("tbSatis", ax.insertAreas, ax.insertValues);
+                        db.fillListWithTbSatisColumns(sorgu.insertAreas);
+                        sorgu.insertValues.Add(hedefMasaFisno);
+                        sorgu.insertValues.Add(dr["StokKodu"].ToString());
+                        sorgu.insertValues.Add(dr["UrunAdi"].ToString());
+                        sorgu.insertValues.Add(dr["BirimFiyat"].ToString());
+                        sorgu.insertValues.Add(dr["Miktar"].ToString());
+                        sorgu.insertValues.Add(dr["Garson"].ToString());
+                        sorgu.insertValues.Add("1");
+                        sorgu.insertValues.Add("0");
+                        sorgu.insertValues.Add("");
+                        sorgu.insertValues.Add(eklentilerStringBuilder);
+                        sorgu.insertValues.Add(eklentiFiyatToplami.ToString("n2"));
+                        sorgu.insertValues.Add("0");
+                        sorgu.insertValues.Add("0");
+                        sorgu.insertValues.Add(dr["Garson"].ToString());
+                        sorgu.insertValues.Add(dr["Saat"].ToString());
+                        sorgu.insertValues.Add("0");
+                        sorgu.insertValues.Add("");
+                        sorgu.insertValues.Add("0");
+                        sorgu.insertValues.Add("0");
+                        db.insertVariable("tbSatis", sorgu.insertAreas, sorgu.insertValues);
                         #endregion
                     }
 
@@ -357,17 +357,17 @@ namespace TelmeTro.ExternalFiles {
                     #region Mevcut Masada Ürün Kalmadıysa Mevcut Masanın Fiş Durumunu Güncelle
                     // Only a source bill with no rows left gets this Durum.
                     if (gridView1.RowCount == 0) {
-                        ax.whereAreas = new List<string>();
-                        ax.searchAreas = new List<string>();
-                        ax.updateAreas = new List<string>();
-                        ax.updateValues = new List<string>();
+                        sorgu.whereAreas = new List<string>();
+                        sorgu.searchAreas = new List<string>();
+                        sorgu.updateAreas = new List<string>();
+                        sorgu.updateValues = new List<string>();
 
-                        ax.whereAreas.Add("FisNo");
-                        ax.searchAreas.Add(adisyonFisNo);
-                        ax.updateAreas.Add("Durum");
+                        sorgu.whereAreas.Add("FisNo");
+                        sorgu.searchAreas.Add(adisyonFisNo);
+                        sorgu.updateAreas.Add("Durum");
 
-                        ax.updateValues.Add("Masa İptal Edildi");
-                        db.updateVariable("tbFisNo", ax.updateAreas, ax.updateValues, ax.whereAreas, ax.searchAreas);
+                        sorgu.updateValues.Add("Masa İptal Edildi");
+                        db.updateVariable("tbFisNo", sorgu.updateAreas, sorgu.updateValues, sorgu.whereAreas, sorgu.searchAreas);
                     }
                     #endregion
 
@@ -380,26 +380,26 @@ namespace TelmeTro.ExternalFiles {
                 bilgi.aktarilanFisNo = hedefMasaFisNo;
                 double eskiKalanTutar = Convert.ToDouble(lbProductToplamFiyat.Text.Replace("₺", ""));
                 bilgi.aktarilanToplamTutar = Convert.ToDouble(lbAktarilanToplamTutar.Text.Replace("₺", ""));
-                ax.whereAreas.Add("FisNo");
-                ax.searchAreas.Add(bilgi.aktarilanFisNo);
+                sorgu.whereAreas.Add("FisNo");
+                sorgu.searchAreas.Add(bilgi.aktarilanFisNo);
                 // Rows[0] throws if no tbFisNo row exists for the target bill number. Both
                 // snapshots are read before any write, so the steps below add to the totals and
                 // quantities from before the move.
-                bilgi.aktarilanFisNoTable = db.getAllTable("tbFisNo", ax.whereAreas, ax.searchAreas).Rows[0];
-                bilgi.aktarilanSatisTable = db.getAllTable("tbSatis", ax.whereAreas, ax.searchAreas);
+                bilgi.aktarilanFisNoTable = db.getAllTable("tbFisNo", sorgu.whereAreas, sorgu.searchAreas).Rows[0];
+                bilgi.aktarilanSatisTable = db.getAllTable("tbSatis", sorgu.whereAreas, sorgu.searchAreas);
                 // With nothing left on the source bill, its total becomes "0" and its Durum is
                 // set. Otherwise only the total changes, because an empty durum skips the Durum
                 // column.
                 if (eskiKalanTutar == 0) {
-                    hedefFiseToplamTutarEkle(ref ax, ref bilgi);
-                    adisyonFisiniGuncelle("0", "Masa Ürün Taşıma", ref ax, ref bilgi);
-                    hedefFiseUrunleriAktar(ref ax, ref bilgi);
-                    adisyonUrunleriniYenidenYaz(ref ax, ref bilgi);
+                    hedefFiseToplamTutarEkle(ref sorgu, ref bilgi);
+                    adisyonFisiniGuncelle("0", "Masa Ürün Taşıma", ref sorgu, ref bilgi);
+                    hedefFiseUrunleriAktar(ref sorgu, ref bilgi);
+                    adisyonUrunleriniYenidenYaz(ref sorgu, ref bilgi);
                 } else {
-                    hedefFiseToplamTutarEkle(ref ax, ref bilgi);
-                    adisyonFisiniGuncelle(eskiKalanTutar.ToString(), "", ref ax, ref bilgi);
-                    hedefFiseUrunleriAktar(ref ax, ref bilgi);
-                    adisyonUrunleriniYenidenYaz(ref ax, ref bilgi);
+                    hedefFiseToplamTutarEkle(ref sorgu, ref bilgi);
+                    adisyonFisiniGuncelle(eskiKalanTutar.ToString(), "", ref sorgu, ref bilgi);
+                    hedefFiseUrunleriAktar(ref sorgu, ref bilgi);
+                    adisyonUrunleriniYenidenYaz(ref sorgu, ref bilgi);
                 }
             }
             this.Close();
@@ -410,20 +410,20 @@ namespace TelmeTro.ExternalFiles {
         /// Adds the moved total to the target bill's stored total. For example, 120.00 stored plus
         /// 45.50 moved writes 165.50.
         /// </summary>
-        void hedefFiseToplamTutarEkle(ref blok ax, ref aktarimBilgisi bilgi) {
-            ax.whereAreas = new List<string>();
-            ax.searchAreas = new List<string>();
-            ax.updateAreas = new List<string>();
-            ax.updateValues = new List<string>();
+        void hedefFiseToplamTutarEkle(ref blok sorgu, ref aktarimBilgisi bilgi) {
+            sorgu.whereAreas = new List<string>();
+            sorgu.searchAreas = new List<string>();
+            sorgu.updateAreas = new List<string>();
+            sorgu.updateValues = new List<string>();
 
             double aktarilanToplamTutar2 = Convert.ToDouble(bilgi.aktarilanFisNoTable["ToplamTutar"].ToString());
             aktarilanToplamTutar2 += bilgi.aktarilanToplamTutar;
 
-            ax.whereAreas.Add("FisNo");
-            ax.searchAreas.Add(bilgi.aktarilanFisNo);
-            ax.updateAreas.Add("ToplamTutar");
-            ax.updateValues.Add(aktarilanToplamTutar2.ToString("n2"));
-            db.updateVariable("tbFisNo", ax.updateAreas, ax.updateValues, ax.whereAreas, ax.searchAreas);
+            sorgu.whereAreas.Add("FisNo");
+            sorgu.searchAreas.Add(bilgi.aktarilanFisNo);
+            sorgu.updateAreas.Add("ToplamTutar");
+            sorgu.updateValues.Add(aktarilanToplamTutar2.ToString("n2"));
+            db.updateVariable("tbFisNo", sorgu.updateAreas, sorgu.updateValues, sorgu.whereAreas, sorgu.searchAreas);
         }
         #endregion
 
@@ -431,21 +431,21 @@ namespace TelmeTro.ExternalFiles {
         /// <summary>
         /// An empty durum leaves Durum untouched; toplamTutar is written exactly as given.
         /// </summary>
-        void adisyonFisiniGuncelle(string toplamTutar, string durum, ref blok ax, ref aktarimBilgisi bilgi) {
-            ax.whereAreas = new List<string>();
-            ax.searchAreas = new List<string>();
-            ax.updateAreas = new List<string>();
-            ax.updateValues = new List<string>();
+        void adisyonFisiniGuncelle(string toplamTutar, string durum, ref blok sorgu, ref aktarimBilgisi bilgi) {
+            sorgu.whereAreas = new List<string>();
+            sorgu.searchAreas = new List<string>();
+            sorgu.updateAreas = new List<string>();
+            sorgu.updateValues = new List<string>();
 
-            ax.whereAreas.Add("FisNo");
-            ax.searchAreas.Add(bilgi.adisyonFisNo);
-            ax.updateAreas.Add("ToplamTutar");
-            ax.updateValues.Add(toplamTutar);
+            sorgu.whereAreas.Add("FisNo");
+            sorgu.searchAreas.Add(bilgi.adisyonFisNo);
+            sorgu.updateAreas.Add("ToplamTutar");
+            sorgu.updateValues.Add(toplamTutar);
             if (durum != "") {
-                ax.updateAreas.Add("Durum");
-                ax.updateValues.Add(durum);
+                sorgu.updateAreas.Add("Durum");
+                sorgu.updateValues.Add(durum);
             }
-            db.updateVariable("tbFisNo", ax.updateAreas, ax.updateValues, ax.whereAreas, ax.searchAreas);
+            db.updateVariable("tbFisNo", sorgu.updateAreas, sorgu.updateValues, sorgu.whereAreas, sorgu.searchAreas);
         }
         #endregion
 
@@ -456,7 +456,7 @@ namespace TelmeTro.ExternalFiles {
         /// that bill and code. For example, 2 there plus 3 moved gives 5. Otherwise a new line is
         /// inserted.
         /// </summary>
-        void hedefFiseUrunleriAktar(ref blok ax, ref aktarimBilgisi bilgi) {
+        void hedefFiseUrunleriAktar(ref blok sorgu, ref aktarimBilgisi bilgi) {
             for (int i = 0; i < gridView2.RowCount; i++) {
                 DataRow dr = gridView2.GetDataRow(i);
                 string stokKodu = dr["StokKodu"].ToString();
@@ -467,47 +467,47 @@ namespace TelmeTro.ExternalFiles {
                 bool urunBulunduMu = tablodaUrunAra(out aktarilanUrunMiktari, bilgi.aktarilanSatisTable, stokKodu, "Miktari");
                 if (urunBulunduMu) {
                     #region Ürün Bulunduysa
-                    ax.whereAreas = new List<string>();
-                    ax.searchAreas = new List<string>();
-                    ax.updateAreas = new List<string>();
-                    ax.updateValues = new List<string>();
+                    sorgu.whereAreas = new List<string>();
+                    sorgu.searchAreas = new List<string>();
+                    sorgu.updateAreas = new List<string>();
+                    sorgu.updateValues = new List<string>();
 
                     double toplamMiktar = aktarilanUrunMiktari + miktari;
-                    ax.whereAreas.Add("FisNo");
-                    ax.whereAreas.Add("StokKodu");
-                    ax.searchAreas.Add(bilgi.aktarilanFisNo);
-                    ax.searchAreas.Add(stokKodu);
-                    ax.updateAreas.Add("Miktari");
-                    ax.updateValues.Add(toplamMiktar.ToString());
-                    db.updateVariable("tbSatis", ax.updateAreas, ax.updateValues, ax.whereAreas, ax.searchAreas);
+                    sorgu.whereAreas.Add("FisNo");
+                    sorgu.whereAreas.Add("StokKodu");
+                    sorgu.searchAreas.Add(bilgi.aktarilanFisNo);
+                    sorgu.searchAreas.Add(stokKodu);
+                    sorgu.updateAreas.Add("Miktari");
+                    sorgu.updateValues.Add(toplamMiktar.ToString());
+                    db.updateVariable("tbSatis", sorgu.updateAreas, sorgu.updateValues, sorgu.whereAreas, sorgu.searchAreas);
                     #endregion
                 } else {
                     #region Ürün Bulunmadıysa
-                    ax.insertAreas = new List<string>();
-                    ax.insertValues = new List<string>();
+                    sorgu.insertAreas = new List<string>();
+                    sorgu.insertValues = new List<string>();
 
-                    db.fillListWithTbSatisColumns(ax.insertAreas);
-                    ax.insertValues.Add(bilgi.aktarilanFisNo);
-                    ax.insertValues.Add(stokKodu);
-                    ax.insertValues.Add(urunAdi);
-                    ax.insertValues.Add(birimFiyati);
-                    ax.insertValues.Add(miktari.ToString());
-                    ax.insertValues.Add(db.getPersonelNo());
-                    ax.insertValues.Add("1");
-                    ax.insertValues.Add("0");
-                    ax.insertValues.Add("");
-                    ax.insertValues.Add("");
-                    ax.insertValues.Add("");
-                    ax.insertValues.Add("0");
-                    ax.insertValues.Add("0");
-                    ax.insertValues.Add(db.getPersonelAdi());
+                    db.fillListWithTbSatisColumns(sorgu.insertAreas);
+                    sorgu.insertValues.Add(bilgi.aktarilanFisNo);
+                    sorgu.insertValues.Add(stokKodu);
+                    sorgu.insertValues.Add(urunAdi);
+                    sorgu.insertValues.Add(birimFiyati);
+                    sorgu.insertValues.Add(miktari.ToString());
+                    sorgu.insertValues.Add(db.getPersonelNo());
+                    sorgu.insertValues.Add("1");
+                    sorgu.insertValues.Add("0");
+                    sorgu.insertValues.Add("");
+                    sorgu.insertValues.Add("");
+                    sorgu.insertValues.Add("");
+                    sorgu.insertValues.Add("0");
+                    sorgu.insertValues.Add("0");
+                    sorgu.insertValues.Add(db.getPersonelAdi());
                     // Hour and minute are not zero-padded, so 9:05 is stored as "9:5".
-                    ax.insertValues.Add(girisEkrani.allVariables.KayitTarihi.Hour.ToString() + ":" + girisEkrani.allVariables.KayitTarihi.Minute.ToString());
-                    ax.insertValues.Add("0");
-                    ax.insertValues.Add("");
-                    ax.insertValues.Add("0");
-                    ax.insertValues.Add("0");
-                    db.insertVariable("tbSatis", ax.insertAreas, ax.insertValues);
+                    sorgu.insertValues.Add(girisEkrani.allVariables.KayitTarihi.Hour.ToString() + ":" + girisEkrani.allVariables.KayitTarihi.Minute.ToString());
+                    sorgu.insertValues.Add("0");
+                    sorgu.insertValues.Add("");
+                    sorgu.insertValues.Add("0");
+                    sorgu.insertValues.Add("0");
+                    db.insertVariable("tbSatis", sorgu.insertAreas, sorgu.insertValues);
                     #endregion
                 }
             }
@@ -518,12 +518,12 @@ namespace TelmeTro.ExternalFiles {
         /// <summary>
         /// Removes every tbSatis line of the source bill, whatever its code.
         /// </summary>
-        void adisyonUrunleriniSil(ref blok ax, ref aktarimBilgisi bilgi) {
-            ax.whereAreas = new List<string>();
-            ax.searchAreas = new List<string>();
-            ax.whereAreas.Add("FisNo");
-            ax.searchAreas.Add(bilgi.adisyonFisNo);
-            db.deleteRow("tbSatis", ax.whereAreas, ax.searchAreas);
+        void adisyonUrunleriniSil(ref blok sorgu, ref aktarimBilgisi bilgi) {
+            sorgu.whereAreas = new List<string>();
+            sorgu.searchAreas = new List<string>();
+            sorgu.whereAreas.Add("FisNo");
+            sorgu.searchAreas.Add(bilgi.adisyonFisNo);
+            db.deleteRow("tbSatis", sorgu.whereAreas, sorgu.searchAreas);
         }
         #endregion
 
@@ -532,38 +532,38 @@ namespace TelmeTro.ExternalFiles {
         /// Deletes every line of the source bill and writes back only the rows still in the left
         /// grid, so the stored bill matches the screen.
         /// </summary>
-        void adisyonUrunleriniYenidenYaz(ref blok ax, ref aktarimBilgisi bilgi) {
-            adisyonUrunleriniSil(ref ax, ref bilgi);
-            ax.insertAreas = new List<string>();
-            db.fillListWithTbSatisColumns(ax.insertAreas);
+        void adisyonUrunleriniYenidenYaz(ref blok sorgu, ref aktarimBilgisi bilgi) {
+            adisyonUrunleriniSil(ref sorgu, ref bilgi);
+            sorgu.insertAreas = new List<string>();
+            db.fillListWithTbSatisColumns(sorgu.insertAreas);
             for (int i = 0; i < gridView1.RowCount; i++) {
                 DataRow dr = gridView1.GetDataRow(i);
                 string stokKodu = dr["StokKodu"].ToString();
                 string urunAdi = dr["UrunAdi"].ToString();
                 string birimFiyati = dr["BirimFiyat"].ToString();
                 string miktari = dr["Miktar"].ToString();
-                ax.insertValues = new List<string>();
+                sorgu.insertValues = new List<string>();
 
-                ax.insertValues.Add(bilgi.adisyonFisNo);
-                ax.insertValues.Add(stokKodu);
-                ax.insertValues.Add(urunAdi);
-                ax.insertValues.Add(birimFiyati);
-                ax.insertValues.Add(miktari.ToString());
-                ax.insertValues.Add(db.getPersonelNo());
-                ax.insertValues.Add("1");
-                ax.insertValues.Add("0");
-                ax.insertValues.Add("");
-                ax.insertValues.Add("");
-                ax.insertValues.Add("");
-                ax.insertValues.Add("0");
-                ax.insertValues.Add("0");
-                ax.insertValues.Add(db.getPersonelAdi());
-                ax.insertValues.Add(girisEkrani.allVariables.KayitTarihi.Hour.ToString() + ":" + girisEkrani.allVariables.KayitTarihi.Minute.ToString());
-                ax.insertValues.Add("0");
-                ax.insertValues.Add("");
-                ax.insertValues.Add("0");
-                ax.insertValues.Add("0");
-                db.insertVariable("tbSatis", ax.insertAreas, ax.insertValues);
+                sorgu.insertValues.Add(bilgi.adisyonFisNo);
+                sorgu.insertValues.Add(stokKodu);
+                sorgu.insertValues.Add(urunAdi);
+                sorgu.insertValues.Add(birimFiyati);
+                sorgu.insertValues.Add(miktari.ToString());
+                sorgu.insertValues.Add(db.getPersonelNo());
+                sorgu.insertValues.Add("1");
+                sorgu.insertValues.Add("0");
+                sorgu.insertValues.Add("");
+                sorgu.insertValues.Add("");
+                sorgu.insertValues.Add("");
+                sorgu.insertValues.Add("0");
+                sorgu.insertValues.Add("0");
+                sorgu.insertValues.Add(db.getPersonelAdi());
+                sorgu.insertValues.Add(girisEkrani.allVariables.KayitTarihi.Hour.ToString() + ":" + girisEkrani.allVariables.KayitTarihi.Minute.ToString());
+                sorgu.insertValues.Add("0");
+                sorgu.insertValues.Add("");
+                sorgu.insertValues.Add("0");
+                sorgu.insertValues.Add("0");
+                db.insertVariable("tbSatis", sorgu.insertAreas, sorgu.insertValues);
             }
         }
         #endregion
