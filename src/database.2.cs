@@ -447,13 +447,13 @@ namespace TelmeTro.ExternalFiles
                         // Double.
                         if (columnWidth == "")
                         {
-                            columnWidth = get(longArg, "[", "]");
+                            columnWidth = getSearchedStringOfValue(longArg, "[", "]");
                         }
                         else
                         {
-                            columnType = get(longArg, "[", "]");
+                            columnType = getSearchedStringOfValue(longArg, "[", "]");
                         }
-                        int removeCount = get(longArg, "[", "]").Length;
+                        int removeCount = getSearchedStringOfValue(longArg, "[", "]").Length;
                         // The extra 2 removes the '[' and ']' around the extracted text.
                         longArg = longArg.Remove(0, removeCount + 2);
                     }
