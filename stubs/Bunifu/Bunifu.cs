@@ -61,6 +61,6 @@ namespace Bunifu.Framework.UI
 
 namespace Bunifu.UI.WinForms
 {
-    // Named only in a using (devSatis.2.cs); a namespace needs a type to exist.
+    // Named only in a using (devSatis.Acilis.cs); a namespace needs a type to exist.
     public class NsMarker { }
 }

@@ -1,4 +1,4 @@
-// Stand-in for kasaac.exe, the program the sales screen starts to open the cash drawer (devSatis.6.cs,
+// Stand-in for kasaac.exe, the program the sales screen starts to open the cash drawer (devSatis.UrunIslemleri.cs,
 // btCekmeceyiAc_Click). There is no drawer here: each start appends a time-stamped "drawer opened" line to
 // kasaac.log beside this exe.
 using System;

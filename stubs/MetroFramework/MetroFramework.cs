@@ -1,5 +1,5 @@
-// Stand-in for MetroFramework, written from the callers in src/: devSatis.3.cs has `using MetroFramework.Controls;`
-// and devSatis.2.cs `using static MetroFramework.Drawing.MetroPaint;`, and neither uses any member, so each
+// Stand-in for MetroFramework, written from the callers in src/: devSatis.Odeme.cs has `using MetroFramework.Controls;`
+// and devSatis.Acilis.cs `using static MetroFramework.Drawing.MetroPaint;`, and neither uses any member, so each
 // namespace only has to exist.
 namespace MetroFramework.Controls
 {

@@ -1,5 +1,5 @@
 #!/bin/bash
-# Stand-in for the serial scale read by the sales screen (devSatis.6.cs terazidenAl). socat makes a
+# Stand-in for the serial scale read by the sales screen (devSatis.UrunIslemleri.cs terazidenAl). socat makes a
 # pseudo-terminal pair: PORT is the scale's port (set it as the port name in devTeraziTanımlama, any baud
 # rate), PORT.scale the far end, where this script answers each "W" request with the weight given here,
 # in the frame the code parses: a sign, six characters and "kg" (" %6.3fkg" CR LF, e.g. "  1.250kg").

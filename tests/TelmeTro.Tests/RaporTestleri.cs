@@ -50,7 +50,7 @@ namespace TelmeTro.Tests
                     "AlisFiyat", u.Item3, "MasaServisFiyati", u.Item4, "MasaServisKdv", "8", "PaketServisFiyati", u.Item4, "PaketServisKdv", "8",
                     "HizliSatisFiyati", u.Item4, "HizliSatisKdv", "8", "IndirimliFiyat", u.Item4, "IndirimliFiyatKdv", "8", "BirimYazici1", "", "BirimYazici2", "",
                     "BirimYazici3", "", "PosEkrani", "1", "ElTerminali", "1", "Stok", u.Item5, "KritikStok", "0", "TerazidenOtomatikGiris", "0", "UrunResmi", "", "Listele", "1");
-            // As the sales screen does after a product is saved (devSatis.2.cs).
+            // As the sales screen does after a product is saved (devSatis.Acilis.cs).
             Ui.Do(() => p.giris.allVariables.urunListesi = p.db.listUrun());
             Ekle("tbSalonlar", "SalonAdi", "I12Salon");
             Ekle("tbMasalar", "MasaAdi", "I12Masa1", "KisiSayisi", "4", "Salonu", "I12Salon", "Zaman", "");

@@ -1,6 +1,0 @@
-namespace TelmeTro.ExternalFiles
-{
-    public partial class devSatis : DevExpress.XtraEditors.XtraForm
-    {
-    }
-}
