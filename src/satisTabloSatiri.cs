@@ -38,7 +38,7 @@ namespace TelmeTro.ExternalFiles
             lbBilgi.Text = miktari.ToString("n2") + "x" + urunAdi;
             // The line total is quantity times unit price. For example, 3 x 12.5 shows "37.50 TL",
             // with separators following the current culture.
-            lbToplamTutar.Text = (Convert.ToDouble(((miktari) * birimFiyati))).ToString("n2") + " TL";
+            lbToplamTutar.Text = (miktari * birimFiyati).ToString("n2") + " TL";
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e)
@@ -55,7 +55,7 @@ namespace TelmeTro.ExternalFiles
         {
             miktari += 1;
             lbBilgi.Text = miktari.ToString("n2")  +"x"+ urunAdi;
-            lbToplamTutar.Text = (Convert.ToDouble(((miktari) * birimFiyati))).ToString("n2") + " TL";
+            lbToplamTutar.Text = (miktari * birimFiyati).ToString("n2") + " TL";
         }
 
         private void btCikar_Click(object sender, EventArgs e)
@@ -67,7 +67,7 @@ namespace TelmeTro.ExternalFiles
             if (miktari < 0)
                 miktari = 0;
             lbBilgi.Text = miktari.ToString("n2")+"x" + urunAdi;
-            lbToplamTutar.Text = (Convert.ToDouble(((miktari) * birimFiyati))).ToString("n2") + " TL";
+            lbToplamTutar.Text = (miktari * birimFiyati).ToString("n2") + " TL";
             // Reaching zero marks the line deleted. Pressing again at zero adds nothing, and
             // returning to zero again adds stokKodu once more.
             if(miktari==0)
