@@ -68,7 +68,7 @@ namespace TelmeTro.ExternalFiles
 
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 btTamam_Click(btTamam, EventArgs.Empty);

@@ -33,7 +33,7 @@ namespace TelmeTro.ExternalFiles
 
         private void tbBarkod_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != (char)13 || tbBarkod.Text.Trim() == "")
+            if (e.KeyChar != (char)Keys.Enter || tbBarkod.Text.Trim() == "")
             {
                 return;
             }

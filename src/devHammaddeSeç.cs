@@ -82,7 +82,7 @@ namespace TelmeTro.ExternalFiles
 
         private void tbAra_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 btSec_Click(btSec, EventArgs.Empty);

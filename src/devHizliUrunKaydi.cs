@@ -190,8 +190,8 @@ namespace TelmeTro.ExternalFiles
 
         private void tbBarkodNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 13 is Enter, which ends the barcode input.
-            if (e.KeyChar == (char)13)
+            // Enter ends the barcode input.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (tbBarkodNo.Text != "")
                 {

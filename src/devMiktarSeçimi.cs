@@ -50,7 +50,7 @@ namespace TelmeTro.ExternalFiles
 
         private void tbMiktar_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13 && btTamam.Visible) btTamam_Click(btTamam, EventArgs.Empty);
+            if (e.KeyChar == (char)Keys.Enter && btTamam.Visible) btTamam_Click(btTamam, EventArgs.Empty);
             else if (e.KeyChar == (char)27 && btIptal.Visible) Close();
             else if (onlyNumbers && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && e.KeyChar.ToString() != ondalik) e.Handled = true;
         }

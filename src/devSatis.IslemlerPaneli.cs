@@ -155,8 +155,7 @@ namespace TelmeTro.ExternalFiles
 
         private void tbFiyaDegistirBarkod_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Key code 13 is Enter.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 if (tbFiyaDegistirBarkod.Text != "")
                 {
                     var urun = db.getProductWithBarcode(tbFiyaDegistirBarkod.Text);

@@ -1003,7 +1003,7 @@ namespace TelmeTro.ExternalFiles
         {
             TextBox tb = (TextBox)sender;
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 //urunler_hazir kismindan urun adini ve grubu cekecek.
                 string barkod = tb.Text;
