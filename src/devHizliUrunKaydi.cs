@@ -75,10 +75,10 @@ namespace TelmeTro.ExternalFiles
         }
         void comboDoldur()
         {
-            var prd = db.getAllTable("tbUrunGruplari");
-            for (int i = 0; i < prd.Rows.Count; i++)
+            var gruplar = db.getAllTable("tbUrunGruplari");
+            for (int i = 0; i < gruplar.Rows.Count; i++)
             {
-                cbUrunGrubu.Items.Add(prd.Rows[i]["GrupAdi"]);
+                cbUrunGrubu.Items.Add(gruplar.Rows[i]["GrupAdi"]);
             }
             if (gelenGrupAdi != "")
             {

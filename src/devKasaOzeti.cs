@@ -391,8 +391,8 @@ namespace TelmeTro.ExternalFiles
         /// </summary>
         void sifreEkraniniKapat()
         {
-            devSifreDogrulama dsd = (devSifreDogrulama)System.Windows.Forms.Application.OpenForms["devSifreDogrulama"];
-            if (dsd != null) dsd.Close();
+            devSifreDogrulama sifreDogrulama = (devSifreDogrulama)System.Windows.Forms.Application.OpenForms["devSifreDogrulama"];
+            if (sifreDogrulama != null) sifreDogrulama.Close();
         }
 
         /// <summary>

@@ -30,8 +30,8 @@ namespace TelmeTro.ExternalFiles {
         database db;
 
         DataTable getProductTable() {
-            devSatis asd = (devSatis)Application.OpenForms["devSatis"];
-            DataTable dt = db.GetDataTableFromDGV(asd.dataSatis);
+            devSatis satisEkrani = (devSatis)Application.OpenForms["devSatis"];
+            DataTable dt = db.GetDataTableFromDGV(satisEkrani.dataSatis);
 
             return dt;
         }

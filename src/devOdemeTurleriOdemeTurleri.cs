@@ -102,12 +102,12 @@ namespace TelmeTro.ExternalFiles
             // The list is cleared first so that reloading after an add, edit or delete does not
             // show entries twice.
             listBoxControl1.Items.Clear();
-            var abc = db.getAllTable("tbOdemeTurleri");
-            for (int i = 0; i < abc.Rows.Count; i++)
+            var odemeTurleri = db.getAllTable("tbOdemeTurleri");
+            for (int i = 0; i < odemeTurleri.Rows.Count; i++)
             {
                 // This relies on column 1 holding the name, as the selection handler does. A
                 // change in the table's column order breaks both.
-                listBoxControl1.Items.Add(abc.Rows[i][1]);
+                listBoxControl1.Items.Add(odemeTurleri.Rows[i][1]);
             }
         }
 
@@ -125,8 +125,8 @@ namespace TelmeTro.ExternalFiles
                 }
                 else
                 {
-                    var getgg = "";
-                    db.showMessageBox(out getgg, "Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                    var secilenButon = "";
+                    db.showMessageBox(out secilenButon, "Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
                 }
             }
         }
@@ -144,8 +144,8 @@ namespace TelmeTro.ExternalFiles
                     }
                     else
                     {
-                        var getgg = "";
-                        db.showMessageBox(out getgg, "Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                        var secilenButon = "";
+                        db.showMessageBox(out secilenButon, "Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
                     }
                 }
                 else
@@ -179,8 +179,8 @@ namespace TelmeTro.ExternalFiles
 
             if (tbOdemeYontemi.Text != secilen && db.checkAlreadyExistsInDatabaseTable("tbOdemeTurleri", "OdemeTuru", tbOdemeYontemi.Text))
             {
-                var getgg = "";
-                db.showMessageBox(out getgg, "Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                var secilenButon = "";
+                db.showMessageBox(out secilenButon, "Bu isimle bir ödeme yöntemi daha önceden eklenmiş.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
                 return;
             }
 

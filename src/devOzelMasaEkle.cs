@@ -58,13 +58,13 @@ namespace TelmeTro.ExternalFiles
         {
             // Both values are sent as the raw text box strings. The seat count starts as "1" from
             // the designer. The form closes right after the insert.
-            var dc = new global::System.Collections.Generic.List<string>();
-            var dcv = new global::System.Collections.Generic.List<string>();
-            dc.Add("MasaAdi");
-            dc.Add("KisiSayisi");
-            dcv.Add(tbMasaAdi.Text);
-            dcv.Add(tbKisiSayisi.Text);
-            db.insertVariable("tbOzelMasalar", dc, dcv);
+            var kolonlar = new global::System.Collections.Generic.List<string>();
+            var degerler = new global::System.Collections.Generic.List<string>();
+            kolonlar.Add("MasaAdi");
+            kolonlar.Add("KisiSayisi");
+            degerler.Add(tbMasaAdi.Text);
+            degerler.Add(tbKisiSayisi.Text);
+            db.insertVariable("tbOzelMasalar", kolonlar, degerler);
             Close();
         }
 

@@ -133,8 +133,8 @@ namespace TelmeTro.ExternalFiles
                     }
                     else
                     {
-                        string alvt = "";
-                        db.showMessageBox(out alvt, "Seçilen masada adisyon bulunamadı.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                        string secilenButon = "";
+                        db.showMessageBox(out secilenButon, "Seçilen masada adisyon bulunamadı.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
                     }
                 }
                 else if (masaSecenekIslemi == "MasaTaşı")
@@ -147,8 +147,8 @@ namespace TelmeTro.ExternalFiles
                     }
                     else
                     {
-                        string alvt = "";
-                        db.showMessageBox(out alvt, "Seçilen masada açık adisyon var.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
+                        string secilenButon = "";
+                        db.showMessageBox(out secilenButon, "Seçilen masada açık adisyon var.", "Tahoma", 16, "Silver", "Kapat", "Maroon", "Tamam");
                     }
                 }
                 frmMain.btMasayaServis.PerformClick();
