@@ -501,7 +501,7 @@ namespace TelmeTro.ExternalFiles
             guncellenecekDegerler.Add(tur.Contains("*") ? "Cari Ödeme Alındı" : tur + " Ödeme Alındı");
             guncellenecekDegerler.Add("1");
             guncellenecekDegerler.Add(aciklama);
-            guncellenecekDegerler.Add(lbToplamYapilanIskontoTutari.Text.Replace("İskonto Tutarı :", "").Replace("₺", "").Replace("İskonto:", "").Replace(" ", ""));
+            guncellenecekDegerler.Add(yapilanIskontoMetni());
             guncellenecekDegerler.Add("0");
             guncellenecekDegerler.Add(tur.Contains("*") ? "Cari Ödeme " + tur : tur);
             guncellenecekDegerler.Add("1");

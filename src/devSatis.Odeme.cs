@@ -198,7 +198,7 @@ namespace TelmeTro.ExternalFiles
                                 // before the colon. The text is parsed with the current culture
                                 // and throws if it is not a number.
                                 double toplam = Convert.ToDouble(lbToplamAdisyonTutari.Text.Replace("Adisyon: ", ""));
-                                double iskonto = Convert.ToDouble(lbToplamYapilanIskontoTutari.Text.Replace("İskonto Tutarı : ", "").Replace("₺", "").Replace("İskonto: ", ""));
+                                double iskonto = Convert.ToDouble(yapilanIskontoMetni());
                                 double alinan = Convert.ToDouble(lbToplamAlinanOdemeTutari.Text.Replace("Alınan: ", ""));
                                 double toplamTutar = Convert.ToDouble(lbKalanOdeme.Text.Replace("Toplam : ", ""));
                                 XtraReport report;

@@ -139,9 +139,7 @@ namespace TelmeTro.ExternalFiles
                             values.Add(lbKalanOdeme.Text.Replace("Toplam : ", "").Replace(" ", ""));
                             values.Add(db.kayitTarihiToString());
                             values.Add(aciklama);
-                            // Both label wordings set in bilgileriDoldur are stripped, with the ₺
-                            // sign and spaces.
-                            values.Add(lbToplamYapilanIskontoTutari.Text.Replace("İskonto Tutarı :", "").Replace("₺", "").Replace("İskonto:", "").Replace(" ", ""));
+                            values.Add(yapilanIskontoMetni());
                             wheres.Add("FisNo");
                             whereValues.Add(fisNo.ToString());
                             db.updateVariable("tbFisNo", columns, values, wheres, whereValues);
@@ -743,6 +741,15 @@ namespace TelmeTro.ExternalFiles
                 lbToplamYapilanIskontoTutari.Text = "İskonto Tutarı : " + getMevcutIskonto().ToString("n2") + "₺";
             }
 
+        }
+
+        /// <summary>
+        /// The amount in lbToplamYapilanIskontoTutari, without either wording bilgileriDoldur gives
+        /// it, the ₺ sign or spaces: "İskonto Tutarı : 5,00₺" gives "5,00".
+        /// </summary>
+        string yapilanIskontoMetni()
+        {
+            return lbToplamYapilanIskontoTutari.Text.Replace("İskonto Tutarı :", "").Replace("₺", "").Replace("İskonto:", "").Replace(" ", "");
         }
     }
 }

@@ -1078,7 +1078,7 @@ namespace TelmeTro.ExternalFiles
         private void btAdisyonYazdir_Click(object sender, EventArgs e)
         {
             double toplamAdisyon = Convert.ToDouble(lbToplamAdisyonTutari.Text.Replace("Adisyon: ", ""));
-            double toplamIskonto = Convert.ToDouble(lbToplamYapilanIskontoTutari.Text.Replace("İskonto Tutarı : ", "").Replace("₺", "").Replace("İskonto: ", ""));
+            double toplamIskonto = Convert.ToDouble(yapilanIskontoMetni());
             double toplamOdeme = Convert.ToDouble(lbToplamAlinanOdemeTutari.Text.Replace("Alınan: ", ""));
             double kalanOdeme = Convert.ToDouble(lbKalanOdeme.Text.Replace("Toplam : ", ""));
 
