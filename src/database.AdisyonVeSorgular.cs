@@ -489,7 +489,7 @@ namespace TelmeTro.ExternalFiles
             string str = "";
             FtpWebRequest request = (FtpWebRequest)WebRequest.Create("ftp://203.0.113.10/OtomatikGuncelleme/ver.txt");
             request.Method = WebRequestMethods.Ftp.DownloadFile;
-            request.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+            request.Credentials = new NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["SurumFtpKullanici"], System.Configuration.ConfigurationManager.AppSettings["SurumFtpSifre"]);
             FtpWebResponse response = (FtpWebResponse)request.GetResponse();
             Stream responseStream = response.GetResponseStream();
             StreamReader reader = new StreamReader(responseStream);

@@ -30,7 +30,7 @@ namespace TelmeTro.ExternalFiles
             string ftpURI = "ftp://" + ftpServerIP + remoteFile;
             using (WebClient request = new WebClient())
             {
-                request.Credentials = new NetworkCredential("posuser", "<FTP_PASSWORD>");
+                request.Credentials = new NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["GuncellemeFtpKullanici"], System.Configuration.ConfigurationManager.AppSettings["GuncellemeFtpSifre"]);
                 byte[] fileData = request.DownloadData(ftpURI);
 
                 using (FileStream file = File.Create(filePath))
@@ -93,7 +93,7 @@ namespace TelmeTro.ExternalFiles
             string result = "";
             FtpWebRequest request2 = (FtpWebRequest)WebRequest.Create("ftp://203.0.113.10/OtomatikGuncelleme/ver.txt");
             request2.Method = WebRequestMethods.Ftp.DownloadFile;
-            request2.Credentials = new NetworkCredential("posuser", "<FTP_PASSWORD>");
+            request2.Credentials = new NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["GuncellemeFtpKullanici"], System.Configuration.ConfigurationManager.AppSettings["GuncellemeFtpSifre"]);
             FtpWebResponse response = (FtpWebResponse)request2.GetResponse();
             Stream responseStream = response.GetResponseStream();
             StreamReader reader = new StreamReader(responseStream);

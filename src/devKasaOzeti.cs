@@ -142,7 +142,7 @@ namespace TelmeTro.ExternalFiles
 
 
                         var smtp = new System.Net.Mail.SmtpClient();
-                        var from = new System.Net.NetworkCredential("reports@pos-mailer.example", "<SMTP_PASSWORD>");
+                        var from = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["GunSonuMailKullanici"], System.Configuration.ConfigurationManager.AppSettings["GunSonuMailSifre"]);
 
                         MailMessage mailim = new MailMessage();
                         MailAddress leaderAddress = new MailAddress("reports@pos-mailer.example");

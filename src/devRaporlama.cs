@@ -391,7 +391,7 @@ namespace TelmeTro.ExternalFiles
                         iptalSatis1.Not = urunIptalSatislari[j].UrunNotu;
                         iptalSatis1.Masa = urunIptalSatislari[j].Masa;
                         iptalSatis1.FisNo = urunIptalSatislari[j].FisNo;
-                        iptalSatis1.Garson = garsonListesi.Where(x => x.No == urunIptalSatislari[j].GarsonNo).FirstOrDefault().PersonelAdi;
+                        iptalSatis1.Garson = garsonListesi.Where(x => x.No == urunIptalSatislari[j].GarsonNo).FirstOrDefault()?.PersonelAdi;
                         if (iptalSatis1.Satis != 0)
                         {
                             iptalSatis.Add(iptalSatis1);
@@ -420,7 +420,7 @@ namespace TelmeTro.ExternalFiles
                         ikramSatis1.Not = urunIkramSatislari[j].UrunNotu;
                         ikramSatis1.Masa = urunIkramSatislari[j].Masa;
                         ikramSatis1.FisNo = urunIkramSatislari[j].FisNo;
-                        ikramSatis1.Garson = garsonListesi.Where(x => x.No == urunIkramSatislari[j].GarsonNo).FirstOrDefault().PersonelAdi;
+                        ikramSatis1.Garson = garsonListesi.Where(x => x.No == urunIkramSatislari[j].GarsonNo).FirstOrDefault()?.PersonelAdi;
                         if (ikramSatis1.Satis != 0)
                         {
                             ikramSatis.Add(ikramSatis1);
@@ -1328,15 +1328,17 @@ namespace TelmeTro.ExternalFiles
         }
 
         /// <summary>
-        /// Prints rapor80 on the first unit printer whose AdisyonYazdirma is "1", whichever report
-        /// is selected. RollPaper makes it print as one continuous roll page.
+        /// Prints the report shown (kasaOzeti for Kasa Raporu, otherwise rapor80) on the first unit
+        /// printer whose AdisyonYazdirma is "1", or the default printer when there is none.
+        /// RollPaper makes it print as one continuous roll page.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
             List<database.BirimYazici> birimYaziciListesi = db.GetBirimYaziciListesi();
             database.BirimYazici adisyonYazici = birimYaziciListesi.Where(x => x.AdisyonYazdirma == "1").FirstOrDefault();
-            rapor80.RollPaper = true;
-            rapor80.Print(adisyonYazici.YaziciAdi);
+            XtraReport yazdirilacakRapor = lbSecenekler.SelectedIndex == 13 ? (XtraReport)kasaOzeti : rapor80;
+            yazdirilacakRapor.RollPaper = true;
+            yazdirilacakRapor.Print(adisyonYazici == null ? "" : adisyonYazici.YaziciAdi);
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -1416,7 +1418,7 @@ namespace TelmeTro.ExternalFiles
                     stream.Close();
                 }
                 SmtpClient smtp = new SmtpClient();
-                NetworkCredential nwc = new NetworkCredential("rapor@mailhost.example", "<SMTP_PASSWORD>");
+                NetworkCredential nwc = new NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["RaporMailKullanici"], System.Configuration.ConfigurationManager.AppSettings["RaporMailSifre"]);
                 MailMessage mail = new MailMessage();
                 MailAddress address = new MailAddress("rapor@mailhost.example");
                 smtp.Port = (int)Convert.ToInt16(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"]);
