@@ -432,6 +432,8 @@ namespace TelmeTro.ExternalFiles
                     updateColumns.Add("Durum");
                     updateValues.Add("Masa İkram Edildi");
                     db.updateVariable("tbFisNo", updateColumns, updateValues, whereColumns, whereValues);
+                    // The table is restored as on cancel and full payment.
+                    masaAdiniEskiHalineGetir();
 
                     fisNo = null;
                     formKapat();

@@ -91,11 +91,6 @@ namespace TelmeTro.ExternalFiles
             {
                 Button newButton = new Button { Name = "btn" + i.ToString(), Text = salonlar.Rows[i]["SalonAdi"].ToString(), Size = salonButtonSize, Font = salonFont, ForeColor = girisEkrani.programSettings.butonRenkleri.SalonButonFontColor, Location = new Point(0, 0), BackColor = girisEkrani.programSettings.butonRenkleri.SalonButonColor, FlatStyle = FlatStyle.Flat };
                 newButton.FlatAppearance.BorderSize = 0;
-                // This is set before the permission check below. If the first hall in tbSalonlar
-                // is not visible to this user, the default branch at the end of Load finds no
-                // button with this text and opens nothing.
-                if (salonAdi == "")
-                { salonAdi = newButton.Text; }
                 newButton.Click += new System.EventHandler(this.salonButtonClick);
                 database.Salon salon = tumSalonlar.Where(x => x.SalonAdı == salonlar.Rows[i]["SalonAdi"].ToString()).FirstOrDefault();
                 // A null or empty YetkiliSalonlar shows every hall; otherwise only halls whose No
@@ -118,6 +113,9 @@ namespace TelmeTro.ExternalFiles
                 {
                     flSalonlar.Controls.Add(newButton);
                 }
+                // The first hall this user may see opens by default.
+                if (salonAdi == "" && newButton.Parent == flSalonlar)
+                { salonAdi = newButton.Text; }
             }
             // Always added, whatever YetkiliSalonlar holds.
             Button yeniButon = new Button { Name = "btOzelMasalar", Text = "Özel Masalar", Size = salonButtonSize, Font = ozelSalonFont, ForeColor = girisEkrani.programSettings.butonRenkleri.SalonButonFontColor, Location = new Point(0, 0), BackColor = Color.Maroon, FlatStyle = FlatStyle.Flat };
@@ -137,7 +135,7 @@ namespace TelmeTro.ExternalFiles
                         // tumElemanlar was built from GetAll before the hall buttons existed, but
                         // because the query is deferred, this search still sees them.
                         Button button = tumElemanlar.Where(x => x.Text == item.Text).First() as Button;
-                        button.PerformClick();
+                        salonButtonClick(button, null);
                     }
                 }
             }
@@ -154,7 +152,8 @@ namespace TelmeTro.ExternalFiles
                         Button button = flSalonlar.Controls.Find(control.Name, true)[0] as Button;
                         if (button.Text == girisEkrani.allVariables.acilacakYer.Replace("*", ""))
                         {
-                            button.PerformClick();
+                            // PerformClick does nothing while the form is not yet shown.
+                            salonButtonClick(button, null);
                         }
                     }
                 }
@@ -311,6 +310,12 @@ namespace TelmeTro.ExternalFiles
                     }
                 }
             }
+            else
+            {
+                // An empty table opens as a new, unsaved order, as on a hall table.
+                devSatis.kayitli = false;
+                devSatis.fisNo = null;
+            }
             List<string> durumlariGetir = new List<string>();
             List<string> fisTablosundaHangiMasaninDurumu = new List<string>();
             List<string> masaAdiDegeri = new List<string>();
@@ -384,7 +389,8 @@ namespace TelmeTro.ExternalFiles
                 // using integer division. Example: an 18 pt font with "Masa 12" (7 characters)
                 // gives 18 − (7 / 2) × 3 = 18 − 9 = 9 pt.
                 size -= (newButton.Text.Length / 2) * 3;
-                newButton.Font = new Font(newButton.Font.FontFamily, size);
+                // From twelve characters on nothing is left of the size: the long-name font is used.
+                newButton.Font = size > 0 ? new Font(newButton.Font.FontFamily, size) : doluMasaUzunAdFont;
 
                 if (doluMasalar.Contains(yenibuttonAdi))
                 {
@@ -560,86 +566,86 @@ namespace TelmeTro.ExternalFiles
                         containData.Add(masaAdi);
                         containData.Add("Masa Açıldı");
                         containData.Add(salonAdi);
-                        // Only a bill in the "Masa Açıldı" state of this hall is loaded here.
+                        // Only a bill in the "Masa Açıldı" state of this hall is loaded here. A table
+                        // shown occupied by a partly paid bill has none and opens as a new order.
                         DataTable KayitBul = db.getVariable("tbFisNo", getData, whereData, containData);
                         if (KayitBul.Rows.Count > 0)
                         {
                             try
                             {
-                                // If AlinanOdeme does not parse, toplamAlinanOdemeTutari keeps
-                                // whatever value devSatis already held.
+                                // If AlinanOdeme does not parse, no payment is shown.
                                 devSatis.toplamAlinanOdemeTutari = Convert.ToDouble(KayitBul.Rows[0]["AlinanOdeme"].ToString()).ToString("n2");
                             }
                             catch (Exception)
-                            { }
-                        }
-                        DataRow ToplamIskonto = KayitBul.Rows[0];
-                        devSatis.toplamYapilanIskontoTutari = ToplamIskonto["UygulananIskonto"].ToString();
-                        devSatis.kayitli = true;
-                        devSatis.fisNo = Convert.ToInt32(ToplamIskonto["FisNo"].ToString());
-                        whereData.Clear();
-                        containData.Clear();
-                        whereData.Add("FisNo");
-                        containData.Add(ToplamIskonto["FisNo"].ToString());
-                        DataTable urunler = db.getAllTable("tbSatis", whereData, containData);
-                        foreach (DataRow urun in urunler.Rows)
-                        {
-                            // Deleted, paid and Zayi rows stay off the grid, but the extras below
-                            // are read for every row regardless.
-                            if (urun["Silindi"].ToString() != "1" && urun["Odendi"].ToString()!="1" && urun["Zayi"].ToString()!="1")
+                            { devSatis.toplamAlinanOdemeTutari = ""; }
+                            DataRow ToplamIskonto = KayitBul.Rows[0];
+                            devSatis.toplamYapilanIskontoTutari = ToplamIskonto["UygulananIskonto"].ToString();
+                            devSatis.kayitli = true;
+                            devSatis.fisNo = Convert.ToInt32(ToplamIskonto["FisNo"].ToString());
+                            whereData.Clear();
+                            containData.Clear();
+                            whereData.Add("FisNo");
+                            containData.Add(ToplamIskonto["FisNo"].ToString());
+                            DataTable urunler = db.getAllTable("tbSatis", whereData, containData);
+                            foreach (DataRow urun in urunler.Rows)
                             {
-                                try
+                                // Deleted, paid and Zayi rows stay off the grid, but the extras below
+                                // are read for every row regardless.
+                                if (urun["Silindi"].ToString() != "1" && urun["Odendi"].ToString()!="1" && urun["Zayi"].ToString()!="1")
                                 {
-                                    devSatis.createSaleTableRow(urun["StokKodu"].ToString(), urun["UrunAdi"].ToString(), Convert.ToDouble(urun["Miktari"]), Convert.ToDouble(urun["BirimFiyati"]), urun["EkleyenGarson"].ToString(), urun["EklemeSaati"].ToString(), "0");
+                                    try
+                                    {
+                                        devSatis.createSaleTableRow(urun["StokKodu"].ToString(), urun["UrunAdi"].ToString(), Convert.ToDouble(urun["Miktari"]), Convert.ToDouble(urun["BirimFiyati"]), urun["EkleyenGarson"].ToString(), urun["EklemeSaati"].ToString(), "0");
+                                    }
+                                    catch (Exception)
+                                    { }
                                 }
-                                catch (Exception)
-                                { }
-                            }
-                            DataTable ekstraTable = new DataTable();
-                            CreateExtraTableRows(ref ekstraTable);
-                           
-                            // Ekstralar holds entries separated by '*', each one a name followed
-                            // by a bracketed quantity, e.g. "Sos[2]*Peynir[1]". Empty entries,
-                            // such as the one after a trailing '*', are skipped.
-                            string[] urunEkstralar = urun["Ekstralar"].ToString().Split('*');
-                            for (int i = 0; i < urunEkstralar.LongCount(); i++)
-                            {
-                              
-                                if (urunEkstralar[i].ToString() != "")
-                                {
-                                    string urunAdi = urunEkstralar[i].Replace("[" + db.getSearchedStringOfValue(urunEkstralar[i], "[", "]") + "]", "").Replace("\r\n", "");
-                                    double urunMiktarı = Convert.ToDouble(db.getSearchedStringOfValue(urunEkstralar[i], "[", "]"));
-                                    List<string> ekstraBilgileri = new List<string>();
-                                    List<string> ekstraBilgi = new List<string>();
-                                    ekstraBilgileri.Add("EkstraAdi");
-                                    ekstraBilgi.Add(urunAdi);
-                                    // The extra must exist in tbEkstralar under exactly this name.
-                                    // Column 0 is read as its number and column 2 as ekstraAdeti.
-                                    // The line total is quantity × Tutari; for example, 2 × 5 =
-                                    // 10.
-                                    DataRow ekstraBilgisi = db.getAllTable("tbEkstralar", ekstraBilgileri, ekstraBilgi).Rows[0];
-                                    string ekstraNumarasi = ekstraBilgisi[0].ToString();
-                                    double ekstraAdeti = Convert.ToDouble(ekstraBilgisi[2].ToString());
-                                    double ekstraToplam = urunMiktarı * Convert.ToDouble(ekstraBilgisi["Tutari"].ToString());
-                                    ekstraTable.Rows.Add(new object[] { ekstraNumarasi, urunAdi, urunMiktarı, ekstraAdeti, ekstraToplam });
-                                }
-                            }
-                            if (ekstraTable.Rows.Count > 0)
-                            {
-                                try
-                                {
-                                    // Dictionary.Add throws when the key already exists, and the
-                                    // catch swallows that. So when a bill has several rows with
-                                    // the same StokKodu, only the first row's extras are kept.
-                                    devSatis.tumEkstralar.Add(urun["StokKodu"].ToString(), ekstraTable);
-                                }
-                                catch (Exception)
-                                { }
-                                ekstraTable = new DataTable();
+                                DataTable ekstraTable = new DataTable();
                                 CreateExtraTableRows(ref ekstraTable);
+                           
+                                // Ekstralar holds entries separated by '*', each one a name followed
+                                // by a bracketed quantity, e.g. "Sos[2]*Peynir[1]". Empty entries,
+                                // such as the one after a trailing '*', are skipped.
+                                string[] urunEkstralar = urun["Ekstralar"].ToString().Split('*');
+                                for (int i = 0; i < urunEkstralar.LongCount(); i++)
+                                {
+                              
+                                    if (urunEkstralar[i].ToString() != "")
+                                    {
+                                        string urunAdi = urunEkstralar[i].Replace("[" + db.getSearchedStringOfValue(urunEkstralar[i], "[", "]") + "]", "").Replace("\r\n", "");
+                                        double urunMiktarı = Convert.ToDouble(db.getSearchedStringOfValue(urunEkstralar[i], "[", "]"));
+                                        List<string> ekstraBilgileri = new List<string>();
+                                        List<string> ekstraBilgi = new List<string>();
+                                        ekstraBilgileri.Add("EkstraAdi");
+                                        ekstraBilgi.Add(urunAdi);
+                                        // The extra must exist in tbEkstralar under exactly this name.
+                                        // Column 0 is read as its number and column 2 as ekstraAdeti.
+                                        // The line total is quantity × Tutari; for example, 2 × 5 =
+                                        // 10.
+                                        DataRow ekstraBilgisi = db.getAllTable("tbEkstralar", ekstraBilgileri, ekstraBilgi).Rows[0];
+                                        string ekstraNumarasi = ekstraBilgisi[0].ToString();
+                                        double ekstraAdeti = Convert.ToDouble(ekstraBilgisi[2].ToString());
+                                        double ekstraToplam = urunMiktarı * Convert.ToDouble(ekstraBilgisi["Tutari"].ToString());
+                                        ekstraTable.Rows.Add(new object[] { ekstraNumarasi, urunAdi, urunMiktarı, ekstraAdeti, ekstraToplam });
+                                    }
+                                }
+                                if (ekstraTable.Rows.Count > 0)
+                                {
+                                    try
+                                    {
+                                        // Dictionary.Add throws when the key already exists, and the
+                                        // catch swallows that. So when a bill has several rows with
+                                        // the same StokKodu, only the first row's extras are kept.
+                                        devSatis.tumEkstralar.Add(urun["StokKodu"].ToString(), ekstraTable);
+                                    }
+                                    catch (Exception)
+                                    { }
+                                    ekstraTable = new DataTable();
+                                    CreateExtraTableRows(ref ekstraTable);
+                                }
                             }
-                        }
 
+                        }
                     }
                     Dictionary<string, DataTable> eklendi = devSatis.tumEkstralar;
                     devSatisEkrani.pnUst.Visible = false;
@@ -749,6 +755,12 @@ namespace TelmeTro.ExternalFiles
             {
                 islemindex = 1;
             }
+            // Without the price on the button, the target bill's total is read from tbFisNo.
+            if (!girisEkrani.programSettings.gorunumAyarlari.MasaButonFiyatiGoster)
+            {
+                string masaAdi = masaButton.Text.Split('\n')[0].Replace("\r", "");
+                return Convert.ToDouble(db.getVariable("tbFisNo", new List<string> { "ToplamTutar" }, new List<string> { "FisNo" }, new List<string> { YeniFisNo(ref masaButton, ref masaAdi) }).Rows[0][0].ToString());
+            }
             string yeniFiyat = masaButton.Text.Split('\n')[islemindex].Replace("₺", "");
             secilenMasaToplami = Convert.ToDouble(yeniFiyat);
             return secilenMasaToplami;
@@ -854,6 +866,8 @@ namespace TelmeTro.ExternalFiles
                         // on the culture.
                         whereEslesmeOfUpdate.Add(YeniMiktari.ToString("n2"));
                         db.updateVariable("tbSatis", whereBilgisiOfUpdate, whereEslesmeOfUpdate, getDataOfUpdate, getEqualOfUpdate);
+                        // A second source row of the same product adds to this sum, not to the old quantity.
+                        secilenMasaUrunleri.Rows[j]["Miktari"] = YeniMiktari;
                         UrunSilinecek(girisEkrani.allVariables.masaSecenekEskiFisNo, urunKodu, ref masaButton);
                         aynı = true;
                     }
@@ -1139,7 +1153,7 @@ namespace TelmeTro.ExternalFiles
                     newButton.FlatAppearance.BorderSize = 0;
                     float size = newButton.Font.Size;
                     size -= (newButton.Text.Length / 2) * 3;
-                    newButton.Font = new Font(newButton.Font.FontFamily, size);
+                    newButton.Font = size > 0 ? new Font(newButton.Font.FontFamily, size) : doluMasaUzunAdFont;
                     if (fis != null)
                     { 
                         DateTime kayitGun = Convert.ToDateTime(fis.Tarih);

@@ -229,6 +229,69 @@ namespace TelmeTro.Tests
         }
 
         [Fact]
+        public void BirlestirmeFiyatGizliykenAyniUrununIkiSatiriniToplar()
+        {
+            Salon("I33 Kat", "L1", "L2");
+            Urun("I33003", "I33 Çay", "10");
+            SatisEkraniniAc();
+            SalonSec("I33 Kat");
+            Siparis("L1", "I33003");
+            Siparis("L2", "I33003", "I33003");
+            // A second line of the product on L1's bill.
+            Ekle("tbSatis", "FisNo", AcikFis("I33 Kat", "L1")["FisNo"].ToString(), "StokKodu", "I33003", "UrunAdi", "I33 Çay", "BirimFiyati", "10",
+                "Miktari", "3", "Silindi", "0", "Ekstralar", "", "EkleyenGarson", "", "EklemeSaati", "", "Odendi", "0", "Zayi", "0");
+            // Price off on the table buttons, as the display settings save it.
+            Action<string> tutariGoster = deger => Ui.Do(() =>
+            {
+                p.db.updateVariable("tbEkranAyarlariGorunumAyarlari", new List<string> { "TutariGoster" }, new List<string> { deger });
+                p.giris.getButonBoyutlari();
+            });
+            tutariGoster("0");
+            try
+            {
+                MasayiAc("L1");
+                Ui.Tikla(Satis, "btMasaBirlestir");
+                MasaEkraniniBekle("L2");
+                Ui.Do(() => MasaButonu("L2").PerformClick());
+                MasaEkraniniBekle("L2");
+            }
+            finally { tutariGoster("1"); }
+            Assert.Null(AcikFis("I33 Kat", "L1"));
+            Assert.Equal(new[] { "I33 Çay x6" }, Urunler(AcikFis("I33 Kat", "L2")));
+            Assert.Equal(60, Convert.ToDouble(AcikFis("I33 Kat", "L2")["ToplamTutar"]));
+            AnaMenuyeDon();
+        }
+
+        [Fact]
+        public void SalonEkraniHatirlananVeYetkiliSalonuAcarUzunAdliMasayiGosterir()
+        {
+            Salon("I33 Yasak", "I33 Y1");
+            Salon("I33 Uzun", "I33 Masa 123");
+            SatisEkraniniAc();
+            SalonSec("I33 Uzun");
+            Assert.NotNull(Ui.Do(() => MasaButonu("I33 Masa 123")));
+            AnaMenuyeDon();
+            // The hall shown last opens again.
+            SatisEkraniniAc();
+            Assert.NotNull(Ui.Do(() => MasaButonu("I33 Masa 123")));
+            AnaMenuyeDon();
+
+            // With none remembered, the first hall the user may see opens, and its tables stay.
+            var kullanici = p.giris.programSettings.mevcutKullanici;
+            var yetkili = kullanici.YetkiliSalonlar;
+            string no = Ui.Do(() => p.db.listSalon().Single(s => s.SalonAdı == "I33 Uzun").No);
+            Ui.Do(() => { kullanici.YetkiliSalonlar = new List<string> { no }; p.giris.allVariables.acilacakYer = ""; });
+            try
+            {
+                SatisEkraniniAc();
+                System.Threading.Thread.Sleep(1500);
+                Assert.Equal(new[] { "I33 Masa 123" }, Ui.Do(() => MasaEkrani.flMasalar.Controls.OfType<Button>().Select(b => b.Text.Split('\n')[0]).ToArray()));
+            }
+            finally { Ui.Do(() => kullanici.YetkiliSalonlar = yetkili); }
+            AnaMenuyeDon();
+        }
+
+        [Fact]
         public void UrunlerBosVeDoluMasayaTasinir()
         {
             Salon("I8 Bar", "U1", "U2");
@@ -278,6 +341,33 @@ namespace TelmeTro.Tests
             Ui.Tikla(Satis, "btOzelMasaSil");
             Ui.Until(() => !Satis.Visible && MasaEkrani != null && MasaEkrani.Visible);
             Assert.DoesNotContain("I8 Özel", p.Tablo("tbOzelMasalar").Rows.Cast<DataRow>().Select(r => r["MasaAdi"].ToString()));
+            AnaMenuyeDon();
+        }
+
+        [Fact]
+        public void OzelMasaIkramEdilinceKalkar()
+        {
+            Urun("I33001", "I33 Kek", "25");
+            Ekle("tbOzelMasalar", "MasaAdi", "I33 Özel", "KisiSayisi", "2");
+            SatisEkraniniAc();
+            SalonSec("Özel Masalar");
+            Ui.Do(() => MasaButonu("I33 Özel").PerformClick());
+            Ui.Until(() => Satis.Visible && Satis.masaAdi == "I33 Özel");
+            Barkod("I33001");
+            Barkod("I33001");
+            Ui.Tikla(Satis, "btSiparis");
+            Ui.Until(() => !Satis.Visible && MasaEkrani != null && MasaButonu("I33 Özel") != null);
+            DataRow ozel = p.Tablo("tbFisNo").Rows.Cast<DataRow>().Single(r => r["MasaAdi"].ToString() == "*I33 Özel" && r["Durum"].ToString() == "Masa Açıldı");
+            Assert.Equal(new[] { "I33 Kek x2" }, Urunler(ozel));
+
+            // Comped, the private table goes as on cancel.
+            Ui.Do(() => MasaButonu("I33 Özel").PerformClick());
+            Ui.Until(() => Satis.Visible && Satis.masaAdi == "I33 Özel");
+            p.MesajKutusu();
+            Ui.Tikla(Satis, "btMasayiIkramEt");
+            Ui.Until(() => !Satis.Visible && MasaEkrani != null && MasaEkrani.Visible);
+            Assert.Equal("Masa İkram Edildi", p.Tablo("tbFisNo").Rows.Cast<DataRow>().Single(r => r["FisNo"].ToString() == ozel["FisNo"].ToString())["Durum"]);
+            Assert.DoesNotContain("I33 Özel", p.Tablo("tbOzelMasalar").Rows.Cast<DataRow>().Select(r => r["MasaAdi"].ToString()));
             AnaMenuyeDon();
         }
 
