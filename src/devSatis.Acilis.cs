@@ -480,14 +480,15 @@ namespace TelmeTro.ExternalFiles
             List<database.Urun> urunList = girisEkrani.allVariables.urunListesi;
             Guna2TileButton button = (Guna2TileButton)sender;
             // Any label other than "Adisyon Böl" means a price button. Every row is repriced from
-            // HizliSatisFiyati, matched on the stock code in column 0.
+            // PaketServisFiyati for the second price, otherwise HizliSatisFiyati, matched on the
+            // stock code in column 0.
             if(button.Text != "Adisyon Böl")
             {
                 for(int i = 0;i < dataSatis.Rows.Count;i++)
                 {
                     DataGridViewRow satir = dataSatis.Rows[i];
                     database.Urun urunler = urunList.Where(x => x.StokKodu == satir.Cells[0].Value.ToString()).FirstOrDefault();
-                    dataSatis.Rows[i].Cells[3].Value = urunler.HizliSatisFiyati;
+                    dataSatis.Rows[i].Cells[3].Value = button.Text == "2. Fiyatla Hesapla" ? urunler.PaketServisFiyati : urunler.HizliSatisFiyati;
                 }
                 hesapla();
             }

@@ -143,6 +143,8 @@ namespace TelmeTro.ExternalFiles
                             wheres.Add("FisNo");
                             whereValues.Add(fisNo.ToString());
                             db.updateVariable("tbFisNo", columns, values, wheres, whereValues);
+                            // Each stored row (a_no) takes the values of one grid line only.
+                            List<string> eslesenSatirlar = new List<string>();
                             for (int i = 0; i < dataSatis.Rows.Count; i++)
                             {
                                 DataGridViewRow stok = dataSatis.Rows[i];
@@ -153,8 +155,9 @@ namespace TelmeTro.ExternalFiles
                                 string eklenenUrun = stok.Cells[1].Value.ToString();
                                 bool urunDegisti = false;
                                 // Stored lines are read again for every grid row, so updates made
-                                // for earlier rows are visible to later ones.
-                                foreach (DataRow item in db.getAllTable("tbSatis", whClm, whVle).Rows)
+                                // for earlier rows are visible to later ones. Rows neither paid nor
+                                // deleted come first, in the order they were stored.
+                                foreach (DataRow item in db.getAllTable("tbSatis", whClm, whVle).Select("", "Odendi, Silindi, a_no"))
                                 {
                                     // Grid and stored lines are matched by product name, with the
                                     // " -İkram", " -Zayi", reserved and "-İptal" markers and all
@@ -163,21 +166,22 @@ namespace TelmeTro.ExternalFiles
                                     // instead of adding a new one. A " -Zayi" line matches wasted
                                     // rows only, any other line rows not wasted only.
                                     if (eklenenUrun.Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", "") == item["UrunAdi"].ToString().Replace(" -İkram", "").Replace(" -Zayi", "").Replace("-" + rezerveDurumRezerve, "").Replace(" ", "").Replace("-İptal", "")
-                                        && eklenenUrun.EndsWith(" -Zayi") == (item["Zayi"].ToString() == "1"))
+                                        && eklenenUrun.EndsWith(" -Zayi") == (item["Zayi"].ToString() == "1")
+                                        && !eslesenSatirlar.Contains(item["a_no"].ToString()))
                                     {
                                         urunDegisti = true;
+                                        eslesenSatirlar.Add(item["a_no"].ToString());
                                         List<string> wClm = new List<string>();
                                         List<string> wVle = new List<string>();
                                         List<string> clm = new List<string>();
                                         List<string> vle = new List<string>();
                                         wClm.Add("FisNo");
-                                        // The update hits every non-waste row (Zayi 0) of this
-                                        // ticket with the matched stock code, not only the row
-                                        // that matched by name.
-                                        wClm.Add("StokKodu");
+                                        // Only the row that matched is updated, and only while it
+                                        // is not waste (Zayi 0).
+                                        wClm.Add("a_no");
                                         wClm.Add("Zayi");
                                         wVle.Add(fisNo.ToString());
-                                        wVle.Add(item["StokKodu"].ToString());
+                                        wVle.Add(item["a_no"].ToString());
                                         wVle.Add("0");
                                         clm.Add("UrunAdi");
                                         clm.Add("Silindi");
@@ -226,6 +230,7 @@ namespace TelmeTro.ExternalFiles
                                         vle.Add(ikramEdilenUrunler.Contains<object>(stok.Cells[0].Value) == true ? "1" : "0");
                                         vle.Add(rezerveEdilenUrunlerSatirNo.Contains(Convert.ToInt32(stok.Cells[7].Value)) == true ? "1" : "0");
                                         db.updateVariable("tbSatis", clm, vle, wClm, wVle);
+                                        break;
                                     }
                                 }
                                 // No stored line matched by name, so this grid line is inserted as
@@ -295,9 +300,8 @@ namespace TelmeTro.ExternalFiles
                                 }
                             }
                             // Removed lines stay in tbSatis as soft deletes with quantity 0,
-                            // Silindi 1 and the current staff number. Matching is by stock code
-                            // with no Zayi filter, so every stored row of that code on this ticket
-                            // is marked.
+                            // Silindi 1 and the current staff number. Only the stored rows of that
+                            // code that the update above marked "-İptal" are deleted.
                             if (silinenSatirlar.Count > 0)
                             {
                                 List<string> xClm = new List<string>();
@@ -309,7 +313,8 @@ namespace TelmeTro.ExternalFiles
                                 {
                                     for (int u = 0; u < dbTableAlinanStoklar.Rows.Count; u++)
                                     {
-                                        if (silinenSatirlar[i].ToString() == dbTableAlinanStoklar.Rows[u]["StokKodu"].ToString())
+                                        if (silinenSatirlar[i].ToString() == dbTableAlinanStoklar.Rows[u]["StokKodu"].ToString()
+                                            && dbTableAlinanStoklar.Rows[u]["UrunAdi"].ToString().EndsWith("-İptal"))
                                         {
                                             List<string> wClm = new List<string>();
                                             List<string> wVll = new List<string>();
@@ -322,9 +327,9 @@ namespace TelmeTro.ExternalFiles
                                             vll.Add("1");
                                             vll.Add(db.getPersonelNo());
                                             wClm.Add("FisNo");
-                                            wClm.Add("StokKodu");
+                                            wClm.Add("a_no");
                                             wVll.Add(fisNo.ToString());
-                                            wVll.Add(silinenSatirlar[i].ToString());
+                                            wVll.Add(dbTableAlinanStoklar.Rows[u]["a_no"].ToString());
                                             db.updateVariable("tbSatis", clm, vll, wClm, wVll);
                                         }
                                     }

@@ -117,13 +117,13 @@ namespace TelmeTro.ExternalFiles
 
         private async void tmTerazi_Tick(object sender, EventArgs e)
         {
-           await Task.Run(() => terazidenAl());
+           await terazidenAl();
 
         }
         /// <summary>
-        /// Polls the serial scale and writes the weight into tbTeraziKg. It runs on a thread-pool
-        /// thread started by the timer. Every failure, including a short or malformed frame, ends
-        /// in the outer catch.
+        /// Polls the serial scale and writes the weight into tbTeraziKg. The port is read on
+        /// thread-pool threads; the rest runs on the timer's UI thread. Every failure, including a
+        /// short or malformed frame, ends in the outer catch.
         /// </summary>
         private async Task terazidenAl()
         {
@@ -149,12 +149,12 @@ namespace TelmeTro.ExternalFiles
                     // write. read() then fills sonuc with up to 400 bytes decoded as text.
                     await Task.Run<string>(request);
 
+                    await Task.Run<string>(read);
+
                     if (sonuc.Contains("4C"))
                     {
                         durum = true;
                     }
-
-                    await Task.Run<string>(read);
                     // The reading is the seven characters before "kg": a sign, then six characters
                     // such as "12.345". Example: " 12.345kg" gives "12.345". If "kg" occurs more
                     // than once, the last occurrence wins.
@@ -735,6 +735,8 @@ namespace TelmeTro.ExternalFiles
                             button.Image = global::TelmeTro.Properties.Resources.BEKLETME_32_KIRMIZI;
                             formYenidenAc = true;
                             formKapat();
+                            // Saved back: a fresh screen opens, not the slot again.
+                            return;
                         }
                     }
                     girisEkrani.allVariables.bekletmedenAc = true;

@@ -168,7 +168,7 @@ namespace TelmeTro.ExternalFiles
             db.translateAreas(allControls);
             db.translateConnection.Close();
 
-            if (gelenGrupAdi != "")
+            if (gelenGrupAdi != "" && gelenGrupAdi != "null")
             {
                 cbUrunGrubu.Text = gelenGrupAdi;
                 cbUrunGrubuM.Text = gelenGrupAdi;
@@ -409,6 +409,9 @@ namespace TelmeTro.ExternalFiles
                 DosyaAc.RestoreDirectory = true;
                 DosyaAc.CheckFileExists = false;
                 DosyaAc.Title = "Resim Seçin";
+                // The images shown keep their files open: they are let go before a copy overwrites one.
+                pbResim.Image?.Dispose();
+                pbResimM.Image?.Dispose();
                 try
                 {
                     if (tbUrunAdi.Text != "")

@@ -386,6 +386,36 @@ namespace TelmeTro.Tests
         }
 
         [Fact]
+        public void AyniUrununIkiSatiriAyriSaklanirBiriSilinceDigeriKalir()
+        {
+            Salon("I33 Salon A", "I33 A1");
+            Urun("I33002", "I33 Börek", "40");
+            MasayiAc("I33 Salon A", "I33 A1");
+            Barkod("I33002");
+            Kapat("btSiparis", "I33 A1");
+            // The saved line is comped, then the product is ordered again: a second line of it.
+            MasayiAc("I33 Salon A", "I33 A1");
+            Satir(0);
+            p.MesajKutusu();
+            Tikla(Satis, "btSolUrunIslemIkram");
+            Barkod("I33002");
+            Barkod("I33002");
+            Kapat("btSiparis", "I33 A1");
+            Func<string[]> saklanan = () => Kalemler(Fis("I33 Salon A", "I33 A1")).Where(r => r["Silindi"].ToString() != "1")
+                .Select(r => r["UrunAdi"] + " x" + Convert.ToDouble(r["Miktari"]) + " " + Convert.ToDouble(r["BirimFiyati"])).OrderBy(x => x).ToArray();
+            Assert.Equal(new[] { "I33 Börek -İkram x1 0", "I33 Börek x2 40" }, saklanan());
+
+            // The second line is removed: the comped one stays.
+            MasayiAc("I33 Salon A", "I33 A1");
+            Satir(1);
+            p.MesajKutusu(false);
+            Tikla(Satis, "btSolUrunIslemSatirSil");
+            Kapat("btSiparis", "I33 A1");
+            Assert.Equal(new[] { "I33 Börek -İkram x1 0" }, saklanan());
+            AnaMenuyeDon();
+        }
+
+        [Fact]
         public void KayitliAdisyonaEklenenSatirinEkstrasiSaklanir()
         {
             Salon("I21 Salon C", "I21 C1");
