@@ -267,6 +267,32 @@ namespace TelmeTro.Tests
             string xlsx = Directory.GetFiles(masaustu, "*.xlsx").Except(oncekiXlsx).Single();
             Assert.Contains("I12Kurye\t1\t30,00", File.ReadAllLines(xlsx));
             File.Delete(xlsx);
+
+            // Kasa Raporu prints the cash summary shown, with no bill printer on the default one; a cancelled
+            // line whose waiter is no longer a user stops no report.
+            Goster(r, 0);
+            Ui.Do(() => r.Hide());
+            string iptalFisNo = Ui.Do(() => p.db.getFisNo()).ToString();
+            Fis(iptalFisNo, "I12Masa1", "I12Salon", "0", "", "Nakit Ödeme Alındı", "Nakit", "1", "Restoran", ("I12C", "I12Cay -İptal", "0", "1"));
+            Ui.Do(() => p.db.updateVariable("tbSatis", new List<string> { "GarsonNo" }, new List<string> { "0" }, new List<string> { "FisNo" }, new List<string> { iptalFisNo }));
+            Action<string, string> adisyonYazicisi = (once, sonra) => Ui.Do(() => p.db.updateVariable("tbBirimYazicilari",
+                new List<string> { "AdisyonYazdirma" }, new List<string> { sonra }, new List<string> { "AdisyonYazdirma" }, new List<string> { once }));
+            adisyonYazicisi("1", "2");
+            try
+            {
+                r = RaporlariAc();
+                onceki = Directory.GetFiles(prints);
+                Assert.Contains("Net Kasa", Goster(r, 13));
+                Ui.Tikla(r, "button1");
+                Assert.Contains("Net Kasa", File.ReadAllText(Directory.GetFiles(prints).Except(onceki).Single()));
+            }
+            finally
+            {
+                adisyonYazicisi("2", "1");
+                foreach (var t in new[] { "tbFisNo", "tbSatis" })
+                    Ui.Do(() => p.db.deleteRow(t, new List<string> { "FisNo" }, new List<string> { iptalFisNo }));
+            }
+            Goster(r, 0);
             Ui.Do(() => r.Hide());
         }
 
