@@ -143,6 +143,13 @@ namespace TelmeTro.Tests
             Assert.Equal("I9 Çay 2 25,00", Ui.Do(() => tablo.Rows[0].Cells[1].Value + " " + tablo.Rows[0].Cells[2].Value + " " + tablo.Rows[0].Cells[4].Value));
 
             Assert.Equal(no, Ui.Do(() => Ui.Get<string>(Satis, "acilanBekletmeNo")));
+            // Pressed again, the slot stores the lines as they are now and a fresh screen opens.
+            Okut(Ui.Get<TextBox>(Satis, "tbBarkod"), "9100001");
+            Ui.Do(() => bos.PerformClick());
+            Ui.Until(() => Satis.Visible);
+            Assert.Equal(new[] { 0, 3 }, new[] { Ui.Do(() => tablo.Rows.Count), p.Tablo("tbBekletme").Rows.Cast<DataRow>().Where(r => r["BekletmeNo"].ToString() == no).Sum(r => Convert.ToInt32(r["Miktari"])) });
+            Ui.Do(() => bos.PerformClick());
+            Ui.Until(() => Satis.Visible && tablo.Rows.Count == 1);
             var mesaj = p.MesajKutusu();
             Ui.Tikla(Satis, "btHizliSatisSatisIptal");
             Assert.Equal("Satış iptal edilecek, devam edilsin mi ?", mesaj());
