@@ -156,8 +156,10 @@ namespace TelmeTro.ExternalFiles
                                 bool urunDegisti = false;
                                 // Stored lines are read again for every grid row, so updates made
                                 // for earlier rows are visible to later ones. Rows neither paid nor
-                                // deleted come first, in the order they were stored.
-                                foreach (DataRow item in db.getAllTable("tbSatis", whClm, whVle).Select("", "Odendi, Silindi, a_no"))
+                                // deleted come first, in the order they were stored and loaded.
+                                DataTable saklananlar = db.getAllTable("tbSatis", whClm, whVle);
+                                foreach (DataRow item in saklananlar.Select("ISNULL(Silindi, '') <> '1' AND ISNULL(Odendi, '') <> '1'", "a_no")
+                                    .Concat(saklananlar.Select("ISNULL(Silindi, '') = '1' OR ISNULL(Odendi, '') = '1'", "a_no")))
                                 {
                                     // Grid and stored lines are matched by product name, with the
                                     // " -İkram", " -Zayi", reserved and "-İptal" markers and all
