@@ -759,7 +759,7 @@ namespace TelmeTro.ExternalFiles
             if (!girisEkrani.programSettings.gorunumAyarlari.MasaButonFiyatiGoster)
             {
                 string masaAdi = masaButton.Text.Split('\n')[0].Replace("\r", "");
-                return Convert.ToDouble(db.getVariable("tbFisNo", new List<string> { "ToplamTutar" }, new List<string> { "FisNo" }, new List<string> { YeniFisNo(ref masaButton, ref masaAdi) }).Rows[0][0].ToString());
+                return db.getTotalAmountWithFisNo(YeniFisNo(ref masaButton, ref masaAdi));
             }
             string yeniFiyat = masaButton.Text.Split('\n')[islemindex].Replace("₺", "");
             secilenMasaToplami = Convert.ToDouble(yeniFiyat);
